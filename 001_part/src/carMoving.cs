@@ -1,0 +1,85 @@
+using UnityEngine;
+
+[System.Serializable]
+public class carMoving : MonoBehaviour {
+
+
+	private  float targetRot ;
+
+	private  Vector3 targetRot2 ;
+
+	private  byte speed ;
+
+	public int setSpeed ;
+
+	public virtual void  Start (){
+		
+		targetRot = transform.rotation.eulerAngles.y;
+		targetRot2 = transform.rotation.eulerAngles;
+
+		
+	}
+	
+	/// <summary>
+	/// Moves along the car's own forward axis in world space, so speed is units per second whatever
+	/// the heading. While the heading is more than a small angle from the target, the car turns
+	/// toward it at cruise speed. Once the heading is reached, or no target is set, it runs 5 units
+	/// faster.
+	/// </summary>
+	public virtual void  move (){
+		
+		transform.Translate (transform.forward * speed * Time.deltaTime ,Space.World);
+
+		if((targetRot2 - transform.rotation.eulerAngles).sqrMagnitude > 0.1f && targetRot != -500) {
+				float	value3 = Mathf.LerpAngle( transform.rotation.eulerAngles.y,targetRot, 2*Time.deltaTime ) ;
+				
+				Quaternion angle = transform.rotation ;
+				
+				Vector3 euler = angle.eulerAngles;
+				euler.y = value3;
+
+				angle.eulerAngles = euler;
+
+				transform.rotation = angle;
+
+				speed = (byte)setSpeed ;
+			
+			
+		}else {
+					// -500 marks "no turn pending"; setTargetRotation only accepts a new heading
+					// while this marker is set.
+					targetRot = -500;
+					speed = (byte) (setSpeed + 5);
+		}
+		
+	}
+
+	public  void setSpeedfun (int req ){
+		setSpeed = req ;
+	}
+
+	public  int  getSpeed () {
+		return setSpeed ;
+	}
+
+
+	public  void  setTargetRotation (float value3 ){
+		// A new heading is ignored while a turn is still in progress.
+		if(targetRot == -500) {
+						targetRot = value3;
+						targetRot2 = new Vector3( transform.rotation.eulerAngles.x, targetRot, transform.rotation.eulerAngles.z );
+				}
+	}
+
+
+	public  void  setDefaultRotation () {
+
+		// Using -500 as the target y means the squared difference in move() is always large. The
+		// turn is skipped anyway, because the marker check in move() fails.
+		targetRot = -500;
+		targetRot2 = new Vector3( transform.rotation.eulerAngles.x, targetRot, transform.rotation.eulerAngles.z );
+
+	}
+	
+	public virtual  void  Main (){}
+}
