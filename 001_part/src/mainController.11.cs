@@ -3,54 +3,7 @@ using UnityEngine;
 /// Builds the objective labels and board counters, then moves whichever completed objective's
 /// labels are showing off to the left, pauses them, and resets them.
 /// </summary>
-[System.Serializable]
-public class mainController : MonoBehaviour {
-    public float frustumHeight;
-    public float frustumWidth;
-    private bool touchcancal;
-    private GameObject objOk ;
-    private GameObject time_obj ;
-    private GameObject jump_obj ;
-    private GameObject tricks_obj ;
-    private GameObject star_obj ;
-    private GameObject score_obj ;
-    private GameObject dist_obj ;
-    private GameObject obj_effect ;
-    //no.
-    private GameObject objNo_1 ;
-    private GameObject objNo_2 ;
-    private GameObject objNo_3 ;
-    private TextMesh objNo_1Display ;
-    private TextMesh objNo_2Display ;
-    private TextMesh objNo_3Display ;
-    //no.
-    private GameObject objText_1 ;
-    private GameObject objText_2 ;
-    private GameObject objText_3 ;
-    private GameObject objText_4 ;
-    private GameObject objText_5 ;
-    private GameObject objText_6 ;
-    private TextMesh objTextDisplay_1 ;
-    private TextMesh objTextDisplay_2 ;
-    private TextMesh objTextDisplay_3 ;
-    private TextMesh objTextDisplay_4 ;
-    private TextMesh objTextDisplay_5 ;
-    private TextMesh objTextDisplay_6 ;
-    //---------------//
-    //text
-    [System.NonSerialized]
-    public static GameObject objTricksText ;
-    [System.NonSerialized]
-    public static GameObject objCarJumpText ;
-    [System.NonSerialized]
-    public static GameObject objDistanceText ;
-    private TextMesh objTricksTextDisplay ;
-			private TextMesh objCarJumpTextDisplay ;
-    private TextMesh objDistanceTextDisplay ;
-    
-    private byte speed_X;
-    private int CountTimer ;
-    public bool isObjDone ;
+public partial class mainController : MonoBehaviour {
     /// <summary>
     /// Call this only after frustumWidth and frustumHeight are set, since every position and board
     /// scale is derived from them. Each call instantiates a fresh set of labels and overwrites the

@@ -474,6 +474,11 @@ public partial class mainController : UnityEngine.MonoBehaviour
 	{
 	}
 	
+	public virtual System.Collections.IEnumerator switchState()
+	{
+		return new StateSwitchGenerator(this).GetEnumerator();
+	}
+	
 	[Serializable]
 	internal sealed class StateSwitchGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{

@@ -8,7 +8,7 @@ public partial class mainController : MonoBehaviour
 	/// taken only while cat is -1, so a gesture is ignored until the handler for the previous one
 	/// has reset cat.
 	/// </summary>
-	public override void getControl()
+	public virtual void getControl()
 	{
 		byte outValue = touchCalculations1();
 		// Resets perChangeY to -1 on every call, whether or not a gesture finished.
@@ -41,7 +41,7 @@ public partial class mainController : MonoBehaviour
 		}
 	}
 
-	public override byte touchCalculations() 
+	public virtual byte touchCalculations() 
 	{ 
 		
 		// Treats the gesture as a swipe only when both the speed and the distance pass their
@@ -54,7 +54,7 @@ public partial class mainController : MonoBehaviour
 	/// Only the first touch is read. Began stores the start point, and Ended classifies the
 	/// gesture. Every other phase, and a frame with no touch, returns NONE.
 	/// </summary>
-	public override byte touchCalculations1()
+	public virtual byte touchCalculations1()
 	{
 		if (Input.touchCount > 0)
 		{
@@ -94,7 +94,7 @@ public partial class mainController : MonoBehaviour
 	/* called when the action control is called;
 	 * calls the appropriate controling functions.
 	 */
-	public override void actionControl()
+	public virtual void actionControl()
 	{
 		if (motionControl == true)
 		{
@@ -125,7 +125,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the tap controls;
 	 * makes the player switch to normal jump
 	 */
-	public override void tapControl()
+	public virtual void tapControl()
 	{
 
 		// On tutorial level 2 the runner is held at a stop. Any accepted control restores speed 8
@@ -177,7 +177,7 @@ public partial class mainController : MonoBehaviour
 	/// objHigh picks which trick cycle advances: 1 uses prevstatehigh2, 2 uses prevstatehigh1. Any
 	/// other value returns NONE and advances neither cycle.
 	/// </summary>
-	public override byte StateControl()
+	public virtual byte StateControl()
 	{
 		byte returnVal;
 
@@ -206,7 +206,7 @@ public partial class mainController : MonoBehaviour
 	/// Any value outside the current cycle restarts it at its first entry. A pack number outside 0
 	/// to 7 leaves the value unchanged.
 	/// </summary>
-	public override void stateControl_1()
+	public virtual void stateControl_1()
 	{
 		if (PlayerPrefs.GetInt("purchasePack") == 0)
 		{
@@ -335,7 +335,7 @@ public partial class mainController : MonoBehaviour
 	/// Same cycling as stateControl_1, but for prevstatehigh2. Here the base pair is 9 and 11
 	/// instead of 12 and 13.
 	/// </summary>
-	public override void stateControl_8()
+	public virtual void stateControl_8()
 	{
 		if (PlayerPrefs.GetInt("purchasePack") == 0)
 		{
@@ -459,7 +459,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the leg controls;
 	 * makes the player switch to long jump
 	 */
-	public override void legControl()
+	public virtual void legControl()
 	{
 
 		if (characterCollision.istutstop == true && currentLevel == 2) {
@@ -514,7 +514,7 @@ public partial class mainController : MonoBehaviour
 
 	}
 
-	public override void OnGUI() {
+	public virtual void OnGUI() {
 		jalvonixEngine.show_wait_timer_gui ();
 		if (currentScreen == LEVELCOMPLETE_SCREEN) {
 			jalvonixEngine.promptgui();
@@ -525,7 +525,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the hand controls;
 	 * makes the player switch to dive roll
 	 */
-	public override void handControl()
+	public virtual void handControl()
 	{
 		if (charController.isGrounded && !ON && characterCollision.istutcount != 8)
 		{
@@ -550,7 +550,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the down controls;
 	 * makes the player switch to low slide
 	 */
-	public override void downControl()
+	public virtual void downControl()
 	{
 		// Tutorial step 8 is resumed only by a slide. It restores run speed and hides the downward
 		// hint.
@@ -570,7 +570,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the left controls;
 	 * makes the player switch to sidestep jump to left
 	 */
-	public override void leftControl()
+	public virtual void leftControl()
 	{
 		if (charController.isGrounded && !ON)
 		{
@@ -610,7 +610,7 @@ public partial class mainController : MonoBehaviour
 	/* for all the right controls;
 	 * makes the player switch to sidestep jump to right
 	 */
-	public override void rightControl()
+	public virtual void rightControl()
 	{
 		if (characterCollision.istutstop == true && currentLevel == 2) {
 			if (characterCollision.istutcount != 8) {
@@ -658,7 +658,7 @@ public partial class mainController : MonoBehaviour
 	/* calculates the parameters 
 	 * required for a jump such as addforce and jump direction.
 	 */
-	public override void jumpCalculation()
+	public virtual void jumpCalculation()
 	{
 		// Force is cleared on the ground, so a state without its own branch below launches with
 		// zero force.
@@ -738,7 +738,7 @@ public partial class mainController : MonoBehaviour
 	/* returns the player to a normal state
 	 * once the current animation has progressed far enough.
 	 */
-	public override IEnumerator inAnim()
+	public virtual IEnumerator inAnim()
 	{
 		// Each state returns to running once its animation passes a fraction of its length and the
 		// runner is grounded. The trick states keep the "awesome" label up for one second, and the
@@ -1016,7 +1016,7 @@ public partial class mainController : MonoBehaviour
 	}
 
 	/* calculates the direction and magnitude of the player's forward velocity. */
-	public override IEnumerator getDirection()
+	public virtual IEnumerator getDirection()
 	{
 		// Steering by tilt is skipped when dead, in ghost play, or on the extra-life screen.
 		if (currentState != DEAD_STATE && ghostPlay == false && currentState != EXTRALIFESTATE)
@@ -1101,7 +1101,7 @@ public partial class mainController : MonoBehaviour
 	/* moves the ball on the
 	 * calibration screen.
 	 */
-	public override void moveBall()
+	public virtual void moveBall()
 	{
 		if (currentState != DEAD_STATE && ghostPlay == false)
 		{
@@ -1154,7 +1154,7 @@ public partial class mainController : MonoBehaviour
 
 	/*shows rocket pack screen
 	*/
-	public override void extraLife()
+	public virtual void extraLife()
 	{
 		// Stops the countdown while the extra-life offer is shown.
 		CancelInvoke("Countdown");
@@ -1170,7 +1170,7 @@ public partial class mainController : MonoBehaviour
 	 * this happens only when character
 	 * fails to complete a level.
 	 */
-	public override void switchToDead()
+	public virtual void switchToDead()
 	{
 		lifeChance.SetActiveRecursively(false);
 
@@ -1202,7 +1202,7 @@ public partial class mainController : MonoBehaviour
 		StartCoroutine(switchState());
 	}
 
-	public override void switchToOuch()
+	public virtual void switchToOuch()
 	{
 		switchToState = OUCH_STATE;
 		
@@ -1221,7 +1221,7 @@ public partial class mainController : MonoBehaviour
 	 * used when character
 	 * falls from some height.
 	 */
-	public override void switchToPushBack()
+	public virtual void switchToPushBack()
 	{
 		switchToState = PUSHBACK_STATE;
 		makeSwitch = true;
@@ -1229,7 +1229,7 @@ public partial class mainController : MonoBehaviour
 		StartCoroutine(switchState());
 	}
 
-	public override void switchToTipScreen()
+	public virtual void switchToTipScreen()
 	{
 		Time.timeScale = 0;
 		isSwitchScreen = true;
@@ -1237,7 +1237,7 @@ public partial class mainController : MonoBehaviour
 	}
 
 	/* switch and turn player to a specified angle */
-	public override void switchChangeAngle(float angle)
+	public virtual void switchChangeAngle(float angle)
 	{
 		changeAngle = true;
 		// Adds angle to the current yaw. Example: yaw 90 with angle -45 gives a target of 45, and
@@ -1250,7 +1250,7 @@ public partial class mainController : MonoBehaviour
 	 * displays win screen
 	 * and levelcomplete animation.
 	 */
-	public override void levelComplete()
+	public virtual void levelComplete()
 	{
 		particle_trophy.SetActive(true);
 		switchToState = IDLE_STATE_NEW;

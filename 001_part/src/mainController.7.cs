@@ -97,7 +97,7 @@ public partial class mainController : MonoBehaviour {
 					JUMPACTIVE = false;
 					// Restart goes through FAKE_SCREEN, the same path Replay and Next use, rather
 					// than resetting the level here.
-					switchScreen 	= 	FAKE_SCREEN;
+					switchScreen 	= 	(byte)FAKE_SCREEN;
 					isSwitchScreen 	= 	true;
 					// Lives are reset only in mode 0; other modes keep their counter across
 					// restarts.
@@ -152,7 +152,7 @@ public partial class mainController : MonoBehaviour {
 					ON = false;
 					ONTRIGACTIVE = false;
 					JUMPACTIVE = false;
-					switchScreen 	= 	FAKE_SCREEN;
+					switchScreen 	= 	(byte)FAKE_SCREEN;
 					isSwitchScreen 	= 	true;
 					if(info.getMode() == 0)
 					characterCollision.lifeCounter  = 0;
@@ -212,7 +212,7 @@ public partial class mainController : MonoBehaviour {
 					ONTRIGACTIVE = false;
 					JUMPACTIVE = false;
 					trofyObject.active = false;
-					switchScreen 	= 	FAKE_SCREEN;
+					switchScreen 	= 	(byte)FAKE_SCREEN;
 					isSwitchScreen 	= 	true;
 					if(info.getMode() == 0)
 					characterCollision.lifeCounter  = 0;
@@ -249,7 +249,7 @@ public partial class mainController : MonoBehaviour {
 						LoadNextLevel();
 						info.setLevelToLoad(currentLevel);
 						setSpeed();
-						switchScreen 	= 	FAKE_SCREEN;
+						switchScreen 	= 	(byte)FAKE_SCREEN;
 						isSwitchScreen 	= 	true;
 					}
 					
@@ -538,7 +538,7 @@ public partial class mainController : MonoBehaviour {
 		{
 			switch(switchScreen)
 			{
-				case PLAY_SCREEN:
+				case byte s when s == PLAY_SCREEN:
 					if(currentScreen==PAUSE_SCREEN)
 						pauseScreenElements_OFF();
 					else if(currentScreen==TIP_SCREEN){
@@ -550,7 +550,7 @@ public partial class mainController : MonoBehaviour {
 					startMusic();
 				break;
 				
-				case LEVELLOADING_SCREEN:
+				case byte s when s == LEVELLOADING_SCREEN:
 					startMusic();
 					currentScreen = switchScreen;
 					hideAllHud();
@@ -566,7 +566,7 @@ public partial class mainController : MonoBehaviour {
 					CoinconterPrint = 0;
 				break;
 				
-				case PAUSE_SCREEN:
+				case byte s when s == PAUSE_SCREEN:
 					flurryLevelNo("LevelPaused");
 					ObjectiveOnCurrentLevelDisable();
 					pauseScreenElements_ON();
@@ -574,7 +574,7 @@ public partial class mainController : MonoBehaviour {
 					stopMusic();
 				break;
 				
-				case LEVELRESET_SCREEN:
+				case byte s when s == LEVELRESET_SCREEN:
 					if(currentScreen==PAUSE_SCREEN)
 						pauseScreenElements_OFF();
 					if(currentScreen==LEVELCOMPLETE_SCREEN)	
@@ -608,7 +608,7 @@ public partial class mainController : MonoBehaviour {
 					}
 				break;
 				
-				case SCEENLOAD_SCREEN:
+				case byte s when s == SCEENLOAD_SCREEN:
 					hideAllHud();
 				  	stopMusic();
 				  	currentScreen = switchScreen;
@@ -621,7 +621,7 @@ public partial class mainController : MonoBehaviour {
 				  	Application.LoadLevel(1);
 				break;
 				
-				case LEVELCOMPLETE_SCREEN:
+				case byte s when s == LEVELCOMPLETE_SCREEN:
 					stopMusic();
 					hideAllHud(); 
 					currentScreen = switchScreen;
@@ -648,7 +648,7 @@ public partial class mainController : MonoBehaviour {
 				break;
 				
 				
-				case GAMEOVER_SCREEN:
+				case byte s when s == GAMEOVER_SCREEN:
 					jalvonixEngine.Full_LevelFailedCounter();
 					stopMusic();
 					hideAllHud();
@@ -659,7 +659,7 @@ public partial class mainController : MonoBehaviour {
 					flurryLevelNo("LevelFailed");
 				break;
 				// ----------STATE USED ON REPLAY AND NEXT----------
-				case FAKE_SCREEN:
+				case byte s when s == FAKE_SCREEN:
 					hideAllHud();
 					stopMusic();
 					currentScreen = switchScreen;
@@ -669,7 +669,7 @@ public partial class mainController : MonoBehaviour {
 					JalvonixEngineData.webViewObject.boostAppPerformance("mig.app.freerun");
 				break;
 				
-				case TIP_SCREEN:
+				case byte s when s == TIP_SCREEN:
 					CancelInvoke("Countdown");
 					stopMusic();
 					tiltprompt.SetActive(true);				

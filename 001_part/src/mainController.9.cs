@@ -425,14 +425,14 @@ public partial class mainController : MonoBehaviour
 		CancelInvoke("Countdown");
 		// The level time limit is 180 seconds, shown as 3:00 (180/60 = 3 minutes, 180%60 = 0
 		// seconds).
-		this.currentTime = 180;
+		currentTime = 180;
 		this.totalscore = this.info.getscore();
 		// The score always starts the level at 0, and that value is written back to info so both
 		// stay in step.
 		this.totalscore = 0;
 		this.info.setscore((int)this.totalscore);
-		this.displaySeconds = (int)(this.currentTime % 60);
-		this.displayMinutes = (int)(this.currentTime / 60);
+		this.displaySeconds = (int)(currentTime % 60);
+		this.displayMinutes = (int)(currentTime / 60);
 	}
 
 	public virtual void displayGuiElements()

@@ -270,7 +270,7 @@ public partial class mainController : MonoBehaviour
     [NonSerialized]
     public static byte Coinconter;
     [NonSerialized]
-    public static object Levelcom_dontrepeat;
+    public static bool Levelcom_dontrepeat;
     private Vector3 startTouchPos;
     private byte STATE;
     private byte prevstatehigh2;

@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class vehicleController_new : vehicleController
+public partial class vehicleController_new : MonoBehaviour
 {
 	/// <summary>
 	/// Places the vehicle's stop zones for one level. Each listed level moves, sizes, turns and
@@ -10,7 +9,7 @@ public partial class vehicleController_new : vehicleController
 	/// position and state it had before, so a level with fewer zones than the previous one does not
 	/// hide the extra ones.
 	/// </summary>
-	public override void setStopTriggers (byte level)
+	public virtual void setStopTriggers (byte level)
 	{
 		// This variable is reused for every zone. It must be fetched again from the index that was
 		// just placed, or the reset values land on the previous zone's component.

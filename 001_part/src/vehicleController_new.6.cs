@@ -3,7 +3,6 @@ using Boo.Lang;
 using UnityEngine;
 using UnityScript.Lang;
 
-[Serializable]
 public partial class vehicleController_new : MonoBehaviour
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
 public partial class vehicleController_new : MonoBehaviour
 {
     /// <summary>

@@ -1,0 +1,2 @@
+namespace UnityEngine { public class MonoBehaviour {} }
+namespace Boo.Lang {} namespace Boo.Lang.Runtime {} namespace UnityScript.Lang {} namespace UnityEngine.SocialPlatforms {}
