@@ -236,7 +236,7 @@ public partial class mainController : MonoBehaviour {
 					trofyObject.active = false;
 					info.resetloading();
 					menedealy = hit.transform.name;
-					flurryLevelNo ("win");
+					flurryLevelNo ("Win");
 					if(info.getMode() == 0)
 					characterCollision.lifeCounter  = 0;
 					// 36 is the last level; on it, Next does nothing except the resets and
@@ -567,7 +567,7 @@ public partial class mainController : MonoBehaviour {
 				break;
 				
 				case byte s when s == PAUSE_SCREEN:
-					flurryLevelNo("LevelPaused");
+					flurryLevelNo("Level Paused");
 					ObjectiveOnCurrentLevelDisable();
 					pauseScreenElements_ON();
 					currentScreen = switchScreen;

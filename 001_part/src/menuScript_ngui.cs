@@ -1011,6 +1011,7 @@ public class menuScript_ngui : MonoBehaviour
 				
 		 jalvonixEngine.DontKeepActivityPrompt();
 		 jalvonixEngine.show_wait_timer_gui();//CHeck for Wait Timer
+		 jalvonixEngine.display_broadcast();
 		
 		
 		if(JalvonixEngineData.firsttime == 4)
@@ -1087,6 +1088,7 @@ public class menuScript_ngui : MonoBehaviour
 		
 		 jalvonixEngine.FullNavigationCounter();
 		 jalvonixEngine.RectNavigationCounter();
+		 jalvonixEngine.broadcast_counter();
 		
 		doneCheck = 1;
 		
@@ -1219,6 +1221,7 @@ public class menuScript_ngui : MonoBehaviour
 			
 		jalvonixEngine.FullNavigationCounter();
 		jalvonixEngine.RectNavigationCounter();
+		jalvonixEngine.broadcast_counter();
 		
 		switchMenu = ABOUT_COMPANY;
 		StartCoroutine(switchMenuTo());
@@ -1231,6 +1234,7 @@ public class menuScript_ngui : MonoBehaviour
 		
 		jalvonixEngine.FullNavigationCounter();
 		jalvonixEngine.RectNavigationCounter();
+		jalvonixEngine.broadcast_counter();
 		
 		switchMenu = ABOUT_PRODUCT;
 		StartCoroutine(switchMenuTo());

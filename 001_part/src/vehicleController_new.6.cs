@@ -164,7 +164,7 @@ public partial class vehicleController_new : MonoBehaviour
 		else if (num == 9)
 		{
 			// Levels 9 and 10 place cars 0 to 5 at the same positions, headings and speeds. Level
-			// 9 also sets cars 7, 8 and 9. Editing one of these shared entries in only one level
+			// 9 also sets cars 6, 7 and 8. Editing one of these shared entries in only one level
 			// makes the two layouts differ.
 			movingVeh_car[2].transform.position = new Vector3(331f, taxiY, 60f);
 			movingVeh_car[2].transform.rotation = Quaternion.Euler(0f, 180f, 0f);
@@ -200,10 +200,10 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[8].transform.rotation = Quaternion.Euler(0f, 90f, 0f);
 			movingVeh_car[8].active = true;
 			movingVeh_car[8].GetComponent<carMoving>().setSpeedfun(7);
-			movingVeh_car[9].transform.position = new Vector3(317f, taxiY, 122.13f);
-			movingVeh_car[9].transform.rotation = Quaternion.Euler(0f, 90f, 0f);
-			movingVeh_car[9].active = true;
-			movingVeh_car[9].GetComponent<carMoving>().setSpeedfun(7);
+			movingVeh_car[6].transform.position = new Vector3(317f, taxiY, 122.13f);
+			movingVeh_car[6].transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+			movingVeh_car[6].active = true;
+			movingVeh_car[6].GetComponent<carMoving>().setSpeedfun(7);
 		}
 		else if (num == 10)
 		{

@@ -173,9 +173,7 @@ public partial class vehicleController_new : MonoBehaviour {
 					
 			break;
 		
-		// Level 23 starts at index 1 and leaves van 0 untouched, while level 24 sets the same vans
-		// 1 to 9 plus van 0 at another point. Switching from level 24 to 23 without a reset
-		// therefore leaves van 0 active where level 24 put it.
+		// Level 23 sets vans 0 to 8, from index 0 up as the move loop needs.
 		case 23: 
 			
 			movingVeh_van[1].transform.position = new Vector3 (602.5439f, vanY, 277.1255f);					
@@ -219,10 +217,10 @@ public partial class vehicleController_new : MonoBehaviour {
 			movingVeh_van[8].active=true;			
 			((carMoving)movingVeh_van[8].GetComponent(typeof(carMoving))).setSpeedfun(10);	
 			
-			movingVeh_van[9].transform.position = new Vector3 (480.3456f, vanY, 406.0483f);					
-			movingVeh_van[9].transform.rotation = Quaternion.Euler(0,130.6f,0);
-			movingVeh_van[9].active=true;			
-			((carMoving)movingVeh_van[9].GetComponent(typeof(carMoving))).setSpeedfun(10);	
+			movingVeh_van[0].transform.position = new Vector3 (480.3456f, vanY, 406.0483f);					
+			movingVeh_van[0].transform.rotation = Quaternion.Euler(0,130.6f,0);
+			movingVeh_van[0].active=true;			
+			((carMoving)movingVeh_van[0].GetComponent(typeof(carMoving))).setSpeedfun(10);	
 						
 			break;
 	

@@ -311,6 +311,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 
 		void Update ()
 		{
+			InappUpdate ();
 			if (Input.GetKeyDown (KeyCode.Escape)) {
 				isFromStore = true;
 				Application.LoadLevel(1);
@@ -446,7 +447,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 				GUI.Label(new Rect(Screen.width*560f/800f,Screen.height*125f/480f,Screen.width*182f/800f,Screen.height*100f/480f),"$"+price1[2],menuskin.customStyles[31]);	
 				GUI.Label(new Rect(Screen.width*330f/800f,Screen.height*295f/480f,Screen.width*182f/800f,Screen.height*100f/480f),"$"+price1[3],menuskin.customStyles[31]);	
 				GUI.Label(new Rect(Screen.width*560f/800f,Screen.height*295f/480f,Screen.width*182f/800f,Screen.height*100f/480f),"$"+price1[4],menuskin.customStyles[31]);	
-
+				Inappgui ();
 		}
 
 		private void Inappgui ()

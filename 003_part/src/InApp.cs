@@ -271,6 +271,7 @@ public class InApp : MonoBehaviour ,InAppStatus
 		} else {
 			GUI.Label(new Rect (Screen.width*240/800f, Screen.height*375/480f, Screen.width*182/800f, Screen.height*100/480f),"SOLD",menuskin.customStyles[36]);
 		}
+		Inappgui ();
 	}
 	void Inappgui () 
 	{

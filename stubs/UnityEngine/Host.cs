@@ -23,6 +23,18 @@ namespace UnityEngine
 			if (Logged != null) Logged(line);
 		}
 
+		/// <summary>The data folder (setting GAME_DATA; default a folder in the user's home): PlayerPrefs file, persistentDataPath, temporaryCachePath.</summary>
+		public static string DataFolder
+		{
+			get
+			{
+				string dir = Environment.GetEnvironmentVariable("GAME_DATA");
+				if (string.IsNullOrEmpty(dir)) dir = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cityrun-data");
+				System.IO.Directory.CreateDirectory(dir);
+				return dir;
+			}
+		}
+
 		/// <summary>A fresh world: destroys every object, clears scenes, log, input, GUI and timers, time back to 0,
 		/// and reloads PlayerPrefs from the data folder (setting GAME_DATA).</summary>
 		public static void Reset() { throw new NotImplementedException(); }
