@@ -1,0 +1,1 @@
+<html><body>Stand-in page</body></html>

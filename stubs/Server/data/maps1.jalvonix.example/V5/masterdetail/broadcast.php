@@ -1,0 +1,3 @@
+<root><broadcasttype>2</broadcasttype><broadcastid>b1</broadcastid><broadcastheader>News</broadcastheader><broadcasttext>New city levels are out. Take a look.</broadcasttext>
+<broadcastimagelink>http://maps1.jalvonix.example/V5/images/broadcast1.png#http://maps1.jalvonix.example/V5/apps/page.php?go=broadcast1@http://maps1.jalvonix.example/V5/images/broadcast2.png#http://maps1.jalvonix.example/V5/apps/page.php?go=broadcast2</broadcastimagelink>
+<broadcastbuttontext>Get it</broadcastbuttontext><broadcastbuttonlink>http://maps1.jalvonix.example/V5/apps/page.php?go=broadcast</broadcastbuttonlink></root>

@@ -1,0 +1,138 @@
+// Stand-in for the Unity engine's Resources folder: assets are placeholder files under the repo's Resources/ (the extension gives the type).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public static class Resources
+	{
+		internal static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
+		static readonly string[] exts = { ".prefab", ".png", ".jpg", ".mat", ".ttf", ".wav", ".guiskin" };
+
+		/// <summary>Setting GAME_RESOURCES, else the Resources/ beside Game.csproj above the current or the program's folder.</summary>
+		static string Folder
+		{
+			get
+			{
+				string env = Environment.GetEnvironmentVariable("GAME_RESOURCES");
+				if (!string.IsNullOrEmpty(env)) return env;
+				foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+					for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
+						if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.csproj"))) return Path.Combine(d.FullName, "Resources");
+				return null;
+			}
+		}
+
+		public static Object Load(string path) { return Load(path, typeof(Object)); }
+		public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+		public static Object Load(string path, Type type)
+		{
+			string dir = Folder;
+			if (dir == null) return null;
+			foreach (var ext in exts)
+			{
+				string file = Path.Combine(dir, path + ext);
+				if (!File.Exists(file)) continue;
+				Object o;
+				if (!cache.TryGetValue(path + ext, out o)) cache[path + ext] = o = Read(file, ext, Path.GetFileName(path));
+				if (o != null && type.IsInstanceOfType(o)) return o;
+			}
+			return null;
+		}
+		public static void UnloadUnusedAssets() { }
+
+		static Object Read(string file, string ext, string name)
+		{
+			Object o;
+			switch (ext)
+			{
+				case ".png": case ".jpg": var t = new Texture2D(0, 0); t.LoadImage(File.ReadAllBytes(file)); o = t; break;
+				case ".ttf": o = new Font(name); break;
+				case ".wav": o = AudioClip.FromWav(name, File.ReadAllBytes(file)); break;
+				case ".mat": o = ReadMaterial(File.ReadAllLines(file)); break;
+				case ".guiskin": o = ReadSkin(File.ReadAllLines(file)); break;
+				default: o = ReadPrefab(File.ReadAllLines(file), name); break;
+			}
+			if (o != null) o.name = name;
+			return o;
+		}
+		static string Value(string line, string key) { return line.StartsWith(key + ":") ? line.Substring(key.Length + 1).Trim() : null; }
+		static Material ReadMaterial(string[] lines)
+		{
+			var m = new Material();
+			foreach (var l in lines)
+			{
+				string v;
+				if ((v = Value(l.Trim(), "texture")) != null) m.mainTexture = Load(v, typeof(Texture)) as Texture;
+				if ((v = Value(l.Trim(), "color")) != null)
+				{
+					var c = Array.ConvertAll(v.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
+					m.color = new Color(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1);
+				}
+			}
+			return m;
+		}
+		static GUISkin ReadSkin(string[] lines)
+		{
+			int n = 40;
+			foreach (var l in lines) { string v = Value(l.Trim(), "customStyles"); if (v != null) n = int.Parse(v); }
+			var skin = new GUISkin();
+			var styles = new GUIStyle[n];
+			for (int i = 0; i < n; i++) styles[i] = new GUIStyle { name = "style" + i };
+			skin.customStyles = styles;
+			return skin;
+		}
+
+		/// <summary>A prefab: one item a line (tag, layer, active, component, set, child), two spaces of indent per child depth.</summary>
+		static GameObject ReadPrefab(string[] lines, string name)
+		{
+			var root = new GameObject(name, true);
+			var stack = new List<GameObject> { root };
+			Component last = null;
+			foreach (var raw in lines)
+			{
+				string line = raw.Split('#')[0].TrimEnd();
+				if (line.Trim() == "") continue;
+				int depth = (line.Length - line.TrimStart().Length) / 2;
+				line = line.Trim();
+				int colon = line.IndexOf(':');
+				string key = line.Substring(0, colon), v = line.Substring(colon + 1).Trim();
+				stack.RemoveRange(depth + 1, stack.Count - depth - 1);
+				var g = stack[depth];
+				switch (key)
+				{
+					case "tag": g.tag = v; break;
+					case "layer": g.layer = int.Parse(v); break;
+					case "active": g.self = bool.Parse(v); break;
+					case "component":
+						var type = World.FindType(v);
+						if (type == null) throw new FormatException("prefab " + name + ": no component type " + v);
+						last = g.GetComponent(type) ?? g.AddComponent(type);
+						break;
+					case "set":
+						int eq = v.IndexOf('=');
+						string member = v.Substring(0, eq).Trim(), text = v.Substring(eq + 1).Trim();
+						Set(last, member.Substring(member.IndexOf('.') + 1), text);
+						break;
+					case "child":
+						var c = new GameObject(v, true);
+						c.transform.up_ = g.transform; g.transform.kids.Add(c.transform);
+						stack.Add(c);
+						break;
+				}
+			}
+			return root;
+		}
+		static void Set(object target, string member, string text)
+		{
+			var f = target.GetType().GetField(member, BindingFlags.Instance | BindingFlags.Public);
+			var p = f == null ? target.GetType().GetProperty(member, BindingFlags.Instance | BindingFlags.Public) : null;
+			Type t = f != null ? f.FieldType : p.PropertyType;
+			object v = t == typeof(string) ? text : t.IsEnum ? Enum.Parse(t, text) : Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
+			if (f != null) f.SetValue(target, v); else p.SetValue(target, v);
+		}
+	}
+}
