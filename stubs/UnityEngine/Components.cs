@@ -8,13 +8,13 @@ namespace UnityEngine
 	{
 		public Color color = Color.white;
 		public Texture mainTexture;
-		public Vector2 mainTextureOffset, mainTextureScale = Vector2.one;
-		readonly Dictionary<string, object> props = new Dictionary<string, object>();
+		public Vector2 mainTextureOffset;
+		[NonSerialized] readonly Dictionary<string, float> floats = new Dictionary<string, float>();
 		public Material() { }
-		public Material(Material source) { name = source.name; color = source.color; mainTexture = source.mainTexture; mainTextureOffset = source.mainTextureOffset; mainTextureScale = source.mainTextureScale; foreach (var kv in source.props) props[kv.Key] = kv.Value; }
-		public void SetFloat(string prop, float v) { props[prop] = v; }
-		public float GetFloat(string prop) { object v; return props.TryGetValue(prop, out v) ? (float)v : 0; }
-		public void SetTextureOffset(string prop, Vector2 v) { if (prop == "_MainTex") mainTextureOffset = v; else props[prop + "_ST"] = v; }
+		public Material(Material source) { name = source.name; color = source.color; mainTexture = source.mainTexture; mainTextureOffset = source.mainTextureOffset; foreach (var kv in source.floats) floats[kv.Key] = kv.Value; }
+		public void SetFloat(string prop, float v) { floats[prop] = v; }
+		public float GetFloat(string prop) { float v; return floats.TryGetValue(prop, out v) ? v : 0; }
+		public void SetTextureOffset(string prop, Vector2 v) { mainTextureOffset = v; }
 	}
 
 	public class Renderer : Component
@@ -30,94 +30,82 @@ namespace UnityEngine
 				if (!own || sharedMaterial == null) { sharedMaterial = sharedMaterial == null ? new Material { name = "Default-Diffuse" } : new Material(sharedMaterial) { name = sharedMaterial.name + " (Instance)" }; own = true; }
 				return sharedMaterial;
 			}
-			set { sharedMaterial = value; own = true; }
+			set { sharedMaterial = value; own = false; }
 		}
 	}
 	public class MeshRenderer : Renderer { }
 
+	[RequireComponent(typeof(MeshRenderer))]
 	public class TextMesh : Component
 	{
 		public string text = "";
 		public Font font;
-		public int fontSize;
 		public FontStyle fontStyle;
+		public int fontSize;
 		public Color color = Color.white;
 		public TextAnchor anchor;
-		public TextAlignment alignment;
-		public float characterSize = 1, lineSpacing = 1, offsetZ;
 	}
-	public enum TextAlignment { Left, Center, Right }
 
-	public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
-	public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
+	/// <summary>A clip's play state. Clips have no data here: each is 1 s long, and the playing one's time runs on with game time.</summary>
 	public sealed class AnimationState
 	{
 		public string name;
-		public float speed = 1, time, weight, length = 1;
-		public bool enabled;
-		public WrapMode wrapMode;
+		public float length = 1;
+		float at, rate = 1;
+		internal double since = -1;
+		public float time
+		{
+			get { return since < 0 ? at : at + (float)(World.time - since) * rate; }
+			set { at = value; if (since >= 0) since = World.time; }
+		}
+		public float speed { get { return rate; } set { time = time; rate = value; } }
 		public float normalizedTime { get { return time / length; } set { time = value * length; } }
+		public bool enabled { get { return since >= 0; } }
 	}
 	public class Animation : Behaviour
 	{
-		public bool playAutomatically = true;
-		public WrapMode wrapMode;
 		[NonSerialized] readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
+		/// <summary>The clip last played (null once stopped).</summary>
 		[NonSerialized] public string playing;
 		public AnimationState this[string name]
 		{
 			get
 			{
 				AnimationState s;
-				if (!states.TryGetValue(name, out s)) states[name] = s = new AnimationState { name = name, wrapMode = wrapMode };
+				if (!states.TryGetValue(name, out s)) states[name] = s = new AnimationState { name = name };
 				return s;
 			}
 		}
-		public bool isPlaying { get { return playing != null; } }
-		public bool IsPlaying(string name) { return playing == name; }
-		public bool Play() { return playing != null && Play(playing); }
-		public bool Play(string name, PlayMode mode = PlayMode.StopSameLayer)
+		/// <summary>As Unity: playing the clip that is already playing (and not yet at its end) does not rewind it.</summary>
+		public bool Play(string name)
 		{
-			if (playing != null) this[playing].enabled = false;
-			playing = name; var s = this[name]; s.enabled = true; s.time = 0; s.weight = 1;
+			var s = this[name];
+			if (playing == name && s.time < s.length) return true;
+			Stop();
+			playing = name; s.time = 0; s.since = World.time;
 			return true;
 		}
-		public void CrossFade(string name, float fadeLength = 0.3f, PlayMode mode = PlayMode.StopSameLayer) { Play(name, mode); }
-		public void Stop() { if (playing != null) this[playing].enabled = false; playing = null; }
+		public void CrossFade(string name) { Play(name); }
+		public void Stop() { if (playing != null) { var s = this[playing]; s.since = -1; s.time = 0; } playing = null; }
 	}
 
 	public class Animator : Behaviour
 	{
-		[NonSerialized] readonly Dictionary<string, object> values = new Dictionary<string, object>();
-		public float speed = 1;
-		object Get(string n) { object v; return values.TryGetValue(n, out v) ? v : null; }
+		[NonSerialized] public readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		public void SetBool(string n, bool v) { values[n] = v; }
-		public bool GetBool(string n) { return Get(n) is bool && (bool)Get(n); }
+		public bool GetBool(string n) { object v; return values.TryGetValue(n, out v) && (bool)v; }
 		public void SetFloat(string n, float v) { values[n] = v; }
-		public float GetFloat(string n) { return Get(n) is float ? (float)Get(n) : 0; }
-		public void SetInteger(string n, int v) { values[n] = v; }
-		public int GetInteger(string n) { return Get(n) is int ? (int)Get(n) : 0; }
-		public void SetTrigger(string n) { values[n] = true; }
-		public void ResetTrigger(string n) { values.Remove(n); }
-		public void Play(string state) { values["@state"] = state; }
 	}
 
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public float volume = 1, pitch = 1;
-		public bool loop, mute, playOnAwake = true;
-		[NonSerialized] bool on_;
-		public bool isPlaying { get { return on_; } }
-		public void Play() { on_ = true; Host.Log("sound", clip == null ? "(none)" : clip.name); }
-		public void PlayOneShot(AudioClip c, float volumeScale = 1) { Host.Log("sound", c == null ? "(none)" : c.name); }
-		public void Stop() { on_ = false; }
-		public void Pause() { on_ = false; }
-	}
-	public class AudioListener : Behaviour
-	{
-		public static float volume = 1;
-		public static bool pause;
+		public float volume = 1;
+		public bool loop;
+		[NonSerialized] public bool isPlaying;
+		public void Play() { isPlaying = true; Host.Log("sound", clip == null ? "(none)" : clip.name); }
+		public void PlayOneShot(AudioClip c) { Host.Log("sound", c == null ? "(none)" : c.name); }
+		public void Stop() { isPlaying = false; }
 	}
 
 	public class Collider : Component
@@ -125,80 +113,70 @@ namespace UnityEngine
 		public bool enabled = true, isTrigger;
 		public Rigidbody attachedRigidbody { get { return go.rigidbody; } }
 	}
-	public class BoxCollider : Collider { public Vector3 center, size = Vector3.one; }
-	public class SphereCollider : Collider { public Vector3 center; public float radius = 0.5f; }
-	public class CapsuleCollider : Collider { public Vector3 center; public float radius = 0.5f, height = 2; }
-	public class MeshCollider : Collider { }
+	public class BoxCollider : Collider { }
+	public class SphereCollider : Collider { }
+	public class CapsuleCollider : Collider { }
 
-	public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 	public class Rigidbody : Component
 	{
-		public Vector3 velocity, angularVelocity;
-		public float mass = 1, drag;
-		public bool isKinematic, useGravity = true;
+		/// <summary>Every force added, in order.</summary>
 		[NonSerialized] public readonly List<Vector3> forces = new List<Vector3>();
-		public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force) { forces.Add(f); }
-		public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z)); }
+		public bool isKinematic;
+		public void AddForce(Vector3 f) { forces.Add(f); }
 	}
 
-	[Flags] public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+	[Flags] public enum CollisionFlags { None = 0, Below = 4 }
 	public class CharacterController : Collider
 	{
-		public float radius = 0.5f, height = 2, slopeLimit = 45, stepOffset = 0.3f;
+		public float radius = 0.5f, height = 2;
 		public Vector3 center;
-		[NonSerialized] public bool isGrounded;
-		public Vector3 velocity { get; private set; }
-		public CollisionFlags Move(Vector3 motion) { transform.position += motion; velocity = motion / World.Step; return CollisionFlags.None; }
-		public bool SimpleMove(Vector3 speed) { Move(speed * Time.deltaTime); return isGrounded; }
+		[NonSerialized] float? ground;
+		public bool isGrounded { get; private set; }
+		/// <summary>No geometry: the ground is a flat plane at the height the controller had on its first Move.</summary>
+		public CollisionFlags Move(Vector3 motion)
+		{
+			Vector3 p = transform.position + motion;
+			if (ground == null) ground = transform.position.y;
+			isGrounded = motion.y <= 0 && p.y <= ground.Value + 1e-4f;
+			if (p.y < ground.Value) p.y = ground.Value;
+			transform.position = p;
+			return isGrounded ? CollisionFlags.Below : CollisionFlags.None;
+		}
 	}
 
 	public class ParticleSystem : Component
 	{
-		[NonSerialized] bool on_;
-		public bool isPlaying { get { return on_; } }
-		public bool playOnAwake = true;
-		public void Play() { on_ = true; }
-		public void Stop() { on_ = false; }
+		[NonSerialized] public bool isPlaying;
+		public void Play() { isPlaying = true; }
 	}
-
-	public class Light : Behaviour { public Color color = Color.white; public float intensity = 1; }
 
 	public class Camera : Behaviour
 	{
-		public float fieldOfView = 60, nearClipPlane = 0.3f, farClipPlane = 1000, orthographicSize = 5;
-		public bool orthographic;
-		public float depth;
+		public float fieldOfView = 60;
 		public float aspect { get { return (float)Screen.width / Screen.height; } }
 		/// <summary>The active camera tagged MainCamera (or named "Main Camera").</summary>
 		public static Camera main
 		{
 			get
 			{
-				foreach (var g in World.objects.ToArray())
+				foreach (var g in World.objects)
 					if ((g.tag == "MainCamera" || g.name == "Main Camera") && g.activeInHierarchy && g.camera != null && g.camera.enabled) return g.camera;
 				return null;
 			}
 		}
-		// Plain pinhole projection from the camera's transform.
+		// A plain perspective projection from the camera's transform; z is the depth along the view.
 		float Half { get { return (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2); } }
 		public Vector3 WorldToScreenPoint(Vector3 p)
 		{
 			Vector3 l = Quaternion.Inverse(transform.rotation) * (p - transform.position);
-			float sy = orthographic ? orthographicSize : l.z * Half, sx = sy * aspect;
+			float sy = l.z * Half, sx = sy * aspect;
 			return new Vector3(Screen.width / 2f * (1 + l.x / sx), Screen.height / 2f * (1 + l.y / sy), l.z);
 		}
 		public Vector3 ScreenToWorldPoint(Vector3 s)
 		{
-			float sy = orthographic ? orthographicSize : s.z * Half, sx = sy * aspect;
-			var l = new Vector3((s.x / (Screen.width / 2f) - 1) * sx, (s.y / (Screen.height / 2f) - 1) * sy, s.z);
-			return transform.position + transform.rotation * l;
+			float sy = s.z * Half, sx = sy * aspect;
+			return transform.position + transform.rotation * new Vector3((s.x / (Screen.width / 2f) - 1) * sx, (s.y / (Screen.height / 2f) - 1) * sy, s.z);
 		}
-		public Vector3 ViewportToWorldPoint(Vector3 v) { return ScreenToWorldPoint(new Vector3(v.x * Screen.width, v.y * Screen.height, v.z)); }
-		public Vector3 WorldToViewportPoint(Vector3 p) { var s = WorldToScreenPoint(p); return new Vector3(s.x / Screen.width, s.y / Screen.height, s.z); }
-		public Ray ScreenPointToRay(Vector3 s)
-		{
-			Vector3 near = ScreenToWorldPoint(new Vector3(s.x, s.y, nearClipPlane));
-			return new Ray(orthographic ? near : transform.position, orthographic ? transform.forward : near - transform.position);
-		}
+		public Ray ScreenPointToRay(Vector3 s) { return new Ray(transform.position, ScreenToWorldPoint(new Vector3(s.x, s.y, 1)) - transform.position); }
 	}
 }

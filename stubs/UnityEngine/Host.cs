@@ -39,7 +39,7 @@ namespace UnityEngine
 		/// and reloads PlayerPrefs from the data folder (setting GAME_DATA).</summary>
 		public static void Reset()
 		{
-			World.Reset(); Input.Reset(); Resources.cache.Clear();
+			World.Reset(); Input.Reset(); Resources.Reset();
 			Lines.Clear(); Exceptions.Clear(); Quitted = false;
 			Random.seed = 0; Screen.w = 800; Screen.h = 480;
 			GuiHost.Reset(); PlayerPrefs.Reload();
@@ -53,7 +53,7 @@ namespace UnityEngine
 
 		/// <summary>Runs n frames of 1/30 s: Start for new objects, Update, coroutines, Invoke, LateUpdate, OnGUI.</summary>
 		public static void Frames(int n) { for (int i = 0; i < n; i++) World.Frame(); }
-		/// <summary>Runs frames for that many seconds of game time.</summary>
+		/// <summary>Runs frames for that many seconds (30 frames a second, whatever Time.timeScale is).</summary>
 		public static void Wait(float seconds) { Frames((int)Math.Ceiling(seconds / World.Step - 1e-3)); }
 
 		/// <summary>Pointer over the active object of that name: press one frame, release the next (mouse button 0 and

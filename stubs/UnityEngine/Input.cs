@@ -6,14 +6,12 @@ namespace UnityEngine
 {
 	public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276, Menu = 319, Mouse0 = 323 }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
-	public enum DeviceOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, FaceUp, FaceDown }
 
 	public struct Touch
 	{
 		public int fingerId { get; internal set; }
 		public Vector2 position { get; internal set; }
 		public Vector2 deltaPosition { get; internal set; }
-		public float deltaTime { get; internal set; }
 		public int tapCount { get; internal set; }
 		public TouchPhase phase { get; internal set; }
 	}
@@ -21,16 +19,15 @@ namespace UnityEngine
 	public sealed class Gyroscope
 	{
 		public bool enabled;
-		public Vector3 gravity { get { return Input.acceleration; } }
-		public Vector3 userAcceleration { get { return Input.acceleration - gravity; } }
+		/// <summary>A device held still: all of Input.acceleration is gravity.</summary>
+		public Vector3 userAcceleration { get { return Vector3.zero; } }
 	}
 
 	public static class Input
 	{
 		internal static readonly Queue<Action> plan = new Queue<Action>();
 		internal static GameObject pointer;
-		static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
-		static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
+		static readonly HashSet<KeyCode> down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
 		static Touch[] current = new Touch[0];
 		static int mouseEvent;
 		static bool release;
@@ -40,28 +37,17 @@ namespace UnityEngine
 		public static bool multiTouchEnabled = true;
 		public static Vector3 mousePosition { get; private set; }
 		public static Gyroscope gyro { get { return gyroscope; } }
-		public static DeviceOrientation deviceOrientation { get { return DeviceOrientation.LandscapeLeft; } }
-		public static Touch[] touches { get { return (Touch[])current.Clone(); } }
 		public static int touchCount { get { return current.Length; } }
 		public static Touch GetTouch(int i) { return current[i]; }
-		public static bool GetKey(KeyCode k) { return held.Contains(k); }
 		public static bool GetKeyDown(KeyCode k) { return down.Contains(k); }
 		public static bool GetKeyUp(KeyCode k) { return up.Contains(k); }
-		public static bool GetKey(string k) { return GetKey(Code(k)); }
-		public static bool GetKeyDown(string k) { return GetKeyDown(Code(k)); }
-		public static bool GetKeyUp(string k) { return GetKeyUp(Code(k)); }
-		static KeyCode Code(string k) { KeyCode c; return Enum.TryParse(k.Replace(" ", ""), true, out c) ? c : KeyCode.None; }
-		public static bool GetMouseButton(int b) { return GetKey(KeyCode.Mouse0 + b); }
 		public static bool GetMouseButtonDown(int b) { return GetKeyDown(KeyCode.Mouse0 + b); }
 		public static bool GetMouseButtonUp(int b) { return GetKeyUp(KeyCode.Mouse0 + b); }
 		public static bool GetButtonDown(string name) { return name == "Fire1" ? GetMouseButtonDown(0) : name == "Jump" && GetKeyDown(KeyCode.Space); }
-		public static float GetAxis(string name) { float v; return axes.TryGetValue(name, out v) ? v : 0; }
-		public static bool anyKey { get { return held.Count > 0; } }
-		public static bool anyKeyDown { get { return down.Count > 0; } }
 
 		internal static void Reset()
 		{
-			plan.Clear(); held.Clear(); down.Clear(); up.Clear(); axes.Clear();
+			plan.Clear(); down.Clear(); up.Clear();
 			current = new Touch[0]; pointer = null; mouseEvent = 0; release = false;
 			acceleration = new Vector3(0, 0, -1); mousePosition = Vector3.zero; gyroscope.enabled = false;
 		}
@@ -75,12 +61,12 @@ namespace UnityEngine
 		}
 		internal static void Key(KeyCode k, bool on)
 		{
-			if (on) { held.Add(k); down.Add(k); } else { held.Remove(k); up.Add(k); }
+			(on ? down : up).Add(k);
 		}
 		internal static void Press(Vector2 p, GameObject target)
 		{
 			mousePosition = p; pointer = target; mouseEvent = 1; Key(KeyCode.Mouse0, true);
-			current = new[] { new Touch { fingerId = 0, position = p, phase = TouchPhase.Began, tapCount = 1, deltaTime = World.Step } };
+			current = new[] { new Touch { fingerId = 0, position = p, phase = TouchPhase.Began, tapCount = 1 } };
 		}
 		internal static void Move(Vector2 d)
 		{

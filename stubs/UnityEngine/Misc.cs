@@ -4,11 +4,8 @@ using System.IO;
 
 namespace UnityEngine
 {
-	public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSave = 4, NotEditable = 8, HideAndDontSave = 13 }
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 	public enum Space { World, Self }
-	public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
-	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
 	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation, Landscape = 3 }
 	public enum SystemLanguage { Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hugarian, Icelandic, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, Unknown, Hungarian = 18 }
 	public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
@@ -22,8 +19,6 @@ namespace UnityEngine
 	}
 	[AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
-	public sealed class ExecuteInEditMode : Attribute { }
-	public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
 
 	public class UnityException : Exception { public UnityException(string message) : base(message) { } }
 
@@ -32,9 +27,6 @@ namespace UnityEngine
 		internal static string Folder(string name) { string d = Path.Combine(Host.DataFolder, name); Directory.CreateDirectory(d); return d; }
 		public static string persistentDataPath { get { return Folder("persistent"); } }
 		public static string temporaryCachePath { get { return Folder("cache"); } }
-		public static string dataPath { get { return Folder("data"); } }
-		public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
-		public static bool isEditor { get { return false; } }
 		public static SystemLanguage systemLanguage
 		{
 			get
@@ -45,10 +37,7 @@ namespace UnityEngine
 				return Enum.TryParse(c.TwoLetterISOLanguageName == "iv" ? "English" : new System.Globalization.CultureInfo(c.TwoLetterISOLanguageName).EnglishName, out l) ? l : SystemLanguage.Unknown;
 			}
 		}
-		public static int loadedLevel { get { return World.level; } }
-		public static string loadedLevelName { get { return World.levelName; } }
 		public static bool isLoadingLevel { get { return World.pendingLevel >= 0; } }
-		public static int levelCount { get { return World.scenes.Count; } }
 		public static void LoadLevel(int index) { World.RequestLoad(index, index.ToString()); }
 		public static void LoadLevel(string name) { World.RequestLoad(World.SceneIndex(name), name); }
 		public static void OpenURL(string url) { Host.Log("url", url); }
@@ -61,12 +50,10 @@ namespace UnityEngine
 		internal static int w = 800, h = 480;
 		public static int width { get { return w; } }
 		public static int height { get { return h; } }
-		public static float dpi { get { return 160; } }
 		public static int sleepTimeout = -2;
 		public static ScreenOrientation orientation = ScreenOrientation.LandscapeLeft;
 	}
 
-	public static class SleepTimeout { public const int NeverSleep = -1, SystemSetting = -2; }
 
 	public static class SystemInfo
 	{
@@ -74,15 +61,6 @@ namespace UnityEngine
 		public static string operatingSystem { get { return System.Runtime.InteropServices.RuntimeInformation.OSDescription; } }
 		public static string deviceModel { get { return "stand-in " + Environment.OSVersion; } }
 		public static string deviceName { get { return Environment.MachineName; } }
-		public static string deviceUniqueIdentifier
-		{
-			get
-			{
-				string f = Path.Combine(Host.DataFolder, "device-id");
-				if (!File.Exists(f)) File.WriteAllText(f, Guid.NewGuid().ToString("N"));
-				return File.ReadAllText(f).Trim();
-			}
-		}
 	}
 
 	public static class Handheld
@@ -95,10 +73,7 @@ namespace UnityEngine
 	{
 		public static void Log(object message) { Host.Log("debug", message == null ? "Null" : message.ToString()); }
 		public static void Log(object message, Object context) { Log(message); }
-		public static void LogWarning(object message) { Log(message); }
 		public static void LogError(object message) { Log(message); }
-		public static void DrawRay(Vector3 start, Vector3 dir) { }
-		public static void DrawLine(Vector3 start, Vector3 end) { }
 	}
 
 	public static class Random

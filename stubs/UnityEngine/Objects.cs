@@ -10,7 +10,6 @@ namespace UnityEngine
 		internal bool dead;
 		string objName = "";
 		public virtual string name { get { return objName; } set { objName = value; } }
-		public HideFlags hideFlags;
 		internal virtual bool IsDead { get { return dead; } }
 		static bool Null(Object o) { return (object)o == null || o.IsDead; }
 		public static implicit operator bool(Object o) { return !Null(o); }
@@ -18,7 +17,7 @@ namespace UnityEngine
 		public static bool operator !=(Object a, Object b) { return !(a == b); }
 		public override bool Equals(object o) { return o == null ? Null(this) : ReferenceEquals(this, o); }
 		public override int GetHashCode() { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
-		public int GetInstanceID() { return GetHashCode(); }
+		internal Object Copy() { var o = (Object)MemberwiseClone(); o.dead = false; return o; }
 		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
 		public static Object Instantiate(Object original) { return World.Clone(original, null, null); }
@@ -26,19 +25,10 @@ namespace UnityEngine
 		public static T Instantiate<T>(T original) where T : Object { return (T)World.Clone(original, null, null); }
 		public static void Destroy(Object o) { Destroy(o, 0); }
 		public static void Destroy(Object o, float t) { if ((object)o != null) World.destroys.Add(new KeyValuePair<Object, double>(o, World.time + t)); }
-		public static void DestroyImmediate(Object o) { World.DestroyNow(o); }
 		public static void DontDestroyOnLoad(Object o)
 		{
 			var g = o as GameObject ?? (o is Component ? ((Component)o).gameObject : null);
 			if (g != null) g.transform.root.gameObject.keep = true;
-		}
-		public static Object FindObjectOfType(Type t) { var a = FindObjectsOfType(t); return a.Length > 0 ? a[0] : null; }
-		public static Object[] FindObjectsOfType(Type t)
-		{
-			var r = new List<Object>();
-			foreach (var g in World.objects.ToArray())
-				if (g.activeInHierarchy) { if (t.IsInstanceOfType(g)) r.Add(g); else foreach (var c in g.comps) if (t.IsInstanceOfType(c)) r.Add(c); }
-			return r.ToArray();
 		}
 	}
 
@@ -70,22 +60,10 @@ namespace UnityEngine
 			for (int i = 0; i < r.Count; i++) foreach (var t in r[i].transform.kids) r.Add(t.gameObject);
 			return r;
 		}
-		public bool CompareTag(string t) { return tag == t; }
 
 		public Component GetComponent(Type t) { foreach (var c in comps) if (t.IsInstanceOfType(c) && !c.dead) return c; return null; }
 		public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
 		public Component GetComponent(string type) { var t = World.FindType(type); return t == null ? null : GetComponent(t); }
-		public Component[] GetComponents(Type t) { return comps.FindAll(c => t.IsInstanceOfType(c) && !c.dead).ToArray(); }
-		public T[] GetComponents<T>() { return Array.ConvertAll(GetComponents(typeof(T)), c => (T)(object)c); }
-		public Component GetComponentInChildren(Type t) { foreach (var g in Subtree()) if (g.activeInHierarchy && g.GetComponent(t) != null) return g.GetComponent(t); return null; }
-		public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T)); }
-		public Component[] GetComponentsInChildren(Type t, bool includeInactive = false)
-		{
-			var r = new List<Component>();
-			foreach (var g in Subtree()) if (includeInactive || g.activeInHierarchy) r.AddRange(g.GetComponents(t));
-			return r.ToArray();
-		}
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return Array.ConvertAll(GetComponentsInChildren(typeof(T), includeInactive), c => (T)(object)c); }
 		public Component AddComponent(Type t)
 		{
 			foreach (RequireComponent r in t.GetCustomAttributes(typeof(RequireComponent), true))
@@ -95,7 +73,6 @@ namespace UnityEngine
 			return c;
 		}
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-		public Component AddComponent(string type) { return AddComponent(World.FindType(type)); }
 
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public Camera camera { get { return GetComponent<Camera>(); } }
@@ -106,11 +83,6 @@ namespace UnityEngine
 		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
 
 		public void SendMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { World.Send(this, method, value, value != null, options); }
-		public void SendMessage(string method, SendMessageOptions options) { World.Send(this, method, null, false, options); }
-		public void BroadcastMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (var g in Subtree()) if (g.activeInHierarchy) World.Send(g, method, value, value != null, SendMessageOptions.DontRequireReceiver);
-		}
 
 		public static GameObject Find(string name)
 		{
@@ -118,7 +90,7 @@ namespace UnityEngine
 			{
 				string[] p = name.TrimStart('/').Split(new[] { '/' }, 2);
 				foreach (var g in World.objects.ToArray())
-					if (g.transform.parent == null && g.name == p[0] && g.activeInHierarchy)
+					if ((g.transform.parent == null || name[0] != '/') && g.name == p[0] && g.activeInHierarchy)
 					{
 						var t = g.transform.Find(p[1]);
 						if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
@@ -128,7 +100,6 @@ namespace UnityEngine
 			return World.objects.Find(g => g.name == name && g.activeInHierarchy);
 		}
 		public static GameObject FindWithTag(string tag) { return World.objects.Find(g => g.tag == tag && g.activeInHierarchy); }
-		public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
 		public static GameObject[] FindGameObjectsWithTag(string tag) { return World.objects.FindAll(g => g.tag == tag && g.activeInHierarchy).ToArray(); }
 	}
 
@@ -141,7 +112,6 @@ namespace UnityEngine
 		public override string name { get { return go.name; } set { go.name = value; } }
 		public string tag { get { return go.tag; } set { go.tag = value; } }
 		public bool active { get { return go.active; } set { go.active = value; } }
-		public bool CompareTag(string t) { return go.tag == t; }
 		public Renderer renderer { get { return go.renderer; } }
 		public Camera camera { get { return go.camera; } }
 		public Animation animation { get { return go.animation; } }
@@ -152,15 +122,7 @@ namespace UnityEngine
 		public Component GetComponent(Type t) { return go.GetComponent(t); }
 		public T GetComponent<T>() { return go.GetComponent<T>(); }
 		public Component GetComponent(string type) { return go.GetComponent(type); }
-		public Component[] GetComponents(Type t) { return go.GetComponents(t); }
-		public T[] GetComponents<T>() { return go.GetComponents<T>(); }
-		public Component GetComponentInChildren(Type t) { return go.GetComponentInChildren(t); }
-		public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
-		public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) { return go.GetComponentsInChildren(t, includeInactive); }
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return go.GetComponentsInChildren<T>(includeInactive); }
 		public void SendMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { go.SendMessage(method, value, options); }
-		public void SendMessage(string method, SendMessageOptions options) { go.SendMessage(method, options); }
-		public void BroadcastMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { go.BroadcastMessage(method, value, options); }
 	}
 
 	public class Behaviour : Component
@@ -210,8 +172,6 @@ namespace UnityEngine
 			return t;
 		}
 		public Transform FindChild(string path) { return Find(path); }
-		public void DetachChildren() { foreach (var k in kids.ToArray()) k.parent = null; }
-		public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.up_) if (t == p) return true; return false; }
 
 		public Vector3 position
 		{
@@ -225,8 +185,7 @@ namespace UnityEngine
 		}
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
 		public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-		public Vector3 lossyScale { get { return up_ == null ? localScale : Vector3.Scale(up_.lossyScale, localScale); } }
-		public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
+		public Vector3 forward { get { return rotation * Vector3.forward; } }
 		public Vector3 right { get { return rotation * Vector3.right; } }
 		public Vector3 up { get { return rotation * Vector3.up; } }
 
@@ -252,11 +211,6 @@ namespace UnityEngine
 		public void Rotate(float x, float y, float z, Space space = Space.Self) { Rotate(Quaternion.Euler(x, y, z), space); }
 		public void Rotate(Vector3 axis, float angle, Space space = Space.Self) { Rotate(Quaternion.AngleAxis(angle, axis), space); }
 		void Rotate(Quaternion q, Space space) { if (space == Space.Self) localRotation = localRotation * q; else rotation = q * rotation; }
-		public void RotateAround(Vector3 point, Vector3 axis, float angle)
-		{
-			var q = Quaternion.AngleAxis(angle, axis);
-			position = point + q * (position - point); rotation = q * rotation;
-		}
 		public void LookAt(Vector3 target) { if (target != position) rotation = Quaternion.LookRotation(target - position); }
 		public void LookAt(Transform target) { LookAt(target.position); }
 	}

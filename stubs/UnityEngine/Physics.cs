@@ -27,15 +27,6 @@ namespace UnityEngine
 		public Vector3 point { get; private set; }
 		public Vector3 normal { get; private set; }
 		public Vector3 moveDirection { get; private set; }
-		public float moveLength { get { return 0; } }
-	}
-
-	public class Collision
-	{
-		public Collider collider;
-		public GameObject gameObject { get { return collider.gameObject; } }
-		public Transform transform { get { return collider.transform; } }
-		public Vector3 relativeVelocity;
 	}
 
 	public static class Physics

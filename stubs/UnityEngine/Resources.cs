@@ -9,40 +9,41 @@ namespace UnityEngine
 {
 	public static class Resources
 	{
-		internal static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
+		static readonly Dictionary<string, List<Object>> cache = new Dictionary<string, List<Object>>();
 		static readonly string[] exts = { ".prefab", ".png", ".jpg", ".mat", ".ttf", ".wav", ".guiskin" };
+		static string folder;
 
 		/// <summary>Setting GAME_RESOURCES, else the Resources/ beside Game.csproj above the current or the program's folder.</summary>
-		static string Folder
+		static string Folder()
 		{
-			get
-			{
-				string env = Environment.GetEnvironmentVariable("GAME_RESOURCES");
-				if (!string.IsNullOrEmpty(env)) return env;
-				foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
-					for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
-						if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.csproj"))) return Path.Combine(d.FullName, "Resources");
-				return null;
-			}
+			string env = Environment.GetEnvironmentVariable("GAME_RESOURCES");
+			if (!string.IsNullOrEmpty(env)) return env;
+			foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+				for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
+					if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.csproj"))) return Path.Combine(d.FullName, "Resources");
+			return null;
 		}
 
 		public static Object Load(string path) { return Load(path, typeof(Object)); }
 		public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+		/// <summary>The asset at Resources/path.* that is a type (loaded once: the same object each time); null if none.</summary>
 		public static Object Load(string path, Type type)
 		{
-			string dir = Folder;
-			if (dir == null) return null;
-			foreach (var ext in exts)
+			List<Object> found;
+			if (!cache.TryGetValue(path, out found))
 			{
-				string file = Path.Combine(dir, path + ext);
-				if (!File.Exists(file)) continue;
-				Object o;
-				if (!cache.TryGetValue(path + ext, out o)) cache[path + ext] = o = Read(file, ext, Path.GetFileName(path));
-				if (o != null && type.IsInstanceOfType(o)) return o;
+				folder = folder ?? Folder();
+				cache[path] = found = new List<Object>();
+				foreach (var ext in exts)
+				{
+					string file = folder == null ? null : Path.Combine(folder, path + ext);
+					if (file != null && File.Exists(file)) found.Add(Read(file, ext, Path.GetFileName(path)));
+				}
 			}
-			return null;
+			return found.Find(o => o != null && type.IsInstanceOfType(o));
 		}
 		public static void UnloadUnusedAssets() { }
+		internal static void Reset() { cache.Clear(); folder = null; }
 
 		static Object Read(string file, string ext, string name)
 		{
@@ -130,6 +131,7 @@ namespace UnityEngine
 		{
 			var f = target.GetType().GetField(member, BindingFlags.Instance | BindingFlags.Public);
 			var p = f == null ? target.GetType().GetProperty(member, BindingFlags.Instance | BindingFlags.Public) : null;
+			if (f == null && p == null) throw new FormatException("prefab: " + target.GetType().Name + " has no " + member);
 			Type t = f != null ? f.FieldType : p.PropertyType;
 			object v = t == typeof(string) ? text : t.IsEnum ? Enum.Parse(t, text) : Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
 			if (f != null) f.SetValue(target, v); else p.SetValue(target, v);

@@ -9,7 +9,6 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool awoken, started;
-		public bool useGUILayout = true;
 		public static void print(object message) { Debug.Log(message); }
 
 		public void Invoke(string method, float time) { World.invokes.Add(new World.Timer { owner = this, method = method, at = World.time + time, rate = -1 }); }
@@ -22,7 +21,7 @@ namespace UnityEngine
 		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return World.Run(this, routine, null); }
 		public Coroutine StartCoroutine(string method, object value = null)
 		{
-			var e = World.Call(this, method, value, value != null) as IEnumerator;
+			var e = World.Call(this, method, value, value != null, false) as IEnumerator;
 			return e == null ? null : World.Run(this, e, method);
 		}
 		public void StopCoroutine(string method) { foreach (var c in World.routines) if (c.owner == this && c.method == method) c.done = true; }
@@ -32,7 +31,6 @@ namespace UnityEngine
 	public class YieldInstruction { }
 	public sealed class WaitForSeconds : YieldInstruction { internal float seconds; public WaitForSeconds(float seconds) { this.seconds = seconds; } }
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
 
 	public sealed class Coroutine : YieldInstruction
 	{
@@ -75,10 +73,8 @@ namespace UnityEngine
 		public static float time { get { return (float)World.time; } }
 		public static float deltaTime { get { return World.Step * timeScale; } }
 		public static float smoothDeltaTime { get { return deltaTime; } }
-		public static float fixedDeltaTime { get { return World.Step; } set { } }
 		public static float timeScale = 1;
 		public static float realtimeSinceStartup { get { return World.frame * World.Step; } }
-		public static float timeSinceLevelLoad { get { return (float)(World.time - World.levelTime); } }
 		public static int frameCount { get { return World.frame; } }
 	}
 
@@ -92,11 +88,11 @@ namespace UnityEngine
 		public static readonly List<Timer> invokes = new List<Timer>();
 		public static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
 		public static readonly Dictionary<int, KeyValuePair<string, Action>> scenes = new Dictionary<int, KeyValuePair<string, Action>>();
-		public static double time, levelTime;
-		public static int frame, level = -1, pendingLevel = -1, building;
+		public static double time;
+		public static int frame, pendingLevel = -1, building;
 		public static string levelName = "";
 		static readonly List<MonoBehaviour> toWake = new List<MonoBehaviour>();
-		static readonly Dictionary<string, MethodInfo[]> methods = new Dictionary<string, MethodInfo[]>();
+		static readonly Dictionary<(Type, string), MethodInfo[]> methods = new Dictionary<(Type, string), MethodInfo[]>();
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
 
 		public class Timer { public MonoBehaviour owner; public string method; public double at; public float rate; }
@@ -105,7 +101,7 @@ namespace UnityEngine
 		{
 			foreach (var g in objects) g.dead = true;
 			objects.Clear(); scripts.Clear(); routines.Clear(); invokes.Clear(); destroys.Clear(); scenes.Clear(); toWake.Clear();
-			time = levelTime = 0; frame = 0; level = pendingLevel = -1; building = 0; levelName = ""; Time.timeScale = 1;
+			time = 0; frame = 0; pendingLevel = -1; building = 0; levelName = ""; Time.timeScale = 1;
 		}
 
 		public static Type FindType(string name)
@@ -126,14 +122,13 @@ namespace UnityEngine
 		static MethodInfo Find(Type type, string name, bool hasArg, object arg)
 		{
 			MethodInfo[] ms;
-			string key = type.FullName + ":" + name;
-			if (!methods.TryGetValue(key, out ms))
+			if (!methods.TryGetValue((type, name), out ms))
 			{
 				var l = new List<MethodInfo>();
 				for (var t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(object); t = t.BaseType)
 					foreach (var m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 						if (m.Name == name && m.GetParameters().Length <= 1 && !l.Exists(o => o.GetBaseDefinition() == m.GetBaseDefinition())) l.Add(m);
-				methods[key] = ms = l.ToArray();
+				methods[(type, name)] = ms = l.ToArray();
 			}
 			MethodInfo none = null;
 			foreach (var m in ms)
@@ -154,7 +149,7 @@ namespace UnityEngine
 			object r;
 			try { r = m.Invoke(b, m.GetParameters().Length == 0 ? null : new[] { arg }); }
 			catch (TargetInvocationException e) { Host.Fail(e.InnerException, b, name); return null; }
-			if (run && r is IEnumerator && name != "StartCoroutine") { Run(b, (IEnumerator)r, name); return null; }
+			if (run && r is IEnumerator) { Run(b, (IEnumerator)r, name); return null; }
 			return r;
 		}
 		public static void Send(GameObject g, string name, object arg, bool hasArg, SendMessageOptions options = SendMessageOptions.DontRequireReceiver)
@@ -276,7 +271,6 @@ namespace UnityEngine
 			time += Time.deltaTime;
 			Input.BeginFrame();
 			foreach (var b in Live(false)) if (!b.started) { b.started = true; Call(b, "Start"); }
-			Each("FixedUpdate");
 			Input.MouseMessages();
 			Each("Update");
 			StepRoutines(false);
@@ -311,7 +305,7 @@ namespace UnityEngine
 		{
 			foreach (var g in objects.ToArray()) if (!g.dead && g.transform.parent == null && !g.keep) DestroyNow(g);
 			destroys.RemoveAll(d => d.Key.IsDead);
-			level = index; levelName = scenes[index].Key; levelTime = time;
+			levelName = scenes[index].Key;
 			Host.Log("scene", index + " " + levelName);
 			Build(scenes[index].Value);
 		}
@@ -321,7 +315,7 @@ namespace UnityEngine
 		{
 			if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
 			var g = original as GameObject ?? (original is Component ? ((Component)original).gameObject : null);
-			if (g == null) { var o = (Object)Activator.CreateInstance(original.GetType(), true); CopyFields(original, o, null, true); o.name = original.name + "(Clone)"; return o; }
+			if (g == null) { var o = original.Copy(); o.name = original.name + "(Clone)"; return o; }
 			var map = new Dictionary<Object, Object>();
 			GameObject copy = null;
 			Build(() =>
@@ -351,11 +345,17 @@ namespace UnityEngine
 			foreach (var t in g.transform.kids) CopyTree(t.gameObject, n.transform, map);
 			return n;
 		}
+		/// <summary>Copies what Unity would serialize: engine components whole, scripts' public (or SerializeField) fields of
+		/// value, string, engine object, array and List types; others keep what the new script's constructor gave.</summary>
 		static void CopyFields(object from, object to, Dictionary<Object, Object> map, bool all)
 		{
-			for (var t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component) && t != typeof(Object); t = t.BaseType)
+			for (var t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
 				foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (!f.IsNotSerialized && (all || f.IsPublic || f.IsDefined(typeof(SerializeField), false))) f.SetValue(to, Remap(f.GetValue(from), map));
+				{
+					Type ft = f.FieldType;
+					bool kind = ft.IsValueType || ft == typeof(string) || typeof(Object).IsAssignableFrom(ft) || ft.IsArray || ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>);
+					if (!f.IsNotSerialized && (all || kind && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)))) f.SetValue(to, Remap(f.GetValue(from), map));
+				}
 		}
 		static object Remap(object v, Dictionary<Object, Object> map)
 		{
@@ -363,7 +363,7 @@ namespace UnityEngine
 			if (v is Object && map != null && map.TryGetValue((Object)v, out o)) return o;
 			var a = v as Array;
 			if (a != null) { a = (Array)a.Clone(); for (int i = 0; i < a.Length; i++) a.SetValue(Remap(a.GetValue(i), map), i); return a; }
-			if (v is IList && v.GetType().IsGenericType)
+			if (v is IList && !(v is Array))
 			{
 				var l = (IList)Activator.CreateInstance(v.GetType());
 				foreach (var x in (IList)v) l.Add(Remap(x, map));
