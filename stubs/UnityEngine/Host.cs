@@ -51,8 +51,8 @@ namespace UnityEngine
 		/// <summary>Loads scene 0 as the player's start does (objects get Awake/OnEnable; Start before their first Update).</summary>
 		public static void Start() { World.pendingLevel = -1; World.Load(0); }
 
-		/// <summary>Runs n frames of 1/30 s: Start for new objects, Update, coroutines, Invoke, LateUpdate, OnGUI.</summary>
-		public static void Frames(int n) { for (int i = 0; i < n; i++) World.Frame(); }
+		/// <summary>Runs n frames of 1/30 s (none once the app has quit): Start for new objects, Update, coroutines, Invoke, LateUpdate, OnGUI.</summary>
+		public static void Frames(int n) { for (int i = 0; i < n && !Quitted; i++) World.Frame(); }
 		/// <summary>Runs frames for that many seconds (30 frames a second, whatever Time.timeScale is).</summary>
 		public static void Wait(float seconds) { Frames((int)Math.Ceiling(seconds / World.Step - 1e-3)); }
 

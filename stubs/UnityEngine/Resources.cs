@@ -119,7 +119,7 @@ namespace UnityEngine
 						Set(last, member.Substring(member.IndexOf('.') + 1), text);
 						break;
 					case "child":
-						var c = new GameObject(v, true);
+						var c = new GameObject(raw.Substring(raw.IndexOf(':') + 1).TrimStart(), true); // a name keeps its trailing space ("Male4 ")
 						c.transform.up_ = g.transform; g.transform.kids.Add(c.transform);
 						stack.Add(c);
 						break;
