@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -23,9 +27,26 @@ public abstract class GameTest : IDisposable
 		Boot();
 	}
 
-	/// <summary>A new start of the app on the same data folder (as the player starts it again).</summary>
+	// The scripts' static fields as a new process has them; the tests share one process.
+	static readonly List<KeyValuePair<FieldInfo, object>> Statics = typeof(mainController).Assembly.GetTypes()
+		.Where(t => !t.ContainsGenericParameters)
+		.SelectMany(t => { RuntimeHelpers.RunClassConstructor(t.TypeHandle); return t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly); })
+		.Where(f => !f.IsLiteral && !f.IsInitOnly)
+		.Select(f => new KeyValuePair<FieldInfo, object>(f, Copy(f.GetValue(null)))).ToList();
+
+	static object Copy(object value)
+	{
+		if (value is Array a) return a.Clone();
+		if (value is ArrayList l) return l.Clone();
+		if (value is IEnumerable && !(value is string) && value.GetType().IsGenericType) return Activator.CreateInstance(value.GetType(), value);
+		return value;
+	}
+
+	/// <summary>A new start of the app on the same data folder (as the player starts it again: statics fresh).</summary>
 	protected void Boot()
 	{
+		foreach (KeyValuePair<FieldInfo, object> s in Statics)
+			s.Key.SetValue(null, Copy(s.Value));
 		Host.Reset();
 		Scenes.Register();
 		Host.Start();
