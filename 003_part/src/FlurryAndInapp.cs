@@ -226,6 +226,9 @@ public class FlurryAndInapp : MonoBehaviour
 
     public void FlurryLevelEntry(string levelno)
     {
+        // Starts the timed event that FlurryLevelExit ends.
+        if (JalvonixEngineData.AnalyticsStatus.Equals("1"))
+            FlurryAndroid.logEvent("Level Entry--" + modeid + levelno, true);
     }
  
 

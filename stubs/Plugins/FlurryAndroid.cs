@@ -13,6 +13,7 @@ public static class FlurryAndroid
 	public static void onError(string id, string message, string kind) { Log("error " + id + " " + message + " " + kind); }
 	public static void setLogEnabled(bool on) { Log("log " + (on ? "on" : "off")); }
 	public static void setContinueSessionMillis(long millis) { Log("continue session " + millis + " ms"); }
+	public static void logEvent(string name, bool timed) { Log((timed ? "timed event " : "event ") + name); }
 	public static void endTimedEvent(string name) { Log("end timed event " + name); }
 
 	public static void logEvent(string name, Dictionary<string, string> parameters)
