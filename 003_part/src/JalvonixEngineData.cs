@@ -3483,8 +3483,8 @@ public IEnumerator waitforMasterDetails()
 		if(showBroadcast == 1 && broadcastCounter !=0
 		   && temp_broadcastCounter%broadcastCounter == 0 && temp_broadcastTime < broadcastTime && broadcastTime != 0 && ShowBroadcastValue)
 		{
-			BroadCast.ongui();
 			PlayerPrefs.SetInt("disableGUI",1);
+			BroadCast.ongui();
 		}
 	}
 	
