@@ -243,12 +243,6 @@ namespace UnityEngine
 		/// <summary>On the next pass the text field (field-th in draw order; -1: the focused one, else the first) returns text.</summary>
 		public static void Type(string text, int field) { typed = text; typeField = field; }
 
-		public static bool WasDrawn(string text)
-		{
-			foreach (Item it in last) if (Matches(it, text)) return true;
-			return false;
-		}
-
 		static bool Matches(Item it, string text)
 		{
 			return it.text == text || it.image == text || (!string.IsNullOrEmpty(it.style) && it.style == text);

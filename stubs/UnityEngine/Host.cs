@@ -166,7 +166,5 @@ namespace UnityEngine
 			string text = e.GetType().Name + ": " + e.Message + " at " + b.GetType().Name + "." + method;
 			Exceptions.Add(text); Log("exception", text);
 		}
-		/// <summary>Screen size in pixels (default 800 x 480).</summary>
-		public static void SetScreen(int width, int height) { Screen.w = width; Screen.h = height; }
 	}
 }

@@ -49,7 +49,6 @@ namespace UnityEngine
 			if (!asset) World.objects.Add(this);
 		}
 		public GameObject gameObject { get { return this; } }
-		public bool activeSelf { get { return self; } }
 		public bool activeInHierarchy { get { return self && !dead && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 		public void SetActive(bool value) { if (self != value) World.ChangeActive(this, () => self = value); }
@@ -99,8 +98,6 @@ namespace UnityEngine
 			}
 			return World.objects.Find(g => g.name == name && g.activeInHierarchy);
 		}
-		public static GameObject FindWithTag(string tag) { return World.objects.Find(g => g.tag == tag && g.activeInHierarchy); }
-		public static GameObject[] FindGameObjectsWithTag(string tag) { return World.objects.FindAll(g => g.tag == tag && g.activeInHierarchy).ToArray(); }
 	}
 
 	public class Component : Object
@@ -162,8 +159,6 @@ namespace UnityEngine
 			}
 		}
 		public Transform root { get { return up_ == null ? this : up_.root; } }
-		public int childCount { get { return kids.Count; } }
-		public Transform GetChild(int i) { return kids[i]; }
 		public IEnumerator GetEnumerator() { return kids.ToArray().GetEnumerator(); }
 		public Transform Find(string path)
 		{
@@ -184,7 +179,6 @@ namespace UnityEngine
 			set { localRotation = up_ == null ? value : Quaternion.Inverse(up_.rotation) * value; }
 		}
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-		public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
 		public Vector3 forward { get { return rotation * Vector3.forward; } }
 		public Vector3 right { get { return rotation * Vector3.right; } }
 		public Vector3 up { get { return rotation * Vector3.up; } }

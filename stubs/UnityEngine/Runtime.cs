@@ -15,7 +15,6 @@ namespace UnityEngine
 		public void InvokeRepeating(string method, float time, float rate) { World.invokes.Add(new World.Timer { owner = this, method = method, at = World.time + time, rate = rate }); }
 		public void CancelInvoke() { World.invokes.RemoveAll(t => t.owner == this); }
 		public void CancelInvoke(string method) { World.invokes.RemoveAll(t => t.owner == this && t.method == method); }
-		public bool IsInvoking(string method) { return World.invokes.Exists(t => t.owner == this && t.method == method); }
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return World.Run(this, routine, null); }
 		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return World.Run(this, routine, null); }
@@ -25,7 +24,6 @@ namespace UnityEngine
 			return e == null ? null : World.Run(this, e, method);
 		}
 		public void StopCoroutine(string method) { foreach (var c in World.routines) if (c.owner == this && c.method == method) c.done = true; }
-		public void StopAllCoroutines() { foreach (var c in World.routines) if (c.owner == this) c.done = true; }
 	}
 
 	public class YieldInstruction { }
@@ -74,8 +72,6 @@ namespace UnityEngine
 		public static float deltaTime { get { return World.Step * timeScale; } }
 		public static float smoothDeltaTime { get { return deltaTime; } }
 		public static float timeScale = 1;
-		public static float realtimeSinceStartup { get { return World.frame * World.Step; } }
-		public static int frameCount { get { return World.frame; } }
 	}
 
 	/// <summary>The engine's bookkeeping: every object, the message calls, the timers and the frame loop.</summary>
@@ -89,7 +85,7 @@ namespace UnityEngine
 		public static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
 		public static readonly Dictionary<int, KeyValuePair<string, Action>> scenes = new Dictionary<int, KeyValuePair<string, Action>>();
 		public static double time;
-		public static int frame, pendingLevel = -1, building;
+		public static int pendingLevel = -1, building;
 		public static string levelName = "";
 		static readonly List<MonoBehaviour> toWake = new List<MonoBehaviour>();
 		static readonly Dictionary<(Type, string), MethodInfo[]> methods = new Dictionary<(Type, string), MethodInfo[]>();
@@ -101,7 +97,7 @@ namespace UnityEngine
 		{
 			foreach (var g in objects) g.dead = true;
 			objects.Clear(); scripts.Clear(); routines.Clear(); invokes.Clear(); destroys.Clear(); scenes.Clear(); toWake.Clear();
-			time = 0; frame = 0; pendingLevel = -1; building = 0; levelName = ""; Time.timeScale = 1;
+			time = 0; pendingLevel = -1; building = 0; levelName = ""; Time.timeScale = 1;
 		}
 
 		public static Type FindType(string name)
@@ -267,7 +263,6 @@ namespace UnityEngine
 		public static void Frame()
 		{
 			WWW.CompleteAll();
-			frame++;
 			time += Time.deltaTime;
 			Input.BeginFrame();
 			foreach (var b in Live(false)) if (!b.started) { b.started = true; Call(b, "Start"); }
