@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using GameServer;
@@ -62,6 +64,18 @@ public abstract class GameTest : IDisposable
 	}
 
 	protected static bool Logged(string text) { return Host.Lines.Any(l => l.Contains(text)); }
+
+	protected static transferInfo Info { get { return GameObject.Find("Transfer&HoldInfo").GetComponent<transferInfo>(); } }
+
+	/// <summary>The player goes offline: the server setting points at a loopback port nobody listens on.</summary>
+	protected static void Offline()
+	{
+		TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+		free.Start();
+		int port = ((IPEndPoint)free.LocalEndpoint).Port;
+		free.Stop();
+		Environment.SetEnvironmentVariable("GAME_SERVER", "http://127.0.0.1:" + port);
+	}
 
 	public virtual void Dispose()
 	{

@@ -1,14 +1,11 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
 /// <summary>Main menu, level select, settings page, music page and saved progress, through the example's menu scene.</summary>
 public class MenuTests : GameTest
 {
-	static transferInfo Info { get { return GameObject.Find("Transfer&HoldInfo").GetComponent<transferInfo>(); } }
 
 	// Runs example commands; each must find its button or object.
 	void Play(params string[] commands) { Assert.DoesNotContain("error:", Run(commands)); }
@@ -117,12 +114,7 @@ public class MenuTests : GameTest
 	{
 		ToMenu();
 		Play("tap music_Btn", "wait 1");
-		// The player goes offline: the server setting points at a port nobody listens on.
-		TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-		free.Start();
-		int port = ((IPEndPoint)free.LocalEndpoint).Port;
-		free.Stop();
-		Environment.SetEnvironmentVariable("GAME_SERVER", "http://127.0.0.1:" + port);
+		Offline();
 		Play("tap button3");
 		Assert.NotNull(GameObject.Find("netConnectionPrompt"));
 		Play("wait 3");

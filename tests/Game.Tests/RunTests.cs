@@ -37,7 +37,6 @@ public class RunTests : GameTest
 	static bool Shown(string name) { return GameObject.Find(name) != null; }
 	static string Text(string name) { return GameObject.Find(name).GetComponent<TextMesh>().text; }
 	static mainController Game { get { return GameObject.Find("Main Camera").GetComponent<mainController>(); } }
-	static transferInfo Info { get { return GameObject.Find("Transfer&HoldInfo").GetComponent<transferInfo>(); } }
 	static GameObject Runner { get { return GameObject.Find("gg"); } }
 	int Loads(string scene) { return Host.Lines.Count(l => l.StartsWith("scene: ") && l.EndsWith(" " + scene) && !l.StartsWith("scene: " + scene)); }
 

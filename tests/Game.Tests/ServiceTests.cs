@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text.Json;
 using System.Xml.Linq;
 using GameServer;
@@ -120,11 +118,7 @@ public class ServiceTests : GameTest
 	[InlineData("store", "press OK|touch 695 433|wait 1", "Connection Error")]
 	public void StoresShowTheirErrorWindowWhenTheServerIsUnreachable(string scene, string then, string message)
 	{
-		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-		probe.Start();
-		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-		probe.Stop();
-		Environment.SetEnvironmentVariable("GAME_SERVER", "http://127.0.0.1:" + port);
+		Offline();
 		Boot();
 		Run("wait 1");
 		Application.LoadLevel(scene);
