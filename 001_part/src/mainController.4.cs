@@ -509,7 +509,7 @@ public partial class mainController : MonoBehaviour
                 // If there are not enough coins, tapping the save-life button opens the coin store
                 // scene instead.
                 _isclickonSavelife = false;
-                Application.LoadLevel("CoinStore");
+                Application.LoadLevel("coinStore");
             }
             if (!(Percentage > -0.3f)) switchToDead();
         }

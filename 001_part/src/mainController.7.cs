@@ -567,7 +567,7 @@ public partial class mainController : MonoBehaviour {
 				break;
 				
 				case byte s when s == PAUSE_SCREEN:
-					flurryLevelNo("Level Paused");
+					flurryLevelNo("LevelPaused");
 					ObjectiveOnCurrentLevelDisable();
 					pauseScreenElements_ON();
 					currentScreen = switchScreen;

@@ -96,6 +96,9 @@ public class transferInfo : MonoBehaviour
 			PlayerPrefs.SetInt("totalcoinCollected",0);
 			totalcoinCollected = 0;
 		}
+		if (PlayerPrefs.HasKey ("rotSpeed")){
+			rotSpeed = PlayerPrefs.GetInt("rotSpeed");
+		}
 		gameSound = (AudioClip)Resources.Load("Sounds/Game Sounds/game");
 	}
 	

@@ -194,7 +194,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[7].transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 			movingVeh_car[7].active = true;
 			movingVeh_car[7].GetComponent<carMoving>().setSpeedfun(7);
-			// Cars 8 and 9 start 12 units apart on z = 122.13, both heading +X at speed 7. Equal
+			// Cars 8 and 6 start 12 units apart on z = 122.13, both heading +X at speed 7. Equal
 			// speeds keep that gap constant.
 			movingVeh_car[8].transform.position = new Vector3(305f, taxiY, 122.13f);
 			movingVeh_car[8].transform.rotation = Quaternion.Euler(0f, 90f, 0f);

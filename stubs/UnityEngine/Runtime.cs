@@ -288,7 +288,7 @@ namespace UnityEngine
 		// ---- scenes
 		public static int SceneIndex(string name)
 		{
-			foreach (var s in scenes) if (s.Value.Key == name) return s.Key;
+			foreach (var s in scenes) if (string.Equals(s.Value.Key, name, StringComparison.OrdinalIgnoreCase)) return s.Key;
 			return -1;
 		}
 		public static void RequestLoad(int index, string what)

@@ -93,6 +93,12 @@ public class MenuTests : GameTest
 		Assert.Equal("sceneGame", Host.Scene);
 		Assert.Equal(300, Info.getRotSpeed());
 		Assert.False(Info.getIsVib());
+		// The next launch starts level 2, which skips the settings page: the saved speed still reaches the game.
+		Info.setOpenedLevel(2);
+		Boot();
+		Play("wait 3", "tap play_Btn", "wait 1", "tap level_2", "wait 3");
+		Assert.Equal("sceneGame", Host.Scene);
+		Assert.Equal(300, Info.getRotSpeed());
 	}
 
 	[Fact]

@@ -298,8 +298,8 @@ public class RunTests : GameTest
 			Assert.Equal(key == pack ? 1 : 0, PlayerPrefs.GetInt(key));
 	}
 
-	// Job 19: menu, pause, completion, Next and the next level's entry reach the analytics stand-in, with the mended names "Level Paused"
-	// (mainController.7.cs:570) and "Win" (mainController.7.cs:239).
+	// Job 19: menu, pause, completion, Next and the next level's entry reach the analytics stand-in, with the mended name "Win"
+	// (mainController.7.cs:239); opening the pause screen is no level exit, so the level sends one Level Exit.
 	[Fact]
 	public void MenuPauseCompletionAndNextReachAnalytics()
 	{
@@ -308,13 +308,12 @@ public class RunTests : GameTest
 		Assert.True(Logged("analytics: event Menu {Clicked=Option}"));
 		Open("level_2");
 		Start();
-		Run("tap pauseButton", "wait 1");
-		Assert.True(Logged("analytics: event Level Exit {Level No:-=2, Level Status=Level Paused"));
-		Run("tap resumeButton", "wait 2", "enter gg reachPoint", "wait 8");
+		Run("tap pauseButton", "wait 1", "tap resumeButton", "wait 2", "enter gg reachPoint", "wait 8");
 		Assert.True(Logged("analytics: event Level Detail2 {Level Status=LevelCompleted"));
 		Assert.False(Logged("Level Status=Win"));
 		Run("tap next", "wait 1");
 		Assert.True(Logged("analytics: event Level Exit {Level No:-=2, Level Status=Win"));
+		Assert.Single(Host.Lines, l => l.Contains("analytics: event Level Exit"));
 		Assert.True(Logged("analytics: timed event Level Entry--3"));
 	}
 }
