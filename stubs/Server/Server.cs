@@ -82,7 +82,6 @@ namespace GameServer
 				lock (requests) requests.Add(line);
 				Console.WriteLine(line);
 				c.Response.StatusCode = status;
-				c.Response.ContentType = reply.Length > 1 && reply[0] == 0x89 ? "image/png" : reply.Length > 1 && reply[0] == 'R' && reply[1] == 'I' ? "audio/wav" : "text/plain; charset=utf-8";
 				c.Response.ContentLength64 = reply.Length;
 				c.Response.OutputStream.Write(reply, 0, reply.Length);
 				c.Response.Close();

@@ -119,10 +119,8 @@ namespace UnityEngine
 
 	public class Rigidbody : Component
 	{
-		/// <summary>Every force added, in order.</summary>
-		[NonSerialized] public readonly List<Vector3> forces = new List<Vector3>();
 		public bool isKinematic;
-		public void AddForce(Vector3 f) { forces.Add(f); }
+		public void AddForce(Vector3 f) { }
 	}
 
 	[Flags] public enum CollisionFlags { None = 0, Below = 4 }

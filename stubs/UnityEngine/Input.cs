@@ -9,10 +9,8 @@ namespace UnityEngine
 
 	public struct Touch
 	{
-		public int fingerId { get; internal set; }
 		public Vector2 position { get; internal set; }
 		public Vector2 deltaPosition { get; internal set; }
-		public int tapCount { get; internal set; }
 		public TouchPhase phase { get; internal set; }
 	}
 
@@ -66,7 +64,7 @@ namespace UnityEngine
 		internal static void Press(Vector2 p, GameObject target)
 		{
 			mousePosition = p; pointer = target; mouseEvent = 1; Key(KeyCode.Mouse0, true);
-			current = new[] { new Touch { fingerId = 0, position = p, phase = TouchPhase.Began, tapCount = 1 } };
+			current = new[] { new Touch { position = p, phase = TouchPhase.Began } };
 		}
 		internal static void Move(Vector2 d)
 		{

@@ -18,7 +18,6 @@ namespace UnityEngine
 		public RequireComponent(Type t) { m_Type0 = t; }
 	}
 	[AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
-	[AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
 
 	public class UnityException : Exception { public UnityException(string message) : base(message) { } }
 
@@ -66,13 +65,11 @@ namespace UnityEngine
 	public static class Handheld
 	{
 		public static void PlayFullScreenMovie(string path, Color bg, FullScreenMovieControlMode control, FullScreenMovieScalingMode scaling) { Host.Log("movie", path); }
-		public static void Vibrate() { Host.Log("vibrate", ""); }
 	}
 
 	public static class Debug
 	{
 		public static void Log(object message) { Host.Log("debug", message == null ? "Null" : message.ToString()); }
-		public static void Log(object message, Object context) { Log(message); }
 		public static void LogError(object message) { Log(message); }
 	}
 

@@ -22,7 +22,6 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original) { return World.Clone(original, null, null); }
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return World.Clone(original, position, rotation); }
-		public static T Instantiate<T>(T original) where T : Object { return (T)World.Clone(original, null, null); }
 		public static void Destroy(Object o) { Destroy(o, 0); }
 		public static void Destroy(Object o, float t) { if ((object)o != null) World.destroys.Add(new KeyValuePair<Object, double>(o, World.time + t)); }
 		public static void DontDestroyOnLoad(Object o)
@@ -39,7 +38,6 @@ namespace UnityEngine
 		internal bool self = true, asset, keep;
 		internal readonly List<Component> comps = new List<Component>();
 		public readonly Transform transform;
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name) : this(name, false) { }
 		public GameObject(string name, params Type[] components) : this(name, false) { foreach (var t in components) AddComponent(t); }
 		internal GameObject(string name, bool asset)

@@ -13,11 +13,9 @@ namespace UnityEngine
 		static readonly string[] exts = { ".prefab", ".png", ".jpg", ".mat", ".ttf", ".wav", ".guiskin" };
 		static string folder;
 
-		/// <summary>Setting GAME_RESOURCES, else the Resources/ beside Game.csproj above the current or the program's folder.</summary>
+		/// <summary>The Resources/ beside Game.csproj above the current or the program's folder.</summary>
 		static string Folder()
 		{
-			string env = Environment.GetEnvironmentVariable("GAME_RESOURCES");
-			if (!string.IsNullOrEmpty(env)) return env;
 			foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
 				for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
 					if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.csproj"))) return Path.Combine(d.FullName, "Resources");

@@ -13,7 +13,6 @@ namespace UnityEngine
 
 		public void Invoke(string method, float time) { World.invokes.Add(new World.Timer { owner = this, method = method, at = World.time + time, rate = -1 }); }
 		public void InvokeRepeating(string method, float time, float rate) { World.invokes.Add(new World.Timer { owner = this, method = method, at = World.time + time, rate = rate }); }
-		public void CancelInvoke() { World.invokes.RemoveAll(t => t.owner == this); }
 		public void CancelInvoke(string method) { World.invokes.RemoveAll(t => t.owner == this && t.method == method); }
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return World.Run(this, routine, null); }
@@ -28,7 +27,6 @@ namespace UnityEngine
 
 	public class YieldInstruction { }
 	public sealed class WaitForSeconds : YieldInstruction { internal float seconds; public WaitForSeconds(float seconds) { this.seconds = seconds; } }
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
 	public sealed class Coroutine : YieldInstruction
 	{
@@ -39,10 +37,8 @@ namespace UnityEngine
 		internal double until;
 		internal bool done;
 
-		internal bool Ready(bool endOfFrame)
+		internal bool Ready()
 		{
-			if (wait is WaitForEndOfFrame) return endOfFrame;
-			if (endOfFrame) return false;
 			if (wait is WaitForSeconds) return World.time + 1e-6 >= until;
 			if (wait is Coroutine) return ((Coroutine)wait).done;
 			if (wait is WWW) return ((WWW)wait).isDone;
@@ -242,12 +238,12 @@ namespace UnityEngine
 			co.Step();
 			return co;
 		}
-		static void StepRoutines(bool endOfFrame)
+		static void StepRoutines()
 		{
 			foreach (var co in routines.ToArray())
 			{
 				if (!co.done && (co.owner.IsDead || !co.owner.go.activeInHierarchy)) co.done = true;
-				if (!co.done && co.Ready(endOfFrame)) co.Step();
+				if (!co.done && co.Ready()) co.Step();
 			}
 			routines.RemoveAll(c => c.done);
 		}
@@ -268,7 +264,7 @@ namespace UnityEngine
 			foreach (var b in Live(false)) if (!b.started) { b.started = true; Call(b, "Start"); }
 			Input.MouseMessages();
 			Each("Update");
-			StepRoutines(false);
+			StepRoutines();
 			foreach (var t in invokes.ToArray())
 			{
 				if (t.owner.IsDead) { invokes.Remove(t); continue; }
@@ -279,7 +275,6 @@ namespace UnityEngine
 			Each("LateUpdate");
 			GuiHost.BeginPass();
 			try { Each("OnGUI"); } finally { GuiHost.EndPass(); }
-			StepRoutines(true);
 			foreach (var d in destroys.ToArray())
 				if (d.Value <= time + 1e-6) { destroys.Remove(d); DestroyNow(d.Key); }
 			if (pendingLevel >= 0) { int l = pendingLevel; pendingLevel = -1; Load(l); }

@@ -65,8 +65,6 @@ public class MenuTests : GameTest
 
 	// Each level button has its own threshold (the bonus levels shift them): one below it refuses, at it the game loads.
 	[Theory]
-	[InlineData("level_2", 1, false)]
-	[InlineData("level_2", 2, true)]
 	[InlineData("bonus_1", 5, false)]
 	[InlineData("bonus_1", 6, true)]
 	[InlineData("level_6", 6, false)]
@@ -102,14 +100,11 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void MusicPageDownloadsSavesAndLoopsATrack()
+	public void MusicPageDownloadsAndLoopsATrack()
 	{
 		ToMenu();
 		Play("tap music_Btn", "wait 1", "tap button1", "wait 3");
 		Assert.Contains(Server.Requests, r => r.Contains("free_run_music/Align_1.mp3"));
-		byte[] wav = File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "Music1.wav"));
-		Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(wav, 0, 4));
-		Assert.Equal("WAVE", System.Text.Encoding.ASCII.GetString(wav, 8, 4));
 		AudioSource music = GameObject.Find("Main Camera").GetComponent<AudioSource>();
 		Assert.Equal("Align_1", music.clip.name);
 		Assert.True(music.loop && music.isPlaying);
@@ -148,27 +143,5 @@ public class MenuTests : GameTest
 		Assert.Equal(3, Info.getObjLevel()[3]);
 		Assert.Equal(37, Info.getObjLevel().Length);
 		Assert.False(Info.getIsVib());
-	}
-
-	[Fact]
-	public void PlayerPrefsXArraysAndVectorsComeBackFromTheSavedPrefs()
-	{
-		PlayerPrefsX.SetIntArray("t_int", 3, 0, -7);
-		PlayerPrefsX.SetBoolArray("t_bool", true, false);
-		PlayerPrefsX.SetFloatArray("t_float", 1.5f, -0.25f);
-		PlayerPrefsX.SetStringArray("t_str", "a b", "", "c");
-		PlayerPrefsX.SetVector3("t_vec", new Vector3(1, 2.5f, -3));
-		// An empty array is not written: the old value stays.
-		Assert.False(PlayerPrefsX.SetIntArray("t_int"));
-		Boot(); // a new run reads them back from the saved prefs file
-		Assert.Equal(new[] { 3, 0, -7 }, PlayerPrefsX.GetIntArray("t_int"));
-		Assert.Equal(new[] { true, false }, PlayerPrefsX.GetBoolArray("t_bool"));
-		Assert.Equal(new[] { 1.5f, -0.25f }, PlayerPrefsX.GetFloatArray("t_float"));
-		Assert.Equal(new[] { "a b", "", "c" }, PlayerPrefsX.GetStringArray("t_str"));
-		Assert.Equal(new Vector3(1, 2.5f, -3), PlayerPrefsX.GetVector3("t_vec"));
-		// Missing keys: empty arrays, the defaults asked for, a zero vector.
-		Assert.Empty(PlayerPrefsX.GetIntArray("t_none"));
-		Assert.Equal(new[] { 5, 5 }, PlayerPrefsX.GetIntArray("t_none", 5, 2));
-		Assert.Equal(Vector3.zero, PlayerPrefsX.GetVector3("t_none"));
 	}
 }

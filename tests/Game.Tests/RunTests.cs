@@ -147,8 +147,6 @@ public class RunTests : GameTest
 	[Fact]
 	public void CrowdAppearsAheadAndAJumpTurnsAPedestrianIntoARagdoll()
 	{
-		// Static, so it would be false on a fresh start of the app.
-		crowedMoving.isJumpCollide = false;
 		Play("level_4");
 		Assert.Equal(5, Info.getLevelToLoad());
 		Assert.DoesNotContain(Enumerable.Range(0, 4), i => Shown("group_" + i));

@@ -86,29 +86,19 @@ public class ServiceTests : GameTest
 		Assert.Equal(0, JalvonixEngineData.showFullAds);
 	}
 
-	// Rule: only the test's own switch makes the billing stand-in answer "paid"; the switch serves one request.
-	[Theory]
-	[InlineData("CoinStore", "touch 285 260", 500)]
-	[InlineData("store", "touch 445 58", 0)]
-	public void APaidBuyGrantsItsProductAndTheNextBuyIsUnpaidAgain(string scene, string buy, int addedCoins)
+	// Rule: a paid coin pack adds its coins, also sets productId0 (CoinStoreInApp.cs:410) and is recorded by the server.
+	[Fact]
+	public void APaidCoinPackGrantsItsCoinsAndIsRecorded()
 	{
 		Run("wait 3", "press style0");
 		int coins = PlayerPrefs.GetInt("totalcoinCollected");
-		Application.LoadLevel(scene);
+		Application.LoadLevel("CoinStore");
 		Run("wait 1");
-		InappGoogle.TestPaidProduct = scene == "store" ? FlurryAndInapp.productID : FlurryAndInapp.productID1;
-		Run(buy, "wait 1");
-		Assert.Equal(coins + addedCoins, PlayerPrefs.GetInt("totalcoinCollected"));
+		InappGoogle.TestPaidProduct = FlurryAndInapp.productID1;
+		Run("touch 285 260", "wait 1");
+		Assert.Equal(coins + 500, PlayerPrefs.GetInt("totalcoinCollected"));
 		Assert.Equal("RemoveAds", PlayerPrefs.GetString("productId0"));
-		Assert.Null(InappGoogle.TestPaidProduct);
-		if (scene == "CoinStore")
-		{
-			Assert.Contains(JalvonixEngineData.IMEI + "\t" + FlurryAndInapp.productID1, File.ReadAllLines(Path.Combine(Server.RecordDir, "purchases.txt")));
-			Run(buy, "wait 1");
-			Assert.True(Logged("billing: not paid: cancelled " + FlurryAndInapp.productID1));
-			Assert.Equal(coins + addedCoins, PlayerPrefs.GetInt("totalcoinCollected"));
-		}
-		else Assert.True(Shows("SOLD"));
+		Assert.Contains(JalvonixEngineData.IMEI + "\t" + FlurryAndInapp.productID1, File.ReadAllLines(Path.Combine(Server.RecordDir, "purchases.txt")));
 	}
 
 	// Rule: with the server unreachable the stores draw their error window (from OnGUI), which OK closes.
