@@ -48,8 +48,9 @@ namespace UnityEngine
 		/// <summary>Registers a scene: build makes its objects (new GameObject, AddComponent, inspector fields).</summary>
 		public static void RegisterScene(int index, string name, Action build) { World.scenes[index] = new KeyValuePair<string, Action>(name, build); }
 
-		/// <summary>Loads scene 0 as the player's start does (objects get Awake/OnEnable; Start before their first Update).</summary>
-		public static void Start() { World.pendingLevel = -1; World.Load(0); }
+		/// <summary>Loads scene 0 as the player's start does (objects get Awake/OnEnable, then OnApplicationPause(false);
+		/// Start before their first Update, and OnApplicationFocus(true) in the first frame).</summary>
+		public static void Start() { World.pendingLevel = -1; World.Load(0); Pause(false); World.focusAtStart = true; }
 
 		/// <summary>Runs n frames of 1/30 s (none once the app has quit): Start for new objects, Update, coroutines, Invoke, LateUpdate, OnGUI.</summary>
 		public static void Frames(int n) { for (int i = 0; i < n && !Quitted; i++) World.Frame(); }

@@ -83,6 +83,8 @@ namespace UnityEngine
 		public static double time;
 		public static int pendingLevel = -1, building;
 		public static string levelName = "";
+		/// <summary>The app has just started: its first frame sends OnApplicationFocus(true).</summary>
+		public static bool focusAtStart;
 		static readonly List<MonoBehaviour> toWake = new List<MonoBehaviour>();
 		static readonly Dictionary<(Type, string), MethodInfo[]> methods = new Dictionary<(Type, string), MethodInfo[]>();
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
@@ -93,7 +95,7 @@ namespace UnityEngine
 		{
 			foreach (var g in objects) g.dead = true;
 			objects.Clear(); scripts.Clear(); routines.Clear(); invokes.Clear(); destroys.Clear(); scenes.Clear(); toWake.Clear();
-			time = 0; pendingLevel = -1; building = 0; levelName = ""; Time.timeScale = 1;
+			time = 0; pendingLevel = -1; building = 0; levelName = ""; focusAtStart = false; Time.timeScale = 1;
 		}
 
 		public static Type FindType(string name)
@@ -262,6 +264,7 @@ namespace UnityEngine
 			time += Time.deltaTime;
 			Input.BeginFrame();
 			foreach (var b in Live(false)) if (!b.started) { b.started = true; Call(b, "Start"); }
+			if (focusAtStart) { focusAtStart = false; SendAll("OnApplicationFocus", true, true); }
 			Input.MouseMessages();
 			Each("Update");
 			StepRoutines();

@@ -172,22 +172,25 @@ public class ServiceTests : GameTest
 		Assert.Equal("sceneGame", Host.Scene);
 	}
 
-	// Job 15: tiles fetched, grid icons saved as files, shown after the timer loads them, rotated per navigation; a click opens the link.
+	// Job 15: tiles fetched, grid icons saved as files; the app's start focus runs the tiles' timer, so the next launch draws
+	// the cached icons without asking the server, one set per navigation; a click opens the tile's link.
 	[Fact]
 	public void TileAdsAreCachedRotatedAndOpenTheirLinks()
 	{
 		Run("wait 3", "press style0", "wait 1");
-		Assert.Contains(Server.Requests, r => r.Contains("/get_tiles.php?"));
+		Func<int> asked = () => Server.Requests.Count(r => r.Contains("/get_tiles.php?"));
+		Assert.NotEqual(0, asked());
 		Assert.Equal(File.ReadAllBytes(Path.Combine(Server.DataDir, "maps1.jalvonix.example/V5/images/tile1.png")),
 			File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "GridTileAdImg0")));
-		Assert.True(Shows("moreapptileicon"));
-		// A level and back to the menu starts the tiles' timer, which shows the cached icons, one set per navigation.
-		Run("tap play_Btn", "wait 1", "tap level_1", "wait 1", "tap done", "wait 3", "touch 400 240", "wait 2", "enter gg reachPoint", "wait 8", "tap mainMenu", "wait 3");
-		Assert.False(Shows("moreapptileicon"));
+		int before = asked();
+		Boot();
+		Run("wait 3");
+		Assert.Equal(before, asked());
+		Assert.True(Shows("border"));
 		Run("touch 740 426");
-		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile5"));
-		Run("tap back_Btn", "wait 2", "touch 740 426");
 		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile1"));
+		Run("tap play_Btn", "wait 2", "touch 740 426");
+		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile5"));
 	}
 
 	// Job 16: each launch counts; the server's counters pick the buy (2), review (3) and more-apps (5) prompt,
