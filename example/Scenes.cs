@@ -90,6 +90,12 @@ public static class Scenes
 		Cam("Camera");
 		new GameObject("finish");
 		new GameObject("policepos");
+		// The pickups and the trick zone a run meets by name (characterCollision), off the world origin: a coin at
+		// 0,0,0 queues no coin effect (mainController.setPos).
+		for (int i = 1; i <= 3; i++) Piece("Coin", new Vector3(0, 1, 10 * i));
+		Piece("bori", new Vector3(0, 1, 40));
+		Piece("boundary", new Vector3(0, 0, 50));
+		Piece("jump", new Vector3(0, 0, 55));
 		for (int i = 1; i <= 36; i++) new GameObject("level_" + i);
 		GameObject main = Cam("Main Camera");
 		main.AddComponent<AudioSource>();
@@ -116,6 +122,11 @@ public static class Scenes
 		page.AddComponent<FeedbackScript>();
 		foreach (Type t in new[] { typeof(MasterLinkData), typeof(ShowShareAndFlurryId), typeof(ShowFlurryLogEvent), typeof(AllEngineLink), typeof(TestingModule) })
 			((Behaviour)page.AddComponent(t)).enabled = false;
+	}
+
+	static void Piece(string name, Vector3 position)
+	{
+		new GameObject(name, typeof(BoxCollider)).transform.position = position;
 	}
 
 	static GameObject Cam(string name)

@@ -67,12 +67,11 @@ public class RunTests : GameTest
 		Run("wait 1");
 		Assert.NotEqual(clock, Text("doneTime(Clone)"));
 		int score = Info.getscore();
-		Obstacle("Coin");
+		GameObject coin = GameObject.Find("Coin");
 		Run("hit gg Coin", "frames 1");
-		Assert.False(Shown("Coin"));
+		Assert.False(coin.active);
 		Assert.Equal(1, Game.coinCount);
 		Assert.Equal(score + 10, Info.getscore());
-		Obstacle("bori");
 		Run("hit gg bori", "wait 4");
 		Assert.Equal(26, Game.coinCount);
 		Assert.Equal(score + 60, Info.getscore());
