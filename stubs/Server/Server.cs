@@ -16,9 +16,10 @@ namespace GameServer
 	/// <summary>
 	/// Answers http://127.0.0.1:PORT/HOST/PATH?QUERY (the game's own URL with its host as the first path segment) with the
 	/// file DATA/HOST/PATH; a folder at that path answers with its file named after the request's SOAPAction (last segment).
-	/// No file: 404. Three endpoints have logic: featurespur.php (records posted "send" purchases per imei in RECORD/purchases.txt,
-	/// answers "recieve" with that imei's products '#'-joined), WriteFeedBack.php (appends the feedback to RECORD/feedback.txt,
-	/// answers 1), TestPwd.php (answers 1 only when pwd equals the password kept in its data file, else 0).
+	/// No file: 404. Four endpoints have logic: featurespur.php (records posted "send" purchases per imei in RECORD/purchases.txt,
+	/// answers "recieve" with that imei's products '#'-joined), freeruntrickpack.php (answers the posted imei's trick pack from
+	/// its data file), WriteFeedBack.php (appends the feedback to RECORD/feedback.txt, answers 1), TestPwd.php (answers 1 only
+	/// when pwd equals the password kept in its data file, else 0).
 	/// </summary>
 	public class StandInServer
 	{
@@ -98,6 +99,9 @@ namespace GameServer
 				case "featurespur.php":
 					text = Purchases(form);
 					break;
+				case "freeruntrickpack.php":
+					text = TrickPack(path, form["imei"]);
+					break;
 				case "WriteFeedBack.php":
 					Append("feedback.txt", DateTime.Now.ToString("s") + " " + Pairs(args) + " " + Pairs(form));
 					text = "1";
@@ -135,6 +139,19 @@ namespace GameServer
 			string file = Path.Combine(RecordDir, "purchases.txt");
 			string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
 			return string.Join("#", lines.Select(l => l.Split('\t')).Where(p => p.Length == 2 && p[0] == imei).Select(p => p[1]).Distinct());
+		}
+
+		/// <summary>What the device bought, from the data file's "DEVICE_ID&lt;TAB&gt;COINS@PACK" lines: "COINS@PACK" once, then
+		/// "0@PACK" (the game adds the coins on every answer; the devices answered are kept in RECORD/trickpack.txt); "0@0" for
+		/// a device not listed.</summary>
+		string TrickPack(string path, string imei)
+		{
+			string bought = File.ReadAllLines(path).Select(l => l.Split('\t')).Where(p => p.Length == 2 && p[0] == imei).Select(p => p[1].Trim()).FirstOrDefault();
+			if (bought == null) return "0@0";
+			string answered = Path.Combine(RecordDir, "trickpack.txt");
+			if (File.Exists(answered) && File.ReadAllLines(answered).Contains(imei)) return "0@" + bought.Substring(bought.IndexOf('@') + 1);
+			Append("trickpack.txt", imei);
+			return bought;
 		}
 
 		void Append(string name, string line)

@@ -119,18 +119,27 @@ public class ServiceTests : GameTest
 		Assert.False(Shows(message));
 	}
 
-	// Job 13: the store button opens the trick packs, which ask the server what this device bought ("coins@pack").
+	// Job 13: the store button opens the trick packs, which ask the server what this device bought ("coins@pack"): nothing
+	// while the server lists another device only; once it lists this one, its coins once and its pack each time.
 	[Fact]
-	public void TrickPackRestoreAddsTheServersCoinsAndSavesThePack()
+	public void TrickPackRestoreAddsTheServersCoinsOnceAndSavesThePack()
 	{
-		OwnServer("scms1.jalvonix.example/mapsserv/freerun/freeruntrickpack.php", s => "700@3");
+		const string Table = "scms1.jalvonix.example/mapsserv/freerun/freeruntrickpack.php";
+		OwnServer(Table, s => s + "another-device\t900@2\n");
 		Run("wait 3", "press style0");
 		int coins = PlayerPrefs.GetInt("totalcoinCollected");
 		Run("tap store_Btn", "wait 1");
 		Assert.Equal("TrickPack", Host.Scene);
-		Assert.Contains(own.Requests, r => r.StartsWith("POST /scms1.jalvonix.example/mapsserv/freerun/freeruntrickpack.php"));
-		Assert.Equal(coins + 700, PlayerPrefs.GetInt("totalcoinCollected"));
-		Assert.Equal(3, PlayerPrefs.GetInt("purchasePack"));
+		Assert.Equal(coins, PlayerPrefs.GetInt("totalcoinCollected"));
+		Assert.Equal(0, PlayerPrefs.GetInt("purchasePack"));
+		File.AppendAllText(Path.Combine(own.DataDir, Table), JalvonixEngineData.IMEI + "\t700@3\n");
+		for (int visit = 0; visit < 2; visit++)
+		{
+			Application.LoadLevel("TrickPack");
+			Run("wait 1");
+			Assert.Equal(coins + 700, PlayerPrefs.GetInt("totalcoinCollected"));
+			Assert.Equal(3, PlayerPrefs.GetInt("purchasePack"));
+		}
 	}
 
 	// Job 14: trial prompt, start ad, banner, full and rect ads on the configured navigations, rect ad at exit.
