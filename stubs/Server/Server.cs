@@ -136,9 +136,7 @@ namespace GameServer
 				if (product != null) Append("purchases.txt", imei + "\t" + product);
 				return "1";
 			}
-			string file = Path.Combine(RecordDir, "purchases.txt");
-			string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
-			return string.Join("#", lines.Select(l => l.Split('\t')).Where(p => p.Length == 2 && p[0] == imei).Select(p => p[1]).Distinct());
+			return string.Join("#", Of(imei, Records("purchases.txt")).Distinct());
 		}
 
 		/// <summary>What the device bought, from the data file's "DEVICE_ID&lt;TAB&gt;COINS@PACK" lines: "COINS@PACK" once, then
@@ -146,12 +144,24 @@ namespace GameServer
 		/// a device not listed.</summary>
 		string TrickPack(string path, string imei)
 		{
-			string bought = File.ReadAllLines(path).Select(l => l.Split('\t')).Where(p => p.Length == 2 && p[0] == imei).Select(p => p[1].Trim()).FirstOrDefault();
+			string bought = Of(imei, File.ReadAllLines(path)).Select(v => v.Trim()).FirstOrDefault();
 			if (bought == null) return "0@0";
-			string answered = Path.Combine(RecordDir, "trickpack.txt");
-			if (File.Exists(answered) && File.ReadAllLines(answered).Contains(imei)) return "0@" + bought.Substring(bought.IndexOf('@') + 1);
+			if (Records("trickpack.txt").Contains(imei)) return "0@" + bought.Substring(bought.IndexOf('@') + 1);
 			Append("trickpack.txt", imei);
 			return bought;
+		}
+
+		/// <summary>The values of the "IMEI&lt;TAB&gt;VALUE" lines that name this imei.</summary>
+		static IEnumerable<string> Of(string imei, IEnumerable<string> lines)
+		{
+			return lines.Select(l => l.Split('\t')).Where(p => p.Length == 2 && p[0] == imei).Select(p => p[1]);
+		}
+
+		/// <summary>The lines of a record file (none before the first is written).</summary>
+		string[] Records(string name)
+		{
+			string file = Path.Combine(RecordDir, name);
+			return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
 		}
 
 		void Append(string name, string line)
