@@ -30,7 +30,8 @@ public class carMoving : MonoBehaviour {
 		
 		transform.Translate (transform.forward * speed * Time.deltaTime ,Space.World);
 
-		if((targetRot2 - transform.rotation.eulerAngles).sqrMagnitude > 0.1f && targetRot != -500) {
+		Vector3 cur = transform.rotation.eulerAngles;
+		if(new Vector3(Mathf.DeltaAngle(cur.x, targetRot2.x), Mathf.DeltaAngle(cur.y, targetRot2.y), Mathf.DeltaAngle(cur.z, targetRot2.z)).sqrMagnitude > 0.1f && targetRot != -500) {
 				float	value3 = Mathf.LerpAngle( transform.rotation.eulerAngles.y,targetRot, 2*Time.deltaTime ) ;
 				
 				Quaternion angle = transform.rotation ;
@@ -74,7 +75,7 @@ public class carMoving : MonoBehaviour {
 
 	public  void  setDefaultRotation () {
 
-		// Using -500 as the target y means the squared difference in move() is always large. The
+		// Using -500 as the target y gives an arbitrary squared difference in move(). The
 		// turn is skipped anyway, because the marker check in move() fails.
 		targetRot = -500;
 		targetRot2 = new Vector3( transform.rotation.eulerAngles.x, targetRot, transform.rotation.eulerAngles.z );

@@ -171,10 +171,11 @@ namespace UnityEngine
 		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Clamp(float v, float lo, float hi) { return v < lo ? lo : v > hi ? hi : v; }
 		public static float Clamp01(float v) { return Clamp(v, 0, 1); }
-		public static float LerpAngle(float a, float b, float t)
+		public static float LerpAngle(float a, float b, float t) { return a + DeltaAngle(a, b) * Clamp01(t); }
+		public static float DeltaAngle(float current, float target)
 		{
-			float d = Repeat(b - a, 360); if (d > 180) d -= 360;
-			return a + d * Clamp01(t);
+			float d = Repeat(target - current, 360); if (d > 180) d -= 360;
+			return d;
 		}
 		public static float Repeat(float t, float len) { return t - (float)Math.Floor(t / len) * len; }
 		public static float MoveTowards(float a, float b, float d) { return Math.Abs(b - a) <= d ? b : a + Math.Sign(b - a) * d; }

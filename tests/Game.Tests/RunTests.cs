@@ -139,6 +139,13 @@ public class RunTests : GameTest
 		Assert.True(Apart(turn.transform.eulerAngles.y, other.transform.eulerAngles.y) > 10);
 		Run("enter movingVeh_car=1 trigger=0", "wait 4");
 		Assert.True(Apart(turn.transform.eulerAngles.y, other.transform.eulerAngles.y) < 1);
+		// A turn across north (340 to 0) ends too, so the car takes the next zone's heading.
+		turn.transform.rotation = Quaternion.Euler(0, 0, 0);
+		other.transform.rotation = Quaternion.Euler(0, 340, 0);
+		Run("enter movingVeh_car=1 trigger=0", "wait 4");
+		turn.transform.rotation = Quaternion.Euler(0, 90, 0);
+		Run("enter movingVeh_car=1 trigger=0", "wait 4");
+		Assert.True(Apart(90, other.transform.eulerAngles.y) < 1);
 	}
 
 	// Job 8: entering the first crowd trigger places the crowd ahead (level 5: one group); walking into a pedestrian makes
