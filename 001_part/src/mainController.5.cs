@@ -3,6 +3,8 @@ using System.Collections;
 
 public partial class mainController : MonoBehaviour
 {
+	// Neutral tilt kept between calls of getDirection.
+	private Vector3 tiltNeutralDir;
 	/// <summary>
 	/// Reads one touch result per call and turns it into a control category. A new category is
 	/// taken only while cat is -1, so a gesture is ignored until the handler for the previous one
@@ -1025,7 +1027,7 @@ public partial class mainController : MonoBehaviour
 			
 			Vector3 accel = new Vector3();
 			float rot = new float();
-			Vector3 startDir = new Vector3();
+			Vector3 startDir = tiltNeutralDir;
 
 			
 			// android support.
@@ -1048,6 +1050,8 @@ public partial class mainController : MonoBehaviour
 					
 					if(startDir.sqrMagnitude > 1)
 						startDir.Normalize();
+
+					tiltNeutralDir = startDir;
 				}
 				
 				hasInt = true;

@@ -77,6 +77,18 @@ public class RunTests : GameTest
 		Assert.Equal(score + 60, Info.getscore());
 	}
 
+	// Rule: the tilt held when the run starts is the neutral one for the whole run, not only for its first frame.
+	[Fact]
+	public void TiltIsMeasuredFromTheOneHeldAtTheStart()
+	{
+		Saved();
+		Open("level_2");
+		Run("tilt 0", "wait 1", "touch 400 240", "wait 1", "touch 400 240", "tilt 0.3", "wait 4");
+		float yaw = Runner.transform.eulerAngles.y;
+		Run("wait 1");
+		Assert.True(Apart(yaw, Runner.transform.eulerAngles.y) < 1);
+	}
+
 	// Lives and revive (mainController.4.cs ~470-515): the police close in on the first hit; the second offers a revive
 	// for 50, then 100, then 300 and 300 again; with too few coins the save button opens the coin store.
 	[Fact]
