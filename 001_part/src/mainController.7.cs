@@ -323,8 +323,8 @@ public partial class mainController : MonoBehaviour {
 			// A release that hits no button starts the run once the game is idle on the play
 			// screen and no ghost is playing.
 			if(gameState == GAME_IDLE && currentScreen == PLAY_SCREEN && !ghostPlay){
-				// The first branch catches every case the second would, so in mode 0 score and
-				// timer are never turned on here; only the pause button and stars are.
+				// In mode 0 the pause button and stars are turned on here, and on normal (non-bonus)
+				// levels score and timer are turned on as well.
 				if(currentLevel != 2 && info.getMode() == 0)
 				{
 					pauseButton.active = true;
@@ -334,7 +334,7 @@ public partial class mainController : MonoBehaviour {
 					star_3.active = true;
 				}
 				
-				else if(currentLevel != 2 && info.getMode() == 0 && currentLevel != 7 && currentLevel != 13 && currentLevel != 19 && currentLevel != 25 && currentLevel != 31)
+				if(currentLevel != 2 && info.getMode() == 0 && currentLevel != 7 && currentLevel != 13 && currentLevel != 19 && currentLevel != 25 && currentLevel != 31)
 				{
 					this.score.active = true;
 					timeText.active = true;
@@ -377,7 +377,7 @@ public partial class mainController : MonoBehaviour {
 						star_3.active = true;
 					}
 					
-					else if(currentLevel != 2 && info.getMode() == 0 && currentLevel != 7 && currentLevel != 13 && currentLevel != 19 && currentLevel != 25 && currentLevel != 31)
+					if(currentLevel != 2 && info.getMode() == 0 && currentLevel != 7 && currentLevel != 13 && currentLevel != 19 && currentLevel != 25 && currentLevel != 31)
 					{
 						this.score.active = true;
 						timeText.active = true;
