@@ -838,14 +838,14 @@ public partial class mainController : MonoBehaviour
 	
 	public virtual void upperHUD_ON ()
 	{
-		// The body sets every element inactive, the same as upperHUD_OFF. The guard only decides
+		// The body sets every element active, undoing upperHUD_OFF. The guard only decides
 		// whether that happens: it is skipped in ghost play and in level 2.
 		if (!ghostPlay && currentLevel != 2)
 		{	
-			lastback.active = false;
-			score.active = false;
-			pauseButton.active = false;
-			levelsGame.active = false;
+			lastback.active = true;
+			score.active = true;
+			pauseButton.active = true;
+			levelsGame.active = true;
 		}
 	}
 	
