@@ -765,7 +765,7 @@ public partial class mainController : MonoBehaviour
             {
                 tenEffect[i].transform.position = this.character.transform.position;
                 tenEffect[i].transform.eulerAngles = new Vector3(this.character.transform.eulerAngles.x, this.character.transform.eulerAngles.y, this.character.transform.eulerAngles.z);
-                totalscore = totalscore + 20;
+                totalscore = info.getscore() + 20;
                 tenEffect[i].transform.localScale = new Vector3(0.06f, 0.06f, 0.06f);
                 ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[1];
                 falseTime = 1;
