@@ -776,6 +776,8 @@ public class menuScript_ngui : MonoBehaviour
 					temp1.x = targetX1;
 					levels_page.transform.localPosition = temp1;
 				
+					CancelInvoke("levelScroll");
+					levelclickcheck = 1;
 					levelPageNo = 1;
 				
 					if(currentMenu == LEVEL_MENU){
@@ -1198,12 +1200,19 @@ public class menuScript_ngui : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Back from the level page or the about page goes to the main menu. From anywhere else it goes
+	/// Back from the level page, the about page or the music page goes to the main menu. From anywhere else it goes
 	/// to the about page, which covers the about sub-pages.
 	/// </summary>
 	public virtual void back_Btn()
 	{
-		if(currentMenu == LEVEL_MENU || currentMenu == ABOUT_LEVEL){
+		if(currentMenu == LEVEL_MENU || currentMenu == ABOUT_LEVEL || currentMenu == MUSIC_MENU){
+			if(currentMenu == MUSIC_MENU){
+				camera_2.active = true;
+				gameMusic = musicScreenScriptObj.returnGameMusic();
+				if(gameMusic != null)
+					info.setGameSound(gameMusic);
+				Sounds();
+			}
 			switchMenu = MAIN_MENU;
 			TileAds.NavigationBool = true;
 		}

@@ -108,6 +108,12 @@ public class MenuTests : GameTest
 		AudioSource music = GameObject.Find("Main Camera").GetComponent<AudioSource>();
 		Assert.Equal("Align_1", music.clip.name);
 		Assert.True(music.loop && music.isPlaying);
+		// The page's back button leads to the main menu, whose music plays again.
+		Play("tap back_Btn", "wait 1");
+		Assert.NotNull(GameObject.Find("play_Button"));
+		Assert.False(music.isPlaying);
+		AudioSource menu = GameObject.Find("UI Root").GetComponent<AudioSource>();
+		Assert.True(menu.isPlaying && menu.clip.name == "intro");
 	}
 
 	[Fact]
