@@ -153,8 +153,8 @@ public class BroadCast : MonoBehaviour {
 			image [j] = texTmp;
 			commTex = texTmp;
 			texTmp = null;
-			// j is a static field and is never reset here, so it keeps its value between
-			// broadcasts. Only the first failed download stops the chain, and isImage stays false.
+			// j is a static field, set back to 0 in Update when a new broadcast is read. Only the
+			// first failed download stops the chain, and isImage stays false.
 			if (j < imgLink.Count - 1) {
 				j++;
 				FetchImage ();
@@ -265,6 +265,9 @@ public class BroadCast : MonoBehaviour {
 		}
 		if (isxmlchk){			
 			isxmlchk=false;
+			imgLink.Clear();
+			TargetLink.Clear();
+			j = 0;
 			// Type "4" starts no loader because it shows only text and a button. Any other value
 			// leaves nothing to draw.
 			switch(broadcastType){
