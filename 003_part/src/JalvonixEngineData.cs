@@ -941,7 +941,7 @@ public class JalvonixEngineData : MonoBehaviour
 		
 		MasterKey=PlayerPrefs.GetString("MasterUniqueKey");
 
-		if(!string.Equals(MasterKey,firstres,StringComparison.CurrentCultureIgnoreCase))
+		if(!string.Equals(MasterKey,firstres,StringComparison.CurrentCultureIgnoreCase) || !PlayerPrefs.HasKey("NewMasterDetailResponse"))
 		{
 			BannerAdsconn=false;
 			isvalue_ver=false;
@@ -1001,7 +1001,7 @@ public class JalvonixEngineData : MonoBehaviour
 		
 		try
 		{
-			if(w_FullAdsdetail.error == null)
+			if(w_FullAdsdetail.error == null && w_FullAdsdetail.text != string.Empty)
 			{
 				F_Detail = w_FullAdsdetail.text;
 				F_Detail = F_Detail.Replace("&", "&amp;");
@@ -2141,7 +2141,7 @@ public IEnumerator waitforMasterDetails()
 	
 	private static void Check_wait_Timer_Condition()
 	{
-		if(k_timer < WaitTimer.Count)
+		if(k_timer + 1 < WaitTimer.Count)
 		{
 			if(Count_waitTimer_Time == Convert.ToInt32(WaitTimer[k_timer+1].ToString()))
 			{
@@ -2150,7 +2150,7 @@ public IEnumerator waitforMasterDetails()
 				PlayerPrefs.SetInt("Count_waitTimer_Time",Count_waitTimer_Time);
 			}
 			
-			if(k_timer == WaitTimer.Count)
+			if(k_timer >= WaitTimer.Count - 1)
 			{
 				k_timer = 0;
 			}
@@ -3586,7 +3586,7 @@ public IEnumerator waitforMasterDetails()
 	}
 	public void FullNavigationCounter()
 	{
-		if(showFullAds==1)
+		if(showFullAds==1 && Arr_FullNavigationCounter != null)
 		{
 				if(FullNavigation_index < Arr_FullNavigationCounter.Count)
 				{
@@ -3625,7 +3625,7 @@ public IEnumerator waitforMasterDetails()
 	
 	public void RectNavigationCounter()
 	{
-		if(showRectAds==1)
+		if(showRectAds==1 && Arr_RectNavigationCounter != null)
 		{
 				if(RectNavigation_index < Arr_RectNavigationCounter.Count)
 				{

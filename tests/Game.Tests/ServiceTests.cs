@@ -273,6 +273,19 @@ public class ServiceTests : GameTest
 		Assert.Equal(csv(sdk[5][0]), ints(JalvonixEngineData.Arr_WaitTimer_Counter));
 	}
 
+	// Rule: an empty settings answer is not kept, and the next launch, under the same master key, fetches them again.
+	[Fact]
+	public void AnEmptySettingsAnswerIsNotKeptAndTheNextLaunchFetchesThem()
+	{
+		OwnServer(Master, s => "");
+		Run("wait 5");
+		Assert.False(PlayerPrefs.HasKey("NewMasterDetailResponse"));
+		File.WriteAllText(Path.Combine(own.DataDir, Master), Data(Master));
+		Boot();
+		Run("wait 3");
+		Assert.Equal(XElement.Parse(Data(Master)).Element("reviewprompt").Value, JalvonixEngineData.Full_reviewprompt);
+	}
+
 	void OpenFeedback() { Run("wait 3", "press style0", "tap up_Btn", "tap about_Btn", "wait 1", "tap feedBack_Btn", "wait 1"); }
 
 	// Job 17: the feedback form sends to the server; typed codes open the hidden pages (Escape goes back to the form).
