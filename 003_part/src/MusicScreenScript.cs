@@ -278,17 +278,20 @@ public class MusicScreenScript : MonoBehaviour {
 		}
 		// StartCoroutine runs this method up to the first yield straight away, so www is set
 		// before Update sees isClicked.
-		www = new WWW(loadUrl);
-		yield return www;
-		if (www.error != null)
+		WWW request = new WWW(loadUrl);
+		www = request;
+		yield return request;
+		if (request.error != null)
 		{
 			// Cleared before throwing so Update stops driving the progress bar; the exception ends
 			// the coroutine.
 			isClicked=false;
-			throw new Exception("WWW download had an error: " + www.error);
+			loadUI.active=false;
+			Percentag=-4f;
+			throw new Exception("WWW download had an error: " + request.error);
 			
 		}
-		gameMusic = www.GetAudioClip(false);
+		gameMusic = request.GetAudioClip(false);
 		
 		// Saved under the key "Music1" to "Music4".
 		SaveAudio.Save("Music"+musicNo,gameMusic);
