@@ -322,6 +322,7 @@ public class TileAds : MonoBehaviour
 	
 	public void fetchsaveData()
 	{
+		TileList.Clear();
 		if(PlayerPrefs.HasKey("savetilejsonres"))
 		{
 			getSavedVal = PlayerPrefs.GetString("savetilejsonres");
@@ -593,6 +594,7 @@ public class TileAds : MonoBehaviour
 			else if (bPkjId == bRes)//exit in phone
 			{
 				bool bAllInstalled = false;
+				imaxcount = 0;
 				
 				while (true)
 				{
@@ -603,7 +605,7 @@ public class TileAds : MonoBehaviour
 					{
 						k = 0;
 			
-						if(imaxcount == TotalListCount)
+						if(imaxcount >= TotalListCount)
 						{
 							bAllInstalled = true;
 							break;
@@ -714,6 +716,7 @@ public class TileAds : MonoBehaviour
 			else if (bPkjId1 == bRes)//exit in phone
 			{
 				bool bAllInstalled = false;
+				imaxcount = 0;
 				
 				while (true)
 				{
@@ -724,7 +727,7 @@ public class TileAds : MonoBehaviour
 					{
 						k1 = 1;
 
-						if(imaxcount == TotalListCount)
+						if(imaxcount >= TotalListCount)
 						{ 
 							bAllInstalled = true;
 							break;
@@ -835,6 +838,7 @@ public class TileAds : MonoBehaviour
 			else if (bPkjId2 == bRes)//exit in phone
 			{
 				bool bAllInstalled = false;
+				imaxcount = 0;
 				
 				while (true)
 				{
@@ -845,7 +849,7 @@ public class TileAds : MonoBehaviour
 					{
 						k2 = 2;
 
-						if(imaxcount == TotalListCount)
+						if(imaxcount >= TotalListCount)
 						{
 							bAllInstalled = true;
 							break;
@@ -956,6 +960,7 @@ public class TileAds : MonoBehaviour
 			else if (bPkjId3 == bRes)//exit in phone
 			{
 				bool bAllInstalled = false;
+				imaxcount = 0;
 				
 				while (true)
 				{
@@ -966,7 +971,7 @@ public class TileAds : MonoBehaviour
 					{
 						k3 = 3;
 
-						if(imaxcount == TotalListCount)
+						if(imaxcount >= TotalListCount)
 						{ 
 							bAllInstalled = true;
 							break;
