@@ -208,18 +208,17 @@ public class UpgradeVersion : MonoBehaviour
 					
 										if (JalvonixEngineData.Full_versionupdate == null || JalvonixEngineData.Full_versionupdate == "NA" || JalvonixEngineData.Full_versionupdate == string.Empty) {
 										} else {
-												NewVersion = float.Parse (JalvonixEngineData.Full_versionupdate);
+												NewVersion = float.Parse (JalvonixEngineData.Full_versionupdate, System.Globalization.CultureInfo.InvariantCulture);
 										}
 				
-										// float.Parse uses the current culture, so a version such
-										// as "1.5" may fail on devices with a comma decimal
-										// separator.
-										CurrentVersion = float.Parse (JalvonixEngineData.AppVersionNo);
+										// Versions are parsed with the invariant culture, so a
+										// version such as "1.5" reads the same on every device.
+										CurrentVersion = float.Parse (JalvonixEngineData.AppVersionNo, System.Globalization.CultureInfo.InvariantCulture);
 										
 										
-										// Any mismatch counts, so a lower server version also
-										// shows the prompt; 0 means no version was parsed.
-										if (NewVersion != CurrentVersion && NewVersion != 0) {
+										// Only a higher server version shows the prompt; 0 means
+										// no version was parsed.
+										if (NewVersion > CurrentVersion && NewVersion != 0) {
 												isshowUpgradePrompt = true;	
 												
 												PlayerPrefs.SetInt ("isshowUpgradePrompt", 1);
@@ -233,13 +232,13 @@ public class UpgradeVersion : MonoBehaviour
 						} else if (JalvonixEngineData.ischoiceorForceUpdate == "2") {
 								if (JalvonixEngineData.Full_versionupdate == null || JalvonixEngineData.Full_versionupdate == "NA" || JalvonixEngineData.Full_versionupdate == string.Empty) {
 								} else {
-										NewVersion = float.Parse (JalvonixEngineData.Full_versionupdate);
+										NewVersion = float.Parse (JalvonixEngineData.Full_versionupdate, System.Globalization.CultureInfo.InvariantCulture);
 								}
 			
-								CurrentVersion = float.Parse (JalvonixEngineData.AppVersionNo);
+								CurrentVersion = float.Parse (JalvonixEngineData.AppVersionNo, System.Globalization.CultureInfo.InvariantCulture);
 								
 								
-								if (NewVersion != CurrentVersion && NewVersion != 0) {
+								if (NewVersion > CurrentVersion && NewVersion != 0) {
 										isshowUpgradePrompt = true;	
 										
 										PlayerPrefs.SetInt ("isshowUpgradePrompt", 1);

@@ -234,6 +234,16 @@ public class ServiceTests : GameTest
 		Assert.NotNull(GameObject.Find("levels_page"));
 	}
 
+	// Rule: in force mode a server version older than the installed one shows no upgrade prompt.
+	[Fact]
+	public void ForcedUpgradePromptIsNotShownForAnOlderVersion()
+	{
+		OwnServer(Master, s => s.Replace("<versionupdate>1.13<", "<versionupdate>1.05<").Replace("<versionforceupdatetype>1<", "<versionforceupdatetype>2<"));
+		Run("wait 3", "press style0");
+		Assert.Equal("2", JalvonixEngineData.ischoiceorForceUpdate);
+		Assert.False(Shows(JalvonixEngineData.Full_versiontext));
+	}
+
 	// Job 16: the broadcast popup, drawn by the menu after the configured number of navigations ("2,4").
 	[Fact]
 	public void BroadcastShowsAfterTheConfiguredNavigations()
