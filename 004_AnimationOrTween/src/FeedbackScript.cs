@@ -211,7 +211,7 @@ public class FeedbackScript : MonoBehaviour
         GUI.SetNextControlName("MyFeedbackField");
         FeedbackEmail = GUI.TextField(new Rect(Screen.width * 260  / sw, Screen.height * 90 / sh, Screen.width * email.width / sw, Screen.height * email.height / sh), FeedbackEmail, 35, guiskin2.customStyles[11]);
         FeedbackMsg = GUI.TextArea(new Rect(Screen.width * 260  / sw, Screen.height * 210 / sh, Screen.width * TextBox.width/1.03f / sw, Screen.height * TextBox.height / sh), FeedbackMsg, 200, guiskin2.customStyles[11]);
-        FeedbackEmail = Regex.Replace(FeedbackEmail, @"[^a-zA-Z0-9 @.]", "");
+        FeedbackEmail = Regex.Replace(FeedbackEmail, @"[^a-zA-Z0-9 @._+-]", "");
 
         GUI.skin = null;
 
@@ -404,7 +404,7 @@ public class FeedbackScript : MonoBehaviour
         form.AddField("cname", "India");
         form.AddField("vn", JalvonixEngineData.AppVersionNo);
         form.AddField("sub", DropDown_sub);
-        WWW www = new WWW("http://feedback.example/engine/android/WriteFeedBack.php?duc=" + JalvonixEngineData.DUC + "&offset=" + JalvonixEngineData.Offset + "&email=" + FeedbackEmail + " ", form);
+        WWW www = new WWW("http://feedback.example/engine/android/WriteFeedBack.php?duc=" + JalvonixEngineData.DUC + "&offset=" + JalvonixEngineData.Offset + "&email=" + WWW.EscapeURL(FeedbackEmail) + " ", form);
         StartCoroutine(WaitFor_getResponse(www));
     }
 
@@ -437,7 +437,7 @@ public class FeedbackScript : MonoBehaviour
 
         if (PassText != string.Empty)
         {
-            WWW www = new WWW("http://feedback.example/engine/android/TestPwd.php?pwd=" + PassText + string.Empty);
+            WWW www = new WWW("http://feedback.example/engine/android/TestPwd.php?pwd=" + WWW.EscapeURL(PassText) + string.Empty);
             StartCoroutine(waitPassResponse(www));
         }
         else

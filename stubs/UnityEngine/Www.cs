@@ -131,6 +131,9 @@ namespace UnityEngine
 
 		public void Dispose() { if (!done) cancel.Cancel(); }
 
+		/// <summary>Percent-encoding (UTF-8), a space written as '+'.</summary>
+		public static string EscapeURL(string s) { return Uri.EscapeDataString(s).Replace("%20", "+"); }
+
 		/// <summary>Percent-decoding (UTF-8), '+' read as a space.</summary>
 		public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s.Replace('+', ' ')); }
 	}

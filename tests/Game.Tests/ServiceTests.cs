@@ -305,9 +305,9 @@ public class ServiceTests : GameTest
 		OpenFeedback();
 		Assert.Equal("feedback", Host.Scene);
 		string text = "Rooftops-" + Guid.NewGuid().ToString("N");
-		Run("type 0 runner@example.org", "type 1 " + text, "press style17", "wait 1");
+		Run("type 0 road-runner@example.org", "type 1 " + text, "press style17", "wait 1");
 		Assert.True(Shows("Your Feedback has been Received"));
-		Assert.Contains(File.ReadAllLines(Path.Combine(Server.RecordDir, "feedback.txt")), l => l.Contains("Desc=" + text) && l.Contains("email=runner@example.org"));
+		Assert.Contains(File.ReadAllLines(Path.Combine(Server.RecordDir, "feedback.txt")), l => l.Contains("Desc=" + text) && l.Contains("email=road-runner@example.org"));
 		Run("press OK");
 		string[][] pages = {
 			new[] { "*#15#*", JalvonixEngineData.Full_reviewtext }, new[] { "*#10#*", JalvonixEngineData.FLURRY_ID },
