@@ -136,7 +136,7 @@ public class MenuTests : GameTest
 	{
 		ToMenu();
 		Play("tap fb_Btn", "tap setting_Btn", "wait 1", "tap vibOff", "tap done", "wait 1");
-		// What the level end saves (mainController.5.cs setOpenedLevel, mainController.12.cs setObjLevel).
+		// What the level end saves (mainController levelComplete's setOpenedLevel, ObjectiveAction's setObjLevel).
 		Info.setOpenedLevel(3);
 		int[] objectives = Info.getObjLevel();
 		objectives[3] = 3;

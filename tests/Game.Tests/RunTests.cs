@@ -89,7 +89,7 @@ public class RunTests : GameTest
 		Assert.True(Apart(yaw, Runner.transform.eulerAngles.y) < 1);
 	}
 
-	// Lives and revive (mainController.4.cs ~470-515): the police close in on the first hit; the second offers a revive
+	// Lives and revive (mainController.PoliceAndUpdate.cs Update): the police close in on the first hit; the second offers a revive
 	// for 50, then 100, then 300 and 300 again; with too few coins the save button opens the coin store.
 	[Fact]
 	public void ReviveCosts50Then100Then300AndTooFewCoinsOpenTheCoinStore()
@@ -116,7 +116,7 @@ public class RunTests : GameTest
 		Assert.Equal(10, PlayerPrefs.GetInt("totalcoinCollected"));
 	}
 
-	// Job 7 and the mended level data (vehicleController_new.6.cs level 9 cars 0-8, .9.cs level 23 vans 0-8): the move
+	// Job 7 and the mended level data (vehicleController_new.MovingCars.cs level 9 cars 0-8, .MovingVans.cs level 23 vans 0-8): the move
 	// loops stop at the first inactive vehicle, so every placed moving vehicle moves only if the placed ones come first.
 	[Theory]
 	[InlineData("level_7", 9)]
@@ -252,7 +252,7 @@ public class RunTests : GameTest
 	}
 
 	// Job 10 in play: level 4's objective (30 coins) is met, shown and saved; at the finish the 5th completed objective
-	// unlocks the first trick pack (mainController.10 unlockpack_on, .15 unlockPacks) and OK opens the trick packs.
+	// unlocks the first trick pack (mainController unlockpack_on, unlockPacks) and OK opens the trick packs.
 	[Fact]
 	public void ObjectiveMetInPlayIsSavedAndItsPackUnlocksAtTheFinish()
 	{
@@ -315,7 +315,7 @@ public class RunTests : GameTest
 	}
 
 	// Job 19: menu, pause, completion, Next and the next level's entry reach the analytics stand-in, with the mended name "Win"
-	// (mainController.7.cs:239); opening the pause screen is no level exit, so the level sends one Level Exit.
+	// (mainController.ClickUpAndScreens.cs clickUp); opening the pause screen is no level exit, so the level sends one Level Exit.
 	[Fact]
 	public void MenuPauseCompletionAndNextReachAnalytics()
 	{
