@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The game scene: a run (jobs 6-10, 19), its traffic and crowds, the level end and the objectives scene.</summary>
+/// <summary>The game scene: a run, its traffic and crowds, the level end and the objectives scene.</summary>
 public class RunTests : GameTest
 {
 	// The first launch's trial prompt closed (its second button), the given progress saved, the app started again.
@@ -40,7 +40,7 @@ public class RunTests : GameTest
 	static GameObject Runner { get { return GameObject.Find("gg"); } }
 	int Loads(string scene) { return Host.Lines.Count(l => l.StartsWith("scene: ") && l.EndsWith(" " + scene) && !l.StartsWith("scene: " + scene)); }
 
-	// Job 6: level boot, calibration, briefing, tap and countdown, swipes, tilt, timer, coins and money bags.
+	// Level boot, calibration, briefing, tap and countdown, swipes, tilt, timer, coins and money bags.
 	[Fact]
 	public void RunCalibratesBriefsCountsDownAndAnswersSwipesTiltAndPickups()
 	{
@@ -116,7 +116,7 @@ public class RunTests : GameTest
 		Assert.Equal(10, PlayerPrefs.GetInt("totalcoinCollected"));
 	}
 
-	// Job 7 and the mended level data (vehicleController_new.MovingCars.cs level 9 cars 0-8, .MovingVans.cs level 23 vans 0-8): the move
+	// Traffic and its level data (vehicleController_new.MovingCars.cs level 9 cars 0-8, .MovingVans.cs level 23 vans 0-8): the move
 	// loops stop at the first inactive vehicle, so every placed moving vehicle moves only if the placed ones come first.
 	[Theory]
 	[InlineData("level_7", 9)]
@@ -137,7 +137,7 @@ public class RunTests : GameTest
 		Assert.All(placed, p => Assert.NotEqual(p.Value, p.Key.transform.position));
 	}
 
-	// Job 7: a loop-back zone sends a car to its reset point and heading; a turn zone gives a car the zone's heading.
+	// A loop-back zone sends a car to its reset point and heading; a turn zone gives a car the zone's heading.
 	[Fact]
 	public void StopTriggerSendsACarBackAndATurnZoneTurnsIt()
 	{
@@ -160,7 +160,7 @@ public class RunTests : GameTest
 		Assert.True(Apart(90, other.transform.eulerAngles.y) < 1);
 	}
 
-	// Job 8: entering the first crowd trigger places the crowd ahead (level 5: one group); walking into a pedestrian makes
+	// Entering the first crowd trigger places the crowd ahead (level 5: one group); walking into a pedestrian makes
 	// it react, jumping into one turns it into a ragdoll that is gone 5 s later.
 	[Fact]
 	public void CrowdAppearsAheadAndAJumpTurnsAPedestrianIntoARagdoll()
@@ -185,7 +185,7 @@ public class RunTests : GameTest
 		Assert.False(Shown(jumped + "ragdoll(Clone)"));
 	}
 
-	// Job 9, level complete, on the first launch as the example's run goes: the tutorial level's finish shows the trophy,
+	// Level complete, on the first launch as the example's run goes: the tutorial level's finish shows the trophy,
 	// score and coins (the one-time 200-coin gift), opens level 2; Next loads the next level.
 	[Fact]
 	public void FinishShowsTrophyScoreAndCoinsAndNextLoadsTheNextLevel()
@@ -204,7 +204,7 @@ public class RunTests : GameTest
 		Assert.True(Shown("calliBall"));
 	}
 
-	// Job 9, game over: a revive let run out kills the runner; the fail screen offers replay, levels and menu; replay
+	// Game over: a revive let run out kills the runner; the fail screen offers replay, levels and menu; replay
 	// loads the same level again.
 	[Fact]
 	public void DeathShowsTheGameOverScreenAndReplayRestartsTheLevel()
@@ -224,7 +224,7 @@ public class RunTests : GameTest
 		Assert.True(Shown("calliBall"));
 	}
 
-	// Job 9, pause screen: the button pauses (time stops), resume goes on, restart reloads the level, the back key
+	// Pause screen: the button pauses (time stops), resume goes on, restart reloads the level, the back key
 	// pauses and the menu button leaves to the main menu.
 	[Fact]
 	public void PauseScreenResumesRestartsAndLeavesToTheMenu()
@@ -251,7 +251,7 @@ public class RunTests : GameTest
 		Assert.Equal(1, Time.timeScale);
 	}
 
-	// Job 10 in play: level 4's objective (30 coins) is met, shown and saved; at the finish the 5th completed objective
+	// Objectives in play: level 4's objective (30 coins) is met, shown and saved; at the finish the 5th completed objective
 	// unlocks the first trick pack (mainController unlockpack_on, unlockPacks) and OK opens the trick packs.
 	[Fact]
 	public void ObjectiveMetInPlayIsSavedAndItsPackUnlocksAtTheFinish()
@@ -272,7 +272,7 @@ public class RunTests : GameTest
 		Assert.Equal("TrickPack", Host.Scene);
 	}
 
-	// Job 10, the objectives scene (the coin store's objectives tab loads it): it lists the objectives with the star
+	// The objectives scene (the coin store's objectives tab loads it): it lists the objectives with the star
 	// total, completes an open one for 500 stars, and with fewer than 500 sends the player to the coin store.
 	[Fact]
 	public void ObjectivesSceneListsThemAndCompletesOneFor500Stars()
@@ -314,7 +314,7 @@ public class RunTests : GameTest
 			Assert.Equal(key == pack ? 1 : 0, PlayerPrefs.GetInt(key));
 	}
 
-	// Job 19: menu, pause, completion, Next and the next level's entry reach the analytics stand-in, with the mended name "Win"
+	// Menu, pause, completion, Next and the next level's entry reach the analytics stand-in, with the name "Win"
 	// (mainController.ClickUpAndScreens.cs clickUp); opening the pause screen is no level exit, so the level sends one Level Exit.
 	[Fact]
 	public void MenuPauseCompletionAndNextReachAnalytics()

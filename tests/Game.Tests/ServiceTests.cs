@@ -44,7 +44,7 @@ public class ServiceTests : GameTest
 		return XDocument.Parse(Data("maps1.jalvonix.example/V5/Services/unity_android.php/" + action)).Descendants().First(e => e.Name.LocalName == action + "Result").Value;
 	}
 
-	// Job 11: the coin store is opened by the revive button and the objectives' stars tab; its own tabs lead on.
+	// The coin store is opened by the revive button and the objectives' stars tab; its own tabs lead on.
 	[Fact]
 	public void CoinStoreShowsServerPricesRefusesAnUnpaidBuyAndOpensItsTabs()
 	{
@@ -65,7 +65,7 @@ public class ServiceTests : GameTest
 		Assert.True(Logged("analytics: event Store {Click=trick}"));
 	}
 
-	// Job 12: the remove-ads store from the menu; the server keeps what this device bought (by its imei).
+	// The remove-ads store from the menu; the server keeps what this device bought (by its imei).
 	[Fact]
 	public void RemoveAdsStoreRefusesAnUnpaidBuyAndRestoresWhatTheServerHolds()
 	{
@@ -119,7 +119,7 @@ public class ServiceTests : GameTest
 		Assert.False(Shows(message));
 	}
 
-	// Job 13: the store button opens the trick packs, which ask the server what this device bought ("coins@pack"): nothing
+	// The store button opens the trick packs, which ask the server what this device bought ("coins@pack"): nothing
 	// while the server lists another device only; once it lists this one, its coins once and its pack each time.
 	[Fact]
 	public void TrickPackRestoreAddsTheServersCoinsOnceAndSavesThePack()
@@ -142,7 +142,7 @@ public class ServiceTests : GameTest
 		}
 	}
 
-	// Job 14: trial prompt, start ad, banner, full and rect ads on the configured navigations, rect ad at exit.
+	// Trial prompt, start ad, banner, full and rect ads on the configured navigations, rect ad at exit.
 	[Fact]
 	public void AdsComeFromTheAdServerAtTheConfiguredMoments()
 	{
@@ -165,7 +165,7 @@ public class ServiceTests : GameTest
 		Assert.True(Host.Quitted);
 	}
 
-	// Job 14: the wait-timer nag (here a server that sets it at the first level started) holds the level until Continue.
+	// The wait-timer nag (here a server that sets it at the first level started) holds the level until Continue.
 	[Fact]
 	public void WaitTimerNagCountsDownAndHoldsTheLevelUntilContinue()
 	{
@@ -181,7 +181,7 @@ public class ServiceTests : GameTest
 		Assert.Equal("sceneGame", Host.Scene);
 	}
 
-	// Job 15: tiles fetched, grid icons saved as files; the app's start focus runs the tiles' timer, so the next launch draws
+	// Tiles fetched, grid icons saved as files; the app's start focus runs the tiles' timer, so the next launch draws
 	// the cached icons without asking the server, one set per navigation; a click opens the tile's link.
 	[Fact]
 	public void TileAdsAreCachedRotatedAndOpenTheirLinks()
@@ -202,7 +202,7 @@ public class ServiceTests : GameTest
 		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile5"));
 	}
 
-	// Job 16: each launch counts; the server's counters pick the buy (2), review (3) and more-apps (5) prompt,
+	// Each launch counts; the server's counters pick the buy (2), review (3) and more-apps (5) prompt,
 	// drawn when a level is complete.
 	[Fact]
 	public void PromptsFollowTheLaunchCounters()
@@ -219,7 +219,7 @@ public class ServiceTests : GameTest
 		Assert.Equal(1, PlayerPrefs.GetInt("MaxMorecounter"));
 	}
 
-	// Job 16: a server with a newer version: the menu shows the upgrade prompt and holds its buttons until Continue.
+	// A server with a newer version: the menu shows the upgrade prompt and holds its buttons until Continue.
 	[Fact]
 	public void UpgradePromptShowsForANewerVersionUntilContinue()
 	{
@@ -244,7 +244,7 @@ public class ServiceTests : GameTest
 		Assert.False(Shows(JalvonixEngineData.Full_versiontext));
 	}
 
-	// Job 16: the broadcast popup, drawn by the menu after the configured number of navigations ("2,4").
+	// The broadcast popup, drawn by the menu after the configured number of navigations ("2,4").
 	[Fact]
 	public void BroadcastShowsAfterTheConfiguredNavigations()
 	{
@@ -298,7 +298,7 @@ public class ServiceTests : GameTest
 
 	void OpenFeedback() { Run("wait 3", "press style0", "tap up_Btn", "tap about_Btn", "wait 1", "tap feedBack_Btn", "wait 1"); }
 
-	// Job 17: the feedback form sends to the server; typed codes open the hidden pages (Escape goes back to the form).
+	// The feedback form sends to the server; typed codes open the hidden pages (Escape goes back to the form).
 	[Fact]
 	public void FeedbackIsSentAndHiddenCodesOpenTheTestPages()
 	{
