@@ -5,9 +5,9 @@ using UnityEngine;
 
 public partial class mainController : MonoBehaviour
 {
-	internal sealed partial class r : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class InAnimGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
-		internal sealed partial class s : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class InAnimEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			/// <summary>
 			/// Resumable step of a Boo generator: state 0 (default) checks the current trick state
@@ -373,22 +373,22 @@ public partial class mainController : MonoBehaviour
 	}
 
 	[Serializable]
-	internal sealed class v : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed class ClickUpGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		internal mainController owner;
 
-		public v(mainController self_)
+		public ClickUpGenerator(mainController self_)
 		{
 			owner = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new w(owner);
+			return new ClickUpEnumerator(owner);
 		}
 
 		[Serializable]
-		internal sealed class w : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed class ClickUpEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal Ray ray;
 
@@ -398,7 +398,7 @@ public partial class mainController : MonoBehaviour
 
 			internal mainController owner;
 
-			public w(mainController self_)
+			public ClickUpEnumerator(mainController self_)
 			{
 				owner = self_;
 			}
@@ -874,28 +874,28 @@ public partial class mainController : MonoBehaviour
 	}
 
 	[Serializable]
-	internal sealed partial class ac : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class ScreenSwitchGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		internal mainController ej;
 
-		public ac(mainController self_)
+		public ScreenSwitchGenerator(mainController self_)
 		{
 			ej = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new ad(ej);
+			return new ScreenSwitchEnumerator(ej);
 		}
 
 		[Serializable]
-		internal sealed partial class ad : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class ScreenSwitchEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal byte ek;
 
 			internal mainController el;
 
-			public ad(mainController self_)
+			public ScreenSwitchEnumerator(mainController self_)
 			{
 				el = self_;
 			}

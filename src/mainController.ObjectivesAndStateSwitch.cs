@@ -771,22 +771,22 @@ public partial class mainController : UnityEngine.MonoBehaviour
 	}
 	
 	[Serializable]
-	internal sealed partial class r : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+	internal sealed partial class InAnimGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
 		internal mainController du;
 		
-		public r(mainController self_)
+		public InAnimGenerator(mainController self_)
 		{
 			this.du = self_;
 		}
 		
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
-			return new r.s(du);
+			return new InAnimGenerator.InAnimEnumerator(du);
 		}
 		
 		[Serializable]
-		internal sealed partial class s : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class InAnimEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal int dv;
 			
@@ -794,7 +794,7 @@ public partial class mainController : UnityEngine.MonoBehaviour
 			
 			internal mainController dx;
 			
-			public s(mainController self_)
+			public InAnimEnumerator(mainController self_)
 			{
 				this.dx = self_;
 			}

@@ -5,9 +5,9 @@ using System;
 
 public partial class mainController : MonoBehaviour
 {
-    internal sealed partial class ac : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class ScreenSwitchGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal sealed partial class ad : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class ScreenSwitchEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             public override bool MoveNext()
             {
