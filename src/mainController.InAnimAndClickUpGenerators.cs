@@ -27,292 +27,292 @@ public partial class mainController : MonoBehaviour
 					// states tested before it, and it shadows the PUNCH, GAP and later checks
 					// whenever changeAngle is set.
 					default:
-						if (dx.currentState == dx.SPEED_VAULT_STATE)
+						if (owner.currentState == owner.SPEED_VAULT_STATE)
 						{
 							// normalizedTime is the fraction of the clip played, so 0.7 means 70%
 							// of the "lazy" clip; grounding is also required so the run state
 							// never starts in mid air.
-							if (dx.animController["lazy"].normalizedTime >= 0.7f && dx.charController.isGrounded)
+							if (owner.animController["lazy"].normalizedTime >= 0.7f && owner.charController.isGrounded)
 							{
 								// tempSpeed is restored before switching so the run starts at the
 								// stored speed, not whatever speed the trick used.
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 								// The praise object stays on for one second; state 2 turns it off
 								// after the WaitForSeconds(1f) completes.
-								dx.awesome.SetActive(value: true);
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 2;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.NORMAL_JUMP_STATE)
+						else if (owner.currentState == owner.NORMAL_JUMP_STATE)
 						{
-							if (dx.animController["normal"].normalizedTime > 0.7f && dx.charController.isGrounded)
+							if (owner.animController["normal"].normalizedTime > 0.7f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.DIVE_ROLL_STATE)
+						else if (owner.currentState == owner.DIVE_ROLL_STATE)
 						{
 							// Two-stage landing: once the dive is half played on the ground,
 							// cross-fade to "roll", and a later call ends the state after the roll
 							// reaches 60%. Because the dive test comes first, the roll test only
 							// runs while the dive is still under 50% or the player is airborne.
-							if (dx.animController["dive"].normalizedTime > 0.5f && dx.charController.isGrounded)
+							if (owner.animController["dive"].normalizedTime > 0.5f && owner.charController.isGrounded)
 							{
-								dx.animController.CrossFade("roll");
+								owner.animController.CrossFade("roll");
 							}
-							else if (dx.animController["roll"].normalizedTime > 0.6f && dx.charController.isGrounded)
+							else if (owner.animController["roll"].normalizedTime > 0.6f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.LONG_JUMP_STATE)
+						else if (owner.currentState == owner.LONG_JUMP_STATE)
 						{
 							// Same two-stage pattern as the dive roll, with lower thresholds: roll
 							// starts at 20% of "longjump", run resumes at 50% of "roll".
-							if (dx.animController["longjump"].normalizedTime > 0.2f && dx.charController.isGrounded)
+							if (owner.animController["longjump"].normalizedTime > 0.2f && owner.charController.isGrounded)
 							{
-								dx.animController.CrossFade("roll");
+								owner.animController.CrossFade("roll");
 							}
-							else if (dx.animController["roll"].normalizedTime > 0.5f && dx.charController.isGrounded)
+							else if (owner.animController["roll"].normalizedTime > 0.5f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.SLIDE_STATE)
+						else if (owner.currentState == owner.SLIDE_STATE)
 						{
 							// The slide ends on clip completion alone (normalizedTime above 1),
 							// with no grounding check, and the collider is restored before
 							// running.
-							if (dx.animController["slide"].normalizedTime > 1f)
+							if (owner.animController["slide"].normalizedTime > 1f)
 							{
 								// Sets the controller centre y to 1 and height to 1.8; the struct
-								// is copied into dw, changed and written back, because Vector3 is
+								// is copied into center, changed and written back, because Vector3 is
 								// a value type and center cannot be edited in place.
-								dv = 1;
-								dw = dx.charController.center;
-								dw.y = dv;
-								dx.charController.center = dw;
-								dx.charController.height = 1.8f;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								centerY = 1;
+								center = owner.charController.center;
+								center.y = centerY;
+								owner.charController.center = center;
+								owner.charController.height = 1.8f;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.RIGHTLEFT_STATE)
+						else if (owner.currentState == owner.RIGHTLEFT_STATE)
 						{
-							if (dx.animController["rightleft"].normalizedTime > 0.8f && dx.charController.isGrounded)
+							if (owner.animController["rightleft"].normalizedTime > 0.8f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.DASH_STATE)
+						else if (owner.currentState == owner.DASH_STATE)
 						{
-							if (dx.animController["dash"].normalizedTime > 0.2f && dx.charController.isGrounded)
+							if (owner.animController["dash"].normalizedTime > 0.2f && owner.charController.isGrounded)
 							{
-								dx.animController.CrossFade("roll");
+								owner.animController.CrossFade("roll");
 							}
-							else if (dx.animController["roll"].normalizedTime > 0.1f)
+							else if (owner.animController["roll"].normalizedTime > 0.1f)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 3;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.BARREL_STATE)
+						else if (owner.currentState == owner.BARREL_STATE)
 						{
-							if (dx.animController["barrel"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["barrel"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 4;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.IDLE_STATE_NEW)
+						else if (owner.currentState == owner.IDLE_STATE_NEW)
 						{
 							// The new idle state hands over to the plain idle state after half of
 							// "idle1", not to running.
-							if (dx.animController["idle1"].normalizedTime > 0.5f)
+							if (owner.animController["idle1"].normalizedTime > 0.5f)
 							{
-								dx.switchToState = dx.IDLE_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.IDLE_STATE;
+								owner.makeSwitch = true;
 							}
 						}
-						else if (dx.currentState == dx.KONG_STATE)
+						else if (owner.currentState == owner.KONG_STATE)
 						{
-							if (dx.animController["kong"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["kong"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 5;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.SPEED_STATE)
+						else if (owner.currentState == owner.SPEED_STATE)
 						{
-							if (dx.animController["speed"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["speed"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 6;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.OUCH_STATE)
+						else if (owner.currentState == owner.OUCH_STATE)
 						{
 							// Recovery from a hit waits on the "roll" clip, not an "ouch" clip.
-							if (dx.animController["roll"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["roll"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 								// The tip screen is shown once: the "tiltprompt" key is written
 								// when its OK button is tapped, and after that this branch no
 								// longer opens it.
 								if (!PlayerPrefs.HasKey("tiltprompt"))
 								{
-									dx.switchToTipScreen();
+									owner.switchToTipScreen();
 								}
 							}
 						}
-						else if (dx.changeAngle)
+						else if (owner.changeAngle)
 						{
 							// One Slerp step at rate deltaTime*10 per call toward targetAngle;
 							// after the 0.3 s wait, state 7 clears changeAngle and resets
 							// targetAngle to identity, so the rotation may not fully reach the
 							// target.
-							dx.character.transform.rotation = Quaternion.Slerp(dx.character.transform.rotation, dx.targetAngle, Time.deltaTime * 10f);
+							owner.character.transform.rotation = Quaternion.Slerp(owner.character.transform.rotation, owner.targetAngle, Time.deltaTime * 10f);
 							_current = new WaitForSeconds(0.3f);
 							_state = 7;
 							return true;
 						}
-						else if (dx.currentState == dx.PUNCH_STATE)
+						else if (owner.currentState == owner.PUNCH_STATE)
 						{
-							if (dx.animController["punch"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["punch"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
 								// The punch particle is turned off together with the switch back
 								// to running.
-								dx.particle_punch.active = false;
+								owner.particle_punch.active = false;
 							}
 						}
-						else if (dx.currentState == dx.GAP_STATE)
+						else if (owner.currentState == owner.GAP_STATE)
 						{
-							if (dx.animController["gap"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["gap"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 8;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.FLASHKICK_STATE)
+						else if (owner.currentState == owner.FLASHKICK_STATE)
 						{
-							if (dx.animController["flashkick"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["flashkick"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 9;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.FRONT_GAP_STATE)
+						else if (owner.currentState == owner.FRONT_GAP_STATE)
 						{
-							if (dx.animController["frontgap"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["frontgap"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 10;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.FLIP_STATE)
+						else if (owner.currentState == owner.FLIP_STATE)
 						{
-							if (dx.animController["flip"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["flip"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 11;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.WEBSTER_STATE)
+						else if (owner.currentState == owner.WEBSTER_STATE)
 						{
-							if (dx.animController["webster"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["webster"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 12;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.SPRING_ROLL_STATE)
+						else if (owner.currentState == owner.SPRING_ROLL_STATE)
 						{
-							if (dx.animController["springroll"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["springroll"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 13;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.CARTWHEEL_STATE)
+						else if (owner.currentState == owner.CARTWHEEL_STATE)
 						{
-							if (dx.animController["cartwheel"].normalizedTime > 0.3f && dx.charController.isGrounded)
+							if (owner.animController["cartwheel"].normalizedTime > 0.3f && owner.charController.isGrounded)
 							{
-								dx.speed = dx.tempSpeed;
-								dx.switchToState = dx.RUN_STATE;
-								dx.makeSwitch = true;
-								dx.awesome.SetActive(value: true);
+								owner.speed = owner.tempSpeed;
+								owner.switchToState = owner.RUN_STATE;
+								owner.makeSwitch = true;
+								owner.awesome.SetActive(value: true);
 								_current = new WaitForSeconds(1f);
 								_state = 14;
 								return true;
 							}
 						}
-						else if (dx.currentState == dx.UNKNOWNNEW_STATE && dx.animController["unknownnew"].normalizedTime > 0.3f && dx.charController.isGrounded)
+						else if (owner.currentState == owner.UNKNOWNNEW_STATE && owner.animController["unknownnew"].normalizedTime > 0.3f && owner.charController.isGrounded)
 						{
-							dx.speed = dx.tempSpeed;
-							dx.switchToState = dx.RUN_STATE;
-							dx.makeSwitch = true;
-							dx.awesome.SetActive(value: true);
+							owner.speed = owner.tempSpeed;
+							owner.switchToState = owner.RUN_STATE;
+							owner.makeSwitch = true;
+							owner.awesome.SetActive(value: true);
 							_current = new WaitForSeconds(1f);
 							_state = 15;
 							return true;
@@ -321,49 +321,49 @@ public partial class mainController : MonoBehaviour
 					case 2:
 						// States 2 to 6 and 8 to 15 all hide the praise object one second after a
 						// trick landed; only state 7 differs.
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 3:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 4:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 5:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 6:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 1:
 						return false;
 					case 7:
-						dx.changeAngle = false;
-						dx.targetAngle = Quaternion.identity;
+						owner.changeAngle = false;
+						owner.targetAngle = Quaternion.identity;
 						break;
 					case 8:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 9:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 10:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 11:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 12:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 13:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 14:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 					case 15:
-						dx.awesome.SetActive(value: false);
+						owner.awesome.SetActive(value: false);
 						break;
 				}
 				YieldDefault(1);
@@ -876,28 +876,28 @@ public partial class mainController : MonoBehaviour
 	[Serializable]
 	internal sealed partial class ScreenSwitchGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
-		internal mainController ej;
+		internal mainController controller;
 
 		public ScreenSwitchGenerator(mainController self_)
 		{
-			ej = self_;
+			controller = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new ScreenSwitchEnumerator(ej);
+			return new ScreenSwitchEnumerator(controller);
 		}
 
 		[Serializable]
 		internal sealed partial class ScreenSwitchEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal byte ek;
+			internal byte targetScreen;
 
-			internal mainController el;
+			internal mainController controller;
 
 			public ScreenSwitchEnumerator(mainController self_)
 			{
-				el = self_;
+				controller = self_;
 			}
 		}
 	}

@@ -773,30 +773,30 @@ public partial class mainController : UnityEngine.MonoBehaviour
 	[Serializable]
 	internal sealed partial class InAnimGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal mainController du;
+		internal mainController owner;
 		
 		public InAnimGenerator(mainController self_)
 		{
-			this.du = self_;
+			this.owner = self_;
 		}
 		
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
-			return new InAnimGenerator.InAnimEnumerator(du);
+			return new InAnimGenerator.InAnimEnumerator(owner);
 		}
 		
 		[Serializable]
 		internal sealed partial class InAnimEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal int dv;
+			internal int centerY;
 			
-			internal UnityEngine.Vector3 dw;
+			internal UnityEngine.Vector3 center;
 			
-			internal mainController dx;
+			internal mainController owner;
 			
 			public InAnimEnumerator(mainController self_)
 			{
-				this.dx = self_;
+				this.owner = self_;
 			}
 		}
 	}

@@ -29,18 +29,18 @@ public partial class mainController : MonoBehaviour
                     // "prompt_tut_free" key. Writing the key here keeps the prompt and the
                     // 200-coin grant from repeating on later runs.
                     case 4:
-                        el.prompt_free_tut.active = false;
+                        controller.prompt_free_tut.active = false;
                         PlayerPrefs.SetString("prompt_tut_free", "given");
                         return ShowLevelComplete();
                     case 5:
-                        el.flurryLevelNo("LevelCompleted");
-                        el.particle_trophy.active = false;
+                        controller.flurryLevelNo("LevelCompleted");
+                        controller.particle_trophy.active = false;
                         return Finish();
                     case 6:
-                        el.flurryLevelNo("LevelFailed");
+                        controller.flurryLevelNo("LevelFailed");
                         return Finish();
                     case 7:
-                        el.isHold1 = true;
+                        controller.isHold1 = true;
                         JalvonixEngineData.webViewObject.boostAppPerformance("mig.app.freerun");
                         return Finish();
                     default:
@@ -53,133 +53,133 @@ public partial class mainController : MonoBehaviour
                 // Returning early when the target already equals the current screen makes a
                 // repeated request a no-op, so setup steps such as the HUD reset or the music
                 // change never run twice for one screen.
-                if (el.currentScreen == el.switchScreen) return Finish();
-                this.ek = el.switchScreen;
-                if (this.ek == el.PLAY_SCREEN)
+                if (controller.currentScreen == controller.switchScreen) return Finish();
+                this.targetScreen = controller.switchScreen;
+                if (this.targetScreen == controller.PLAY_SCREEN)
                 {
                     // Only the overlay of the screen being left is turned off; any other earlier
                     // screen leaves nothing to hide.
-                    if (el.currentScreen == el.PAUSE_SCREEN) el.pauseScreenElements_OFF(); else if (el.currentScreen == el.TIP_SCREEN)
+                    if (controller.currentScreen == controller.PAUSE_SCREEN) controller.pauseScreenElements_OFF(); else if (controller.currentScreen == controller.TIP_SCREEN)
                     {
-                        el.tiltprompt.SetActive(false);
-                        el.tiltpromptOK.SetActive(false);
+                        controller.tiltprompt.SetActive(false);
+                        controller.tiltpromptOK.SetActive(false);
                     }
-                    el.currentScreen = el.switchScreen;
-                    el.startMusic();
+                    controller.currentScreen = controller.switchScreen;
+                    controller.startMusic();
                     return Finish();
                 }
-                if (this.ek == el.LEVELLOADING_SCREEN)
+                if (this.targetScreen == controller.LEVELLOADING_SCREEN)
                 {
                     // The screen changes before the old level is destroyed, and the vehicle info
                     // is reset before the next level loads and its vehicle info is read back, so
                     // values from the old level do not carry into the new one.
-                    el.startMusic();
-                    el.currentScreen = el.switchScreen;
-                    el.hideAllHud();
-                    el.destroyCurrentLevel();
-                    el.resetVehInfo();
-                    el.LoadNextLevel();
-                    el.LoadVehInfo();
-                    el.resetVars();
-                    el.resetCharPos();
-                    el.resetCharPositionAngle();
+                    controller.startMusic();
+                    controller.currentScreen = controller.switchScreen;
+                    controller.hideAllHud();
+                    controller.destroyCurrentLevel();
+                    controller.resetVehInfo();
+                    controller.LoadNextLevel();
+                    controller.LoadVehInfo();
+                    controller.resetVars();
+                    controller.resetCharPos();
+                    controller.resetCharPositionAngle();
                     // The coin counter is static, so it has to be cleared by hand or the count
                     // from the previous level would still show.
                     mainController.CoinconterPrint = 0;
                     return Finish();
                 }
-                if (this.ek == el.PAUSE_SCREEN)
+                if (this.targetScreen == controller.PAUSE_SCREEN)
                 {
-                    el.flurryLevelNo("LevelPaused");
-                    el.ObjectiveOnCurrentLevelDisable();
-                    el.pauseScreenElements_ON();
-                    el.currentScreen = el.switchScreen;
-                    el.stopMusic();
+                    controller.flurryLevelNo("LevelPaused");
+                    controller.ObjectiveOnCurrentLevelDisable();
+                    controller.pauseScreenElements_ON();
+                    controller.currentScreen = controller.switchScreen;
+                    controller.stopMusic();
                     return Finish();
                 }
-                if (this.ek == el.LEVELRESET_SCREEN)
+                if (this.targetScreen == controller.LEVELRESET_SCREEN)
                 {
                     // Each of these three screens has its own overlay; the checks are exclusive
                     // because only one can be current.
-                    if (el.currentScreen == el.PAUSE_SCREEN) el.pauseScreenElements_OFF();
-                    if (el.currentScreen == el.LEVELCOMPLETE_SCREEN) el.Lev_Com_ScreenElements_OFF();
-                    if (el.currentScreen == el.GAMEOVER_SCREEN) el.Game_Over_ScreenElements_OFF();
-                    el.stopMusic();
-                    el.currentScreen = el.switchScreen;
+                    if (controller.currentScreen == controller.PAUSE_SCREEN) controller.pauseScreenElements_OFF();
+                    if (controller.currentScreen == controller.LEVELCOMPLETE_SCREEN) controller.Lev_Com_ScreenElements_OFF();
+                    if (controller.currentScreen == controller.GAMEOVER_SCREEN) controller.Game_Over_ScreenElements_OFF();
+                    controller.stopMusic();
+                    controller.currentScreen = controller.switchScreen;
                     // Level 1 only hides the HUD and leaves music stopped; every other level is
                     // rebuilt in place with the timer restarted.
-                    if (el.currentLevel == 1)
+                    if (controller.currentLevel == 1)
                     {
-                        el.hideAllHud();
-                        el.currentScreen = el.switchScreen;
+                        controller.hideAllHud();
+                        controller.currentScreen = controller.switchScreen;
                     }
                     else
                     {
-                        el.startMusic();
-                        el.resetCurrentLevel();
-                        el.hideAllHud();
-                        el.resetVars();
-                        el.resetVehInfo();
-                        el.LoadVehInfo();
-                        el.resetCharPos();
-                        el.resetCharPositionAngle();
-                        el.reInilizeTime();
+                        controller.startMusic();
+                        controller.resetCurrentLevel();
+                        controller.hideAllHud();
+                        controller.resetVars();
+                        controller.resetVehInfo();
+                        controller.LoadVehInfo();
+                        controller.resetCharPos();
+                        controller.resetCharPositionAngle();
+                        controller.reInilizeTime();
                         // The current tilt readings are stored as the new baseline after a reset,
                         // so steering starts from how the device is held now.
-                        el.rot1 = Input.gyro.userAcceleration.x;
-                        el.rot2 = Input.acceleration.x;
+                        controller.rot1 = Input.gyro.userAcceleration.x;
+                        controller.rot2 = Input.acceleration.x;
                     }
                     return Finish();
                 }
-                if (this.ek == el.SCEENLOAD_SCREEN)
+                if (this.targetScreen == controller.SCEENLOAD_SCREEN)
                 {
-                    el.hideAllHud();
-                    el.stopMusic();
-                    el.currentScreen = el.switchScreen;
+                    controller.hideAllHud();
+                    controller.stopMusic();
+                    controller.currentScreen = controller.switchScreen;
                     // A nonzero back counter blocks the back-key handler, which requires 0, during
                     // the wait before the scene loads.
-                    el.backCounter = 1;
-                    el.objTileAds.StopTimerInAppNavigation(0);
+                    controller.backCounter = 1;
+                    controller.objTileAds.StopTimerInAppNavigation(0);
                     JalvonixEngineData.webViewObject.boostAppPerformance("mig.app.freerun");
                     return Yield(2, new UnityEngine.WaitForSeconds(1.2f));
                 }
-                if (this.ek == el.LEVELCOMPLETE_SCREEN)
+                if (this.targetScreen == controller.LEVELCOMPLETE_SCREEN)
                 {
-                    el.stopMusic();
-                    el.hideAllHud();
-                    el.currentScreen = el.switchScreen;
+                    controller.stopMusic();
+                    controller.hideAllHud();
+                    controller.currentScreen = controller.switchScreen;
                     // The success counter is called at once; the completion overlay appears only
                     // after the 1-second wait in the next step.
-                    el.jalvonixEngine.Full_LevelSuccessCounter();
+                    controller.jalvonixEngine.Full_LevelSuccessCounter();
                     return Yield(3, new WaitForSeconds((float)1));
                 }
-                if (this.ek == el.GAMEOVER_SCREEN)
+                if (this.targetScreen == controller.GAMEOVER_SCREEN)
                 {
-                    el.jalvonixEngine.Full_LevelFailedCounter();
-                    el.stopMusic();
-                    el.hideAllHud();
-                    el.currentScreen = el.switchScreen;
-                    el.Game_Over_ScreenElements_ON();
+                    controller.jalvonixEngine.Full_LevelFailedCounter();
+                    controller.stopMusic();
+                    controller.hideAllHud();
+                    controller.currentScreen = controller.switchScreen;
+                    controller.Game_Over_ScreenElements_ON();
                     // Cancelling "Countdown" stops the level timer from firing while the game-over
                     // screen is up.
-                    el.CancelInvoke("Countdown");
+                    controller.CancelInvoke("Countdown");
                     return Yield(6, new WaitForSeconds((float)3));
                 }
-                if (this.ek == el.FAKE_SCREEN)
+                if (this.targetScreen == controller.FAKE_SCREEN)
                 {
-                    el.hideAllHud();
-                    el.stopMusic();
-                    el.currentScreen = el.switchScreen;
-                    el.backCounter = 1;
+                    controller.hideAllHud();
+                    controller.stopMusic();
+                    controller.currentScreen = controller.switchScreen;
+                    controller.backCounter = 1;
                     return Yield(7, new WaitForSeconds(1.2f));
                 }
-                if (this.ek == el.TIP_SCREEN)
+                if (this.targetScreen == controller.TIP_SCREEN)
                 {
-                    el.CancelInvoke("Countdown");
-                    el.stopMusic();
-                    el.tiltprompt.SetActive(true);
-                    el.tiltpromptOK.SetActive(true);
-                    el.currentScreen = el.switchScreen;
+                    controller.CancelInvoke("Countdown");
+                    controller.stopMusic();
+                    controller.tiltprompt.SetActive(true);
+                    controller.tiltpromptOK.SetActive(true);
+                    controller.currentScreen = controller.switchScreen;
                 }
                 return Finish();
             }
@@ -189,10 +189,10 @@ public partial class mainController : MonoBehaviour
                 // The tutorial prompt appears only once, on level 2, keyed by the
                 // "prompt_tut_free" preference, and it adds a 2-second pause before the completion
                 // screen.
-                if (el.currentLevel == 2 && !PlayerPrefs.HasKey("prompt_tut_free"))
+                if (controller.currentLevel == 2 && !PlayerPrefs.HasKey("prompt_tut_free"))
                 {
-                    el.info.setCoinCollected(200);
-                    el.prompt_free_tut.active = true;
+                    controller.info.setCoinCollected(200);
+                    controller.prompt_free_tut.active = true;
                     return Yield(4, new WaitForSeconds(2.0f));
                 }
                 return ShowLevelComplete();
@@ -200,8 +200,8 @@ public partial class mainController : MonoBehaviour
 
             private bool ShowLevelComplete()
             {
-                el.Lev_Com_ScreenElements_ON();
-                el.CancelInvoke("Countdown");
+                controller.Lev_Com_ScreenElements_ON();
+                controller.CancelInvoke("Countdown");
                 return Yield(5, new WaitForSeconds((float)3));
             }
 
@@ -234,11 +234,11 @@ public partial class mainController : MonoBehaviour
         [System.Serializable]
         internal sealed class BackKeyEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal mainController et;
+            internal mainController controller;
 
             public BackKeyEnumerator(mainController self_)
             {
-                et = self_;
+                controller = self_;
             }
 
             public override bool MoveNext()
@@ -248,19 +248,19 @@ public partial class mainController : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        et.flurryLevelNo("Loose");
+                        controller.flurryLevelNo("Loose");
                         return LeaveToMenu();
                     case 3:
-                        et.flurryLevelNo("Win");
+                        controller.flurryLevelNo("Win");
                         return LeaveToMenu();
                     case 4:
                         // Both branches pass 4, so the menu target is the same whatever the level.
-                        if (et.currentLevel != 1) et.info.setswitchMenu(4); else et.info.setswitchMenu(4);
-                        et.switchScreen = et.SCEENLOAD_SCREEN;
-                        et.isSwitchScreen = true;
+                        if (controller.currentLevel != 1) controller.info.setswitchMenu(4); else controller.info.setswitchMenu(4);
+                        controller.switchScreen = controller.SCEENLOAD_SCREEN;
+                        controller.isSwitchScreen = true;
                         // Setting touchcancal makes the handler ignore Escape until the key is
                         // seen released.
-                        et.touchcancal = true;
+                        controller.touchcancal = true;
                         return Finish();
                     default:
                         return CheckBackKey();
@@ -272,49 +272,49 @@ public partial class mainController : MonoBehaviour
                 // Escape is acted on only when every guard holds: no earlier press is still being
                 // handled, the GUI is enabled, no scene is loading, no exit is already queued, the
                 // extra-life state is not active, and the OK object is hidden.
-                if (Input.GetKeyDown(KeyCode.Escape) && !et.touchcancal && PlayerPrefs.GetInt("disableGUI") == 0 && !Application.isLoadingLevel && et.backCounter == 0 && et.switchToState != et.EXTRALIFESTATE && !et.objOk.active)
+                if (Input.GetKeyDown(KeyCode.Escape) && !controller.touchcancal && PlayerPrefs.GetInt("disableGUI") == 0 && !Application.isLoadingLevel && controller.backCounter == 0 && controller.switchToState != controller.EXTRALIFESTATE && !controller.objOk.active)
                 {
-                    if (et.currentScreen == et.PLAY_SCREEN)
+                    if (controller.currentScreen == controller.PLAY_SCREEN)
                     {
                         // On level 2 the back key does not pause play.
-                        if (et.currentLevel != 2)
+                        if (controller.currentLevel != 2)
                         {
-                            et.selectedButton = et.button_Pause;
+                            controller.selectedButton = controller.button_Pause;
                             // Time scale is frozen before the pause switch is requested, so play
                             // stops even before the screen flow runs.
                             Time.timeScale = 0f;
-                            et.isSwitchScreen = true;
-                            et.switchScreen = et.PAUSE_SCREEN;
-                            et.touchcancal = true;
+                            controller.isSwitchScreen = true;
+                            controller.switchScreen = controller.PAUSE_SCREEN;
+                            controller.touchcancal = true;
                         }
                     }
-                    else if (et.currentScreen == et.PAUSE_SCREEN)
+                    else if (controller.currentScreen == controller.PAUSE_SCREEN)
                     {
-                        et.flurryLevelNo("Level Paused");
+                        controller.flurryLevelNo("Level Paused");
                         mainController.objTricksText.active = false;
                         mainController.objCarJumpText.active = false;
                         mainController.objDistanceText.active = false;
-                        et.showdist.active = false;
-                        et.jumpCar.active = false;
-                        et.tricks.active = false;
+                        controller.showdist.active = false;
+                        controller.jumpCar.active = false;
+                        controller.tricks.active = false;
                         // Time scale must go back to 1 before leaving the pause screen, or the
                         // menu and its timed waits would stay frozen.
                         Time.timeScale = 1;
-                        et.reInilizeTime();
-                        et.info.resetloading();
-                        et.menedealy = "menuButton";
+                        controller.reInilizeTime();
+                        controller.info.resetloading();
+                        controller.menedealy = "menuButton";
                         mainController.ON = false;
                         mainController.ONTRIGACTIVE = false;
                         mainController.JUMPACTIVE = false;
-                        et.info.setswitchMenu(4);
-                        et.switchScreen = et.SCEENLOAD_SCREEN;
-                        et.isSwitchScreen = true;
+                        controller.info.setswitchMenu(4);
+                        controller.switchScreen = controller.SCEENLOAD_SCREEN;
+                        controller.isSwitchScreen = true;
                         // The life counter is cleared only when the mode is 0.
-                        if (et.info.getMode() == 0) characterCollision.lifeCounter = 0;
+                        if (controller.info.getMode() == 0) characterCollision.lifeCounter = 0;
                     }
-                    else if (et.currentScreen == et.GAMEOVER_SCREEN || et.currentScreen == et.LEVELCOMPLETE_SCREEN)
+                    else if (controller.currentScreen == controller.GAMEOVER_SCREEN || controller.currentScreen == controller.LEVELCOMPLETE_SCREEN)
                     {
-                        if (et.currentScreen == et.GAMEOVER_SCREEN)
+                        if (controller.currentScreen == controller.GAMEOVER_SCREEN)
                         {
                             // Game over and level complete both wait 3 seconds before going to the
                             // menu; they differ only in the analytics event sent, "Loose" or
@@ -330,7 +330,7 @@ public partial class mainController : MonoBehaviour
                     {
                         // Clearing the flag on key release is what lets the next Escape press
                         // through.
-                        if (et.touchcancal) et.touchcancal = false;
+                        if (controller.touchcancal) controller.touchcancal = false;
                     }
                 }
                 return Finish();
@@ -338,21 +338,21 @@ public partial class mainController : MonoBehaviour
 
             private bool LeaveToMenu()
             {
-                et.CancelInvoke("failMessageIn");
-                et.CancelInvoke("fialMessageOut");
-                et.CancelInvoke("scoreMesageIn");
-                et.CancelInvoke("levelMessageIn");
-                et.CancelInvoke("levelMessageOut");
-                et.CancelInvoke("scoreMesageIn1");
-                et.trofyObject.active = false;
+                controller.CancelInvoke("failMessageIn");
+                controller.CancelInvoke("fialMessageOut");
+                controller.CancelInvoke("scoreMesageIn");
+                controller.CancelInvoke("levelMessageIn");
+                controller.CancelInvoke("levelMessageOut");
+                controller.CancelInvoke("scoreMesageIn1");
+                controller.trofyObject.active = false;
                 // Incrementing the back counter blocks further Escape handling until something
                 // sets it back to 0.
-                et.backCounter = (byte)(et.backCounter + 1);
-                et.menedealy = "menuButton";
-                et.Game_Over_ScreenElements_OFF();
-                et.info.resetloading();
-                et.selectedButton = et.button_Level;
-                et.reInilizeTime();
+                controller.backCounter = (byte)(controller.backCounter + 1);
+                controller.menedealy = "menuButton";
+                controller.Game_Over_ScreenElements_OFF();
+                controller.info.resetloading();
+                controller.selectedButton = controller.button_Level;
+                controller.reInilizeTime();
                 // The short 0.1-second wait lets the cancelled invokes and hidden elements settle
                 // before the menu switch is requested.
                 return Yield(4, new WaitForSeconds(0.1f));
@@ -384,11 +384,11 @@ public partial class mainController : MonoBehaviour
         [System.Serializable]
         internal sealed class UnlockPacksEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal mainController ev;
+            internal mainController controller;
 
             public UnlockPacksEnumerator(mainController self_)
             {
-                ev = self_;
+                controller = self_;
             }
 
             public override bool MoveNext()
@@ -398,30 +398,30 @@ public partial class mainController : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        ev.transparentCalli.active = true;
-                        ev.unlockedbg.active = true;
-                        ev.CoinCount.active = false;
+                        controller.transparentCalli.active = true;
+                        controller.unlockedbg.active = true;
+                        controller.CoinCount.active = false;
                         // Storing the key, even as 0, is what marks this milestone as done; the
                         // check tests only whether the key exists, not its value.
                         PlayerPrefs.SetInt("totalObjectivesdone5", 0);
-                        ev.unlockPacks();
-                        ev.currentScreen = ev.UNLOCKPACK_SCREEN;
+                        controller.unlockPacks();
+                        controller.currentScreen = controller.UNLOCKPACK_SCREEN;
                         return Finish();
                     case 3:
-                        ev.transparentCalli.active = true;
-                        ev.unlockedbg.active = true;
-                        ev.unlockPacks();
+                        controller.transparentCalli.active = true;
+                        controller.unlockedbg.active = true;
+                        controller.unlockPacks();
                         PlayerPrefs.SetInt("totalObjectivesdone12", 0);
-                        ev.currentScreen = ev.UNLOCKPACK_SCREEN;
-                        ev.CoinCount.active = false;
+                        controller.currentScreen = controller.UNLOCKPACK_SCREEN;
+                        controller.CoinCount.active = false;
                         return Finish();
                     case 4:
-                        ev.transparentCalli.active = true;
-                        ev.unlockedbg.active = true;
-                        ev.unlockPacks();
+                        controller.transparentCalli.active = true;
+                        controller.unlockedbg.active = true;
+                        controller.unlockPacks();
                         PlayerPrefs.SetInt("totalObjectivesdone30", 0);
-                        ev.currentScreen = ev.UNLOCKPACK_SCREEN;
-                        ev.CoinCount.active = false;
+                        controller.currentScreen = controller.UNLOCKPACK_SCREEN;
+                        controller.CoinCount.active = false;
                         return Finish();
                     default:
                         return CheckObjectives();
@@ -433,15 +433,15 @@ public partial class mainController : MonoBehaviour
                 // Each milestone fires for a three-value window, such as 5 to 7, so a count that
                 // passes the exact number by one or two still unlocks. A count that jumps past the
                 // whole window never triggers that pack.
-                if (ev.totalObjectivesdone >= 5 && ev.totalObjectivesdone <= 7 && !PlayerPrefs.HasKey("totalObjectivesdone5"))
+                if (controller.totalObjectivesdone >= 5 && controller.totalObjectivesdone <= 7 && !PlayerPrefs.HasKey("totalObjectivesdone5"))
                 {
                     return Yield(2, new WaitForSeconds((float)0.5));
                 }
-                if (ev.totalObjectivesdone >= 12 && ev.totalObjectivesdone <= 14 && !PlayerPrefs.HasKey("totalObjectivesdone12"))
+                if (controller.totalObjectivesdone >= 12 && controller.totalObjectivesdone <= 14 && !PlayerPrefs.HasKey("totalObjectivesdone12"))
                 {
                     return Yield(3, new WaitForSeconds((float)0.5));
                 }
-                if (ev.totalObjectivesdone >= 30 && ev.totalObjectivesdone <= 32 && !PlayerPrefs.HasKey("totalObjectivesdone30"))
+                if (controller.totalObjectivesdone >= 30 && controller.totalObjectivesdone <= 32 && !PlayerPrefs.HasKey("totalObjectivesdone30"))
                 {
                     return Yield(4, new WaitForSeconds((float)0.5));
                 }
