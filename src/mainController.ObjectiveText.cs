@@ -136,22 +136,22 @@ public partial class mainController : MonoBehaviour {
             // elsewhere. None of them is created in this class.
             obj_effect.active = true ;
             //move1
-            float _0i =  objOk.transform.position.x;
-            Vector3 _0x = objOk.transform.position;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
             // MoveTowards never overshoots, so x lands on exactly -15. That is what makes the
             // equality check below able to succeed.
-            _0x.x = _0i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _0x;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _1i =  score_obj.transform.position.x;
-            Vector3 _1x = score_obj.transform.position;
-            _1x.x = _1i = Mathf.MoveTowards (score_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            score_obj.transform.position = _1x;
+            float iconX =  score_obj.transform.position.x;
+            Vector3 iconPosition = score_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (score_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            score_obj.transform.position = iconPosition;
             //move3
-            float _2i = objText_1.transform.position.x;
-            Vector3 _2x = objText_1.transform.position;
-            _2x.x = _2i = Mathf.MoveTowards (objText_1.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_1.transform.position = _2x; 
+            float textX = objText_1.transform.position.x;
+            Vector3 textPosition = objText_1.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_1.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_1.transform.position = textPosition; 
             //change speed
             if ( !(score_obj.transform.position.x > 0) && CountTimer <= 250) {
                 // A float cast to byte truncates, so this sets speed_X to 0 and holds the labels
@@ -175,10 +175,10 @@ public partial class mainController : MonoBehaviour {
               score_obj.active = false ;
               objOk.active = false ;
               //Reset
-              float _4i= -frustumWidth/4.09f + 10 ;
-              Vector3 _4x = objOk.transform.position;
-              _4x.x = _4i ;
-              objOk.transform.position = _4x;
+              float resetX= -frustumWidth/4.09f + 10 ;
+              Vector3 resetPosition = objOk.transform.position;
+              resetPosition.x = resetX ;
+              objOk.transform.position = resetPosition;
               objText_1.active = false ;
               // CountTimer must return to 0, or the next objective would skip its pause.
               CountTimer = 0 ;
@@ -186,20 +186,20 @@ public partial class mainController : MonoBehaviour {
             }else if (time_obj.active == true) {
             obj_effect.active = true ;
             //move1
-            float _3i =  objOk.transform.position.x;
-            Vector3 _3x = objOk.transform.position;
-            _3x.x = _3i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _3x;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _4i =  time_obj.transform.position.x;
-            Vector3 _4x = time_obj.transform.position;
-            _4x.x = _4i = Mathf.MoveTowards (time_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            time_obj.transform.position = _4x;
+            float iconX =  time_obj.transform.position.x;
+            Vector3 iconPosition = time_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (time_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            time_obj.transform.position = iconPosition;
             //move3
-            float _5i = objText_2.transform.position.x;
-            Vector3 _5x = objText_2.transform.position;
-            _5x.x = _5i = Mathf.MoveTowards (objText_2.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_2.transform.position = _5x; 
+            float textX = objText_2.transform.position.x;
+            Vector3 textPosition = objText_2.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_2.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_2.transform.position = textPosition; 
             //change speed
             if ( !(time_obj.transform.position.x > 0) && CountTimer <= 250) {
                 speed_X = (byte) 0.5f;
@@ -217,10 +217,10 @@ public partial class mainController : MonoBehaviour {
             time_obj.active = false ;
             objOk.active = false ;
             //Reset
-            float _6i = -frustumWidth/4.09f + 10 ;
-            Vector3 _6x = objOk.transform.position;
-            _6x.x = _6i ;
-            objOk.transform.position = _6x;
+            float resetX = -frustumWidth/4.09f + 10 ;
+            Vector3 resetPosition = objOk.transform.position;
+            resetPosition.x = resetX ;
+            objOk.transform.position = resetPosition;
            objText_2.active = false ;
            CountTimer = 0 ;
         }
@@ -228,20 +228,20 @@ public partial class mainController : MonoBehaviour {
         }else if (star_obj.active == true) {
             obj_effect.active = true ;
             //move1
-            float _5i =  objOk.transform.position.x;
-            Vector3 _5x = objOk.transform.position;
-            _5x.x = _5i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _5x;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _6i =  star_obj.transform.position.x;
-            Vector3 _6x = star_obj.transform.position;
-            _6x.x = _6i = Mathf.MoveTowards (star_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            star_obj.transform.position = _6x;
+            float iconX =  star_obj.transform.position.x;
+            Vector3 iconPosition = star_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (star_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            star_obj.transform.position = iconPosition;
             //move3
-            float _7i = objText_3.transform.position.x;
-            Vector3 _7x = objText_3.transform.position;
-            _7x.x = _7i = Mathf.MoveTowards (objText_3.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_3.transform.position = _7x; 
+            float textX = objText_3.transform.position.x;
+            Vector3 textPosition = objText_3.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_3.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_3.transform.position = textPosition; 
             //change speed
             if ( !(star_obj.transform.position.x > 0) && CountTimer <= 250) {
                 speed_X = (byte) 0.5f;
@@ -257,10 +257,10 @@ public partial class mainController : MonoBehaviour {
            star_obj.active = false ;
            objOk.active = false ;
           //Reset
-          float _8i = -frustumWidth/4.09f + 10 ;
-          Vector3 _8x = objOk.transform.position;
-          _8x.x = _8i ;
-          objOk.transform.position = _8x;
+          float resetX = -frustumWidth/4.09f + 10 ;
+          Vector3 resetPosition = objOk.transform.position;
+          resetPosition.x = resetX ;
+          objOk.transform.position = resetPosition;
            objText_3.active = false ;
            CountTimer = 0 ;
         }
@@ -268,20 +268,20 @@ public partial class mainController : MonoBehaviour {
         }else if (dist_obj.active == true) {
             obj_effect.active = true ;
             //move1
-            float _7i =  objOk.transform.position.x;
-            Vector3 _7x = objOk.transform.position;
-            _7x.x = _7i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _7x;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _8i =  dist_obj.transform.position.x;
-            Vector3 _8x = dist_obj.transform.position;
-            _8x.x = _8i = Mathf.MoveTowards (dist_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            dist_obj.transform.position = _8x;
+            float iconX =  dist_obj.transform.position.x;
+            Vector3 iconPosition = dist_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (dist_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            dist_obj.transform.position = iconPosition;
             //move3
-            float _9i = objText_4.transform.position.x;
-            Vector3 _9x = objText_4.transform.position;
-            _9x.x = _9i = Mathf.MoveTowards (objText_4.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_4.transform.position = _9x; 
+            float textX = objText_4.transform.position.x;
+            Vector3 textPosition = objText_4.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_4.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_4.transform.position = textPosition; 
             //change speed
             if ( !(dist_obj.transform.position.x > 0) && CountTimer <= 250) {
                 speed_X = (byte) 0.5f;
@@ -297,10 +297,10 @@ public partial class mainController : MonoBehaviour {
            dist_obj.active = false ;
            objOk.active = false ;
           //Reset
-          float _10i = -frustumWidth/4.09f + 10 ;
-          Vector3 _10x = objOk.transform.position;
-          _10x.x = _10i ;
-          objOk.transform.position = _10x;
+          float resetX = -frustumWidth/4.09f + 10 ;
+          Vector3 resetPosition = objOk.transform.position;
+          resetPosition.x = resetX ;
+          objOk.transform.position = resetPosition;
            objText_4.active = false ;
            CountTimer = 0 ;
         }
@@ -308,20 +308,20 @@ public partial class mainController : MonoBehaviour {
         }else if (tricks_obj.active == true) {
            obj_effect.active = true ;
             //move1
-            float _9i =  objOk.transform.position.x;
-            Vector3 _9x = objOk.transform.position;
-            _9x.x = _9i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _9x;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _10i =  tricks_obj.transform.position.x;
-            Vector3 _10x = tricks_obj.transform.position;
-            _10x.x = _10i = Mathf.MoveTowards (tricks_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            tricks_obj.transform.position = _10x;
+            float iconX =  tricks_obj.transform.position.x;
+            Vector3 iconPosition = tricks_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (tricks_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            tricks_obj.transform.position = iconPosition;
             //move3
-            float _11i = objText_5.transform.position.x;
-            Vector3 _11x = objText_5.transform.position;
-            _11x.x = _11i = Mathf.MoveTowards (objText_5.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_5.transform.position = _11x; 
+            float textX = objText_5.transform.position.x;
+            Vector3 textPosition = objText_5.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_5.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_5.transform.position = textPosition; 
             //change speed
             if ( !(tricks_obj.transform.position.x > 0) && CountTimer <= 250) {
                 speed_X = (byte) 0.5f;
@@ -337,10 +337,10 @@ public partial class mainController : MonoBehaviour {
            tricks_obj.active = false ;
            objOk.active = false ;
           //Reset
-          float _12i = -frustumWidth/4.09f + 10 ;
-          Vector3 _12x = objOk.transform.position;
-          _12x.x = _12i ;
-          objOk.transform.position = _12x;
+          float resetX = -frustumWidth/4.09f + 10 ;
+          Vector3 resetPosition = objOk.transform.position;
+          resetPosition.x = resetX ;
+          objOk.transform.position = resetPosition;
            objText_5.active = false ;
            CountTimer = 0 ;
         }
@@ -348,20 +348,20 @@ public partial class mainController : MonoBehaviour {
         }else if (jump_obj.active == true) {
            obj_effect.active = true ;
             //move1
-            float _11i =  objOk.transform.position.x;
-            Vector3 _11x = objOk.transform.position;
-            _11x.x = _11i = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
-            objOk.transform.position = _11x;
+            float okX =  objOk.transform.position.x;
+            Vector3 okPosition = objOk.transform.position;
+            okPosition.x = okX = Mathf.MoveTowards (objOk.transform.position.x,-15,speed_X * Time.deltaTime);
+            objOk.transform.position = okPosition;
             //move2
-            float _12i =  jump_obj.transform.position.x;
-            Vector3 _12x = jump_obj.transform.position;
-            _12x.x = _12i = Mathf.MoveTowards (jump_obj.transform.position.x,-15,speed_X * Time.deltaTime);
-            jump_obj.transform.position = _12x;
+            float iconX =  jump_obj.transform.position.x;
+            Vector3 iconPosition = jump_obj.transform.position;
+            iconPosition.x = iconX = Mathf.MoveTowards (jump_obj.transform.position.x,-15,speed_X * Time.deltaTime);
+            jump_obj.transform.position = iconPosition;
             //move3
-            float _13i = objText_6.transform.position.x;
-            Vector3 _13x = objText_6.transform.position;
-            _13x.x = _13i = Mathf.MoveTowards (objText_6.transform.position.x,-15,speed_X * Time.deltaTime);
-            objText_6.transform.position = _13x; 
+            float textX = objText_6.transform.position.x;
+            Vector3 textPosition = objText_6.transform.position;
+            textPosition.x = textX = Mathf.MoveTowards (objText_6.transform.position.x,-15,speed_X * Time.deltaTime);
+            objText_6.transform.position = textPosition; 
             //change speed
             if ( !(jump_obj.transform.position.x > 0) && CountTimer <= 250) {
                 speed_X = (byte) 0.5f;
@@ -377,10 +377,10 @@ public partial class mainController : MonoBehaviour {
            jump_obj.active = false ;
            objOk.active = false ;
           //Reset
-          float _14i = -frustumWidth/4.09f + 10 ;
-          Vector3 _14x = objOk.transform.position;
-          _14x.x = _14i ;
-          objOk.transform.position = _14x;
+          float resetX = -frustumWidth/4.09f + 10 ;
+          Vector3 resetPosition = objOk.transform.position;
+          resetPosition.x = resetX ;
+          objOk.transform.position = resetPosition;
            objText_6.active = false ;
            // CountTimer is reset here as in every branch, so the next completed objective starts
            // with a full pause.
