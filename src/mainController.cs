@@ -805,23 +805,23 @@ public partial class mainController : MonoBehaviour
         // them.
         if (info.getMode() == 0 && currentLevel != 2 && currentLevel != 7 && currentLevel != 13 && currentLevel != 19 && currentLevel != 25 && currentLevel != 31 && currentScreen == PLAY_SCREEN)
         {
-            byte ii = characterCollision.lifeCounter;
+            byte lifeCounter = characterCollision.lifeCounter;
             // lifeCounter maps to the display as follows. 0 shows the background and both lives,
             // plus the full HUD. 1 hides the first life. 2 hides all of it. Any other value leaves
             // the display as it was.
-            if (ii == 1)
+            if (lifeCounter == 1)
             {
                 LifeBg.active = true;
                 Life1.active = false;
                 Life2.active = true;
             }
-            else if (ii == 2)
+            else if (lifeCounter == 2)
             {
                 LifeBg.active = false;
                 Life1.active = false;
                 Life2.active = false;
             }
-            else if (ii == 0)
+            else if (lifeCounter == 0)
             {
                 // Only the zero-lives-used case also turns on the score, pause, timer, stars and
                 // level HUD. This is the case set at the start, because Start resets lifeCounter
