@@ -53,7 +53,7 @@ public partial class mainController : MonoBehaviour
 				// block, from here down to makeSwitch, so the play state matches the others.
 				gameState = GAME_IDLE;  // game state set to game idle
 				// The byte cast assumes IDLE_STATE_NEW fits in 0..255.
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -77,7 +77,7 @@ public partial class mainController : MonoBehaviour
 				
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -96,7 +96,7 @@ public partial class mainController : MonoBehaviour
 				
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -114,7 +114,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float)17,(float)0, (float)204);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -132,7 +132,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(150.6f, (float)0, (float)-73);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -156,7 +156,7 @@ public partial class mainController : MonoBehaviour
 				finish.transform.rotation = Quaternion.Euler((float)0, (float)315, (float)0);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -176,7 +176,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float)165, (float)5, 246.6f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -194,7 +194,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float) 304, (float)0, 348.5f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -212,7 +212,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(333.51f, (float)0, 186.12f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -230,7 +230,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(176.671f, (float)0, 29.025f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -248,7 +248,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float)293, (float)0, -15.69f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -265,7 +265,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(131.5f, (float)0, -186.8f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -282,7 +282,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float)250, (float)0, (float)246.6);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -299,7 +299,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(321.156f, (float)0, 439.42f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -316,7 +316,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(568.2f, (float)0, 338.5f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -333,7 +333,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(544.77f, (float)0, 216.89f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -350,7 +350,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(314.58f, (float)0, 215.19f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -367,7 +367,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(75.72f, (float)0, 174.23f);
 
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -384,7 +384,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3((float)245, (float)0, (float)441);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -401,7 +401,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(-8.39f, (float)0, -69.3f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -418,7 +418,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(504.18f, (float)0, 59.3f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -435,7 +435,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(172.5f, (float)0, -135.9f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -452,7 +452,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(293.4f, (float)0, 441.2f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -469,7 +469,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(243.8f, (float)0, 173.406f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -490,7 +490,7 @@ public partial class mainController : MonoBehaviour
 				
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -507,7 +507,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(22.2f, (float)0, (float)120);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -524,7 +524,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(105.9f, (float)0, (float)256);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte)IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -541,7 +541,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(546.4f, (float)0, (float)153.50);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -558,7 +558,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(105.8f, 0, (float)63);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -575,7 +575,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(552.73f, (float)0, (float)216.85);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -592,7 +592,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(147.7231f, (float)3, (float)246.2285);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -609,7 +609,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(-14.225f, (float)0, (float)271.6);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -627,7 +627,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(66.77f, (float)0, (float)236.84);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -644,7 +644,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(215.2f, (float)0, (float)29.1);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -661,7 +661,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(398.7f, (float)0, (float)-70.62);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
@@ -678,7 +678,7 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(176.9f, (float)0, (float)195.4);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
-				switchToState = (byte) IDLE_STATE_NEW;
+				switchToState = IDLE_STATE_NEW;
 				
 				addForce = false;
 				
