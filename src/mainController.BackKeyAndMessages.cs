@@ -61,12 +61,12 @@ public partial class mainController : MonoBehaviour {
 				{
 					// The banner and score animations get 3 seconds to run before the screen is
 					// torn down.
-					yield return (object)new WaitForSeconds(3f);
+					yield return new WaitForSeconds(3f);
 					flurryLevelNo("Loose");
 				}
 				else
 				{
-					yield return (object)new WaitForSeconds(3f);
+					yield return new WaitForSeconds(3f);
 					flurryLevelNo("Win");
 				}
 				// Every chained banner step is cancelled, because each one starts the next and a
@@ -86,7 +86,7 @@ public partial class mainController : MonoBehaviour {
 				info.resetloading();
 				selectedButton = button_Level;
 				reInilizeTime();
-				yield return (object)new WaitForSeconds(0.1f);
+				yield return new WaitForSeconds(0.1f);
 				if (currentLevel != 1)
 				{
 					info.setswitchMenu(4);
@@ -274,7 +274,7 @@ public partial class mainController : MonoBehaviour {
 		// example from 4 to 8.
 		if (totalObjectivesdone >= 5 && totalObjectivesdone <= 7 && !PlayerPrefs.HasKey("totalObjectivesdone5"))
 		{
-			yield return (object)new WaitForSeconds(0.5f);
+			yield return new WaitForSeconds(0.5f);
 			transparentCalli.active = true;
 			unlockedbg.active = true;
 			CoinCount.active = false;
@@ -287,7 +287,7 @@ public partial class mainController : MonoBehaviour {
 		}
 		if (totalObjectivesdone >= 12 && totalObjectivesdone <= 14 && !PlayerPrefs.HasKey("totalObjectivesdone12"))
 		{
-			yield return (object)new WaitForSeconds(0.5f);
+			yield return new WaitForSeconds(0.5f);
 			transparentCalli.active = true;
 			unlockedbg.active = true;
 			unlockPacks();
@@ -298,7 +298,7 @@ public partial class mainController : MonoBehaviour {
 		}
 		if (totalObjectivesdone >= 30 && totalObjectivesdone <= 32 && !PlayerPrefs.HasKey("totalObjectivesdone30"))
 		{
-			yield return (object)new WaitForSeconds(0.5f);
+			yield return new WaitForSeconds(0.5f);
 			transparentCalli.active = true;
 			unlockedbg.active = true;
 			unlockPacks();

@@ -11,7 +11,7 @@ public partial class mainController : MonoBehaviour{
 		policeMan = (GameObject)Instantiate(Resources.Load("Prefabs/New Prefabs/Police Man"), Vector3.zero, Quaternion.identity);
 		policeAnimator = (Animator)policeMan.GetComponent(typeof(Animator));
 		policeMan.active = false;
-		policepos = (GameObject)GameObject.Find("policepos");
+		policepos = GameObject.Find("policepos");
 	
 		// ulastback is sized from the camera frustum and shared as the scale of both lastback and
 		// levelsGame. For example, with frustumWidth 10 and frustumHeight 6 it is (1.93, 0.9, 1).
@@ -379,8 +379,8 @@ public partial class mainController : MonoBehaviour{
 		// These path lookups depend on the rename to "AlifeChance" just above. They also depend on
 		// lifeChance still being active, because GameObject.Find skips inactive objects. That is
 		// why SetActive(false) comes only after all three lookups.
-		meterBar=(GameObject)GameObject.Find("AlifeChance/meterBar");
-		savelife=(GameObject)GameObject.Find("AlifeChance/saveButton");
+		meterBar=GameObject.Find("AlifeChance/meterBar");
+		savelife=GameObject.Find("AlifeChance/saveButton");
 		// savelife is renamed after it has been found, so the path "AlifeChance/saveButton" no
 		// longer matches this child once this line runs. Touch handling that tests tagged "button"
 		// objects by name will see "saveLifeButton".

@@ -366,7 +366,7 @@ public partial class mainController : UnityEngine.MonoBehaviour
 			star_1.renderer.material.mainTexture = starTexture[0];
 			if (coinCountdiv >= 1)
 			{
-				star_2.renderer.material.mainTexture = starTexture[(int)tempcount];
+				star_2.renderer.material.mainTexture = starTexture[tempcount];
 			}
 			// star_3 only changes when coinCountdiv equals 10 * (tempcount + tempincr). tempincr
 			// grows each time it matches, so the next match needs a larger count.

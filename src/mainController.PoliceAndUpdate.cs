@@ -471,7 +471,7 @@ public partial class mainController : MonoBehaviour
             // reaches -0.3 and causes death in 4 seconds.
             Percentage -= Time.deltaTime * 0.2f;
             meterBar.renderer.material.SetFloat("_Fill", Percentage);
-            info.setCoinCollected((int) CoinconterPrint);
+            info.setCoinCollected(CoinconterPrint);
             CoinconterPrint = 0;
             // Buying an extra life costs needlifecoin coins, and the price rises with each
             // purchase: 50, then 100, then 300, after which it stays at 300. The new coin total is

@@ -151,7 +151,7 @@ public partial class mainController : MonoBehaviour
                     // The success counter is called at once; the completion overlay appears only
                     // after the 1-second wait in the next step.
                     controller.jalvonixEngine.Full_LevelSuccessCounter();
-                    return Yield(3, new WaitForSeconds((float)1));
+                    return Yield(3, new WaitForSeconds(1));
                 }
                 if (this.targetScreen == controller.GAMEOVER_SCREEN)
                 {
@@ -163,7 +163,7 @@ public partial class mainController : MonoBehaviour
                     // Cancelling "Countdown" stops the level timer from firing while the game-over
                     // screen is up.
                     controller.CancelInvoke("Countdown");
-                    return Yield(6, new WaitForSeconds((float)3));
+                    return Yield(6, new WaitForSeconds(3));
                 }
                 if (this.targetScreen == controller.FAKE_SCREEN)
                 {
@@ -202,7 +202,7 @@ public partial class mainController : MonoBehaviour
             {
                 controller.Lev_Com_ScreenElements_ON();
                 controller.CancelInvoke("Countdown");
-                return Yield(5, new WaitForSeconds((float)3));
+                return Yield(5, new WaitForSeconds(3));
             }
 
             /// <summary>

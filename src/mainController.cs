@@ -725,13 +725,13 @@ public partial class mainController : MonoBehaviour
                 if ((mainController.identifier == 1))
                 {
                     tenEffect[i].transform.localScale = new Vector3(0.05f, 0.05f, 0.05f);
-                    ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[0];
+                    tenEffect[i].transform.FindChild("tenEffect").renderer.material.mainTexture = getScoreAnim[0];
                     falseTime = 0.5f;
                 }
                 else if ((mainController.identifier == 2))
                 {
                     tenEffect[i].transform.localScale = new Vector3(0.08f, 0.08f, 0.08f);
-                    ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[2];
+                    tenEffect[i].transform.FindChild("tenEffect").renderer.material.mainTexture = getScoreAnim[2];
                     falseTime = 0.5f;
                 }
                 else
@@ -748,7 +748,7 @@ public partial class mainController : MonoBehaviour
                             this.onetime = true;
                         }
                         tenEffect[i].transform.localScale = new Vector3(0.08f, 0.08f, 0.08f);
-                        ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[2];
+                        tenEffect[i].transform.FindChild("tenEffect").renderer.material.mainTexture = getScoreAnim[2];
                     }
                 }
                 // Score is stored as Int32, so totals above int.MaxValue cannot be kept. The long
@@ -767,7 +767,7 @@ public partial class mainController : MonoBehaviour
                 tenEffect[i].transform.eulerAngles = new Vector3(this.character.transform.eulerAngles.x, this.character.transform.eulerAngles.y, this.character.transform.eulerAngles.z);
                 totalscore = info.getscore() + 20;
                 tenEffect[i].transform.localScale = new Vector3(0.06f, 0.06f, 0.06f);
-                ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[1];
+                tenEffect[i].transform.FindChild("tenEffect").renderer.material.mainTexture = getScoreAnim[1];
                 falseTime = 1;
                 info.setscore(((Int32)(totalscore)));
                 tenEffect[i].active = true;
@@ -780,7 +780,7 @@ public partial class mainController : MonoBehaviour
                 tenEffect[i].transform.position = this.character.transform.position;
                 tenEffect[i].transform.eulerAngles = new Vector3(this.character.transform.eulerAngles.x, this.character.transform.eulerAngles.y, this.character.transform.eulerAngles.z);
                 tenEffect[i].transform.localScale = new Vector3(0.06f, 0.06f, 0.06f);
-                ((Transform)tenEffect[i].transform.FindChild("tenEffect")).renderer.material.mainTexture = getScoreAnim[2];
+                tenEffect[i].transform.FindChild("tenEffect").renderer.material.mainTexture = getScoreAnim[2];
                 falseTime = 1;
                 tenEffect[i].active = true;
                 tenEffectTime = Time.time;
