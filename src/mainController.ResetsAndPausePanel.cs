@@ -35,19 +35,19 @@ public partial class mainController : MonoBehaviour
 		case 1:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)(-48),(float) 0,(float) (-130));
+				character.transform.position = new Vector3(-48, 0, -130);
 				// The rotation set here is always zero. resetCharPositionAngle sets the real
 				// per-level heading, so call it after this method or the vehicle keeps facing zero
 				// degrees.
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
 				// The goal sits 38 units up in this level while most levels use height 0. The
 				// finish piece below shares its X and Z and sits lower, at 8.
-				reachPoint.transform.position = new Vector3((float)-51.5, 38,(float) 299);
+				reachPoint.transform.position = new Vector3((float)-51.5, 38, 299);
 				
 				// Set the position of the track piece finish
-				finish.transform.position = new Vector3((float)-51.5, 8, (float)299);
+				finish.transform.position = new Vector3((float)-51.5, 8, 299);
 				
-				finish.transform.rotation = Quaternion.Euler((float)0, 0, (float)0);
+				finish.transform.rotation = Quaternion.Euler(0, 0, 0);
 				
 				// Every case ends with this same idle reset. A new level should copy the whole
 				// block, from here down to makeSwitch, so the play state matches the others.
@@ -70,9 +70,9 @@ public partial class mainController : MonoBehaviour
 		case 2:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(21.87f,(float) 0, 169);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(1.8f, (float)0, -112.4f);
+				character.transform.position = new Vector3(21.87f, 0, 169);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(1.8f, 0, -112.4f);
 				
 				
 				
@@ -90,9 +90,9 @@ public partial class mainController : MonoBehaviour
 		case 5:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)17, (float)0, (float)190);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-					reachPoint.transform.position = new Vector3((float)59, (float)0, 478.5f);
+				character.transform.position = new Vector3(17, 0, 190);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+					reachPoint.transform.position = new Vector3(59, 0, 478.5f);
 				
 				
 				gameState = GAME_IDLE;  // game state set to game idle
@@ -109,9 +109,9 @@ public partial class mainController : MonoBehaviour
 		case 4:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(57.58f,(float) 0, (float)460);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3((float)17,(float)0, (float)204);
+				character.transform.position = new Vector3(57.58f, 0, 460);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(17,0, 204);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -127,9 +127,9 @@ public partial class mainController : MonoBehaviour
 		case 3:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(21.6f, (float)0, (float)166);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(150.6f, (float)0, (float)-73);
+				character.transform.position = new Vector3(21.6f, 0, 166);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(150.6f, 0, -73);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -145,15 +145,15 @@ public partial class mainController : MonoBehaviour
 		case 6:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)441, (float)0, (float)337);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				character.transform.position = new Vector3(441, 0, 337);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
 				// Level 6 uses the same finish layout as level 1: the finish shares the goal's X
 				// and Z, raised to 8, and is turned 315 degrees about Y.
-				reachPoint.transform.position = new Vector3((float)445.4f, (float)0, (float)276);
+				reachPoint.transform.position = new Vector3(445.4f, 0, 276);
 				
 				// Set the position of the track piece finish
-				finish.transform.position = new Vector3((float)445.4f, (float)8, (float)276);
-				finish.transform.rotation = Quaternion.Euler((float)0, (float)315, (float)0);
+				finish.transform.position = new Vector3(445.4f, 8, 276);
+				finish.transform.rotation = Quaternion.Euler(0, 315, 0);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -169,11 +169,11 @@ public partial class mainController : MonoBehaviour
 		case 7:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)435, (float)0, (float)246);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				character.transform.position = new Vector3(435, 0, 246);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
 				// The goal here is lifted to 5, and in level 31 to 3. Keep these heights if the
 				// goal markers are moved.
-				reachPoint.transform.position = new Vector3((float)165, (float)5, 246.6f);
+				reachPoint.transform.position = new Vector3(165, 5, 246.6f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -189,9 +189,9 @@ public partial class mainController : MonoBehaviour
 		case 8:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)561,(float)0, (float)216.5);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3((float) 304, (float)0, 348.5f);
+				character.transform.position = new Vector3(561,0, (float)216.5);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3( 304, 0, 348.5f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -207,9 +207,9 @@ public partial class mainController : MonoBehaviour
 		case 9:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(361.5f, (float)0, (float)-51);
-				character.transform.rotation = Quaternion.Euler(0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(333.51f, (float)0, 186.12f);
+				character.transform.position = new Vector3(361.5f, 0, -51);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(333.51f, 0, 186.12f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -225,9 +225,9 @@ public partial class mainController : MonoBehaviour
 		case 10:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)505, (float)0, 150.107f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(176.671f, (float)0, 29.025f);
+				character.transform.position = new Vector3(505, 0, 150.107f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(176.671f, 0, 29.025f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -243,9 +243,9 @@ public partial class mainController : MonoBehaviour
 		case 12:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(351.6f, (float)0, 118.6f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3((float)293, (float)0, -15.69f);
+				character.transform.position = new Vector3(351.6f, 0, 118.6f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(293, 0, -15.69f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -260,9 +260,9 @@ public partial class mainController : MonoBehaviour
 		case 11:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)50, (float)0, -139.9f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(131.5f, (float)0, -186.8f);
+				character.transform.position = new Vector3(50, 0, -139.9f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(131.5f, 0, -186.8f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -277,9 +277,9 @@ public partial class mainController : MonoBehaviour
 		case 13:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)497, (float)0, (float)256);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3((float)250, (float)0, (float)246.6);
+				character.transform.position = new Vector3(497, 0, 256);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(250, 0, (float)246.6);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -294,9 +294,9 @@ public partial class mainController : MonoBehaviour
 		case 14:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(497.681f,(float) 0, (float)278.180);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(321.156f, (float)0, 439.42f);
+				character.transform.position = new Vector3(497.681f, 0, (float)278.180);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(321.156f, 0, 439.42f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -311,9 +311,9 @@ public partial class mainController : MonoBehaviour
 		case 15:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)320.34, (float)0, (float)455.64);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(568.2f, (float)0, 338.5f);
+				character.transform.position = new Vector3((float)320.34, 0, (float)455.64);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(568.2f, 0, 338.5f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -328,9 +328,9 @@ public partial class mainController : MonoBehaviour
 		case 16:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)170, (float)0, (float)202);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(544.77f, (float)0, 216.89f);
+				character.transform.position = new Vector3(170, 0, 202);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(544.77f, 0, 216.89f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -345,9 +345,9 @@ public partial class mainController : MonoBehaviour
 		case 17:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(228.46f, (float)0, 81.64f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(314.58f, (float)0, 215.19f);
+				character.transform.position = new Vector3(228.46f, 0, 81.64f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(314.58f, 0, 215.19f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -362,9 +362,9 @@ public partial class mainController : MonoBehaviour
 		case 18:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)135, (float)0, -138.16f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(75.72f, (float)0, 174.23f);
+				character.transform.position = new Vector3(135, 0, -138.16f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(75.72f, 0, 174.23f);
 
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -379,9 +379,9 @@ public partial class mainController : MonoBehaviour
 		case 19:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)311, (float)0, (float)341);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3((float)245, (float)0, (float)441);
+				character.transform.position = new Vector3(311, 0, 341);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(245, 0, 441);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -396,9 +396,9 @@ public partial class mainController : MonoBehaviour
 		case 20:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(117.59f, (float)0, 250.5f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(-8.39f, (float)0, -69.3f);
+				character.transform.position = new Vector3(117.59f, 0, 250.5f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(-8.39f, 0, -69.3f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -413,9 +413,9 @@ public partial class mainController : MonoBehaviour
 		case 21:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)156.80f, (float)0, (float)-82.50);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(504.18f, (float)0, 59.3f);
+				character.transform.position = new Vector3(156.80f, 0, (float)-82.50);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(504.18f, 0, 59.3f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -430,9 +430,9 @@ public partial class mainController : MonoBehaviour
 		case 22:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(218.31f, (float)0, (float)-78.46);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(172.5f, (float)0, -135.9f);
+				character.transform.position = new Vector3(218.31f, 0, (float)-78.46);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(172.5f, 0, -135.9f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -447,9 +447,9 @@ public partial class mainController : MonoBehaviour
 		case 23:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(477.13f, (float)0, (float)151.50);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(293.4f, (float)0, 441.2f);
+				character.transform.position = new Vector3(477.13f, 0, (float)151.50);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(293.4f, 0, 441.2f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -464,9 +464,9 @@ public partial class mainController : MonoBehaviour
 		case 24:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)563.43, (float)0, (float)216.628);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(243.8f, (float)0, 173.406f);
+				character.transform.position = new Vector3((float)563.43, 0, (float)216.628);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(243.8f, 0, 173.406f);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -484,8 +484,8 @@ public partial class mainController : MonoBehaviour
 				reachPoint.transform.position = new Vector3(403f, 20 ,247);
 				// Level 25 starts from the same point as level 13, (497, 0, 256), but has its own
 				// goal.
-				character.transform.position = new Vector3((float)497, (float)0, (float)256);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				character.transform.position = new Vector3(497, 0, 256);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
 				
 				
 				
@@ -502,9 +502,9 @@ public partial class mainController : MonoBehaviour
 		case 26:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(52.52f,(float) 0,(float) 417.6);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(22.2f, (float)0, (float)120);
+				character.transform.position = new Vector3(52.52f, 0,(float) 417.6);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(22.2f, 0, 120);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -519,9 +519,9 @@ public partial class mainController : MonoBehaviour
 		case 27:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(117.74f, (float)0, -111.91f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(105.9f, (float)0, (float)256);
+				character.transform.position = new Vector3(117.74f, 0, -111.91f);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(105.9f, 0, 256);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -536,9 +536,9 @@ public partial class mainController : MonoBehaviour
 		case 28:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)394.71, (float)0, (float)-68.310);
-				character.transform.rotation = Quaternion.Euler(0f, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(546.4f, (float)0, (float)153.50);
+				character.transform.position = new Vector3((float)394.71, 0, (float)-68.310);
+				character.transform.rotation = Quaternion.Euler(0f, 0, 0);
+				reachPoint.transform.position = new Vector3(546.4f, 0, (float)153.50);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -554,8 +554,8 @@ public partial class mainController : MonoBehaviour
 			{
 				// First set the position to reach
 				character.transform.position = new Vector3(238f, 0f, 146f);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(105.8f, 0, (float)63);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(105.8f, 0, 63);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -570,9 +570,9 @@ public partial class mainController : MonoBehaviour
 		case 30:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(171.59f, (float)0, (float)199.50);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(552.73f, (float)0, (float)216.85);
+				character.transform.position = new Vector3(171.59f, 0, (float)199.50);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(552.73f, 0, (float)216.85);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -587,9 +587,9 @@ public partial class mainController : MonoBehaviour
 		case 31:
 			{
 				// First set the position to reach
-					character.transform.position = new Vector3(447.5985f, (float)0, (float)245.8233);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(147.7231f, (float)3, (float)246.2285);
+					character.transform.position = new Vector3(447.5985f, 0, (float)245.8233);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(147.7231f, 3, (float)246.2285);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -604,9 +604,9 @@ public partial class mainController : MonoBehaviour
 		case 32:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(416.6f, (float)0, (float)325.78);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(-14.225f, (float)0, (float)271.6);
+				character.transform.position = new Vector3(416.6f, 0, (float)325.78);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(-14.225f, 0, (float)271.6);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -622,9 +622,9 @@ public partial class mainController : MonoBehaviour
 		case 33:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(310.5f, (float)0, (float)-15.99);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(66.77f, (float)0, (float)236.84);
+				character.transform.position = new Vector3(310.5f, 0, (float)-15.99);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(66.77f, 0, (float)236.84);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -639,9 +639,9 @@ public partial class mainController : MonoBehaviour
 		case 34:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(74.6f, (float)0, (float)460);
-				character.transform.rotation = Quaternion.Euler(0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(215.2f, (float)0, (float)29.1);
+				character.transform.position = new Vector3(74.6f, 0, 460);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(215.2f, 0, (float)29.1);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -656,9 +656,9 @@ public partial class mainController : MonoBehaviour
 		case 35:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3((float)183.16, (float)0, (float)190.50);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(398.7f, (float)0, (float)-70.62);
+				character.transform.position = new Vector3((float)183.16, 0, (float)190.50);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(398.7f, 0, (float)-70.62);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
@@ -673,9 +673,9 @@ public partial class mainController : MonoBehaviour
 		case 36:
 			{
 				// First set the position to reach
-				character.transform.position = new Vector3(218.7f, (float)0, (float)-97.27);
-				character.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
-				reachPoint.transform.position = new Vector3(176.9f, (float)0, (float)195.4);
+				character.transform.position = new Vector3(218.7f, 0, (float)-97.27);
+				character.transform.rotation = Quaternion.Euler(0, 0, 0);
+				reachPoint.transform.position = new Vector3(176.9f, 0, (float)195.4);
 				
 				gameState = GAME_IDLE;  // game state set to game idle
 				switchToState = IDLE_STATE_NEW;
