@@ -54,15 +54,15 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_car[i].transform.position;
-			Vector3 vector2 = movingVeh_car[i].transform.forward;
+			Vector3 position = movingVeh_car[i].transform.position;
+			Vector3 forward = movingVeh_car[i].transform.forward;
 			// The ray starts 2.8 units ahead of the vehicle's pivot and reaches 5.6 further. It
 			// therefore checks the strip from 2.8 to 8.4 units in front.
-			Vector3 vector3 = vector + vector2 * 2.8f;
+			Vector3 probeStart = position + forward * 2.8f;
 			// The mask -1025 is every layer except layer 10 (bit 1024). Objects on that layer
 			// never block a vehicle. This branch applies only when no crowd is active and the
 			// player is more than 20 units away.
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && !((charTransform.position - vector).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && !((charTransform.position - position).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
 			{
 				((carMoving)movingVeh_car[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -70,7 +70,7 @@ public partial class vehicleController_new : MonoBehaviour
 			// active. So a vehicle is moved at most once per step. One active crowd farther than 7
 			// units is enough, even if another active crowd is close. The player distance is not
 			// checked here.
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_car[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -85,17 +85,17 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_policecar[i].transform.position;
-			Vector3 vector2 = movingVeh_policecar[i].transform.forward;
-			Vector3 vector3 = vector + vector2 * 2.8f;
+			Vector3 position = movingVeh_policecar[i].transform.position;
+			Vector3 forward = movingVeh_policecar[i].transform.forward;
+			Vector3 probeStart = position + forward * 2.8f;
 			// This is the same test as for cars, with the negations grouped into one. Path clear,
 			// player beyond 20 and every crowd inactive.
-			if (!(Physics.Raycast(vector3, vector2, 5.6f, -1025) || (charTransform.position - vector).magnitude <= 20 || objectCrowedcontroller.crowedobj_1.active || objectCrowedcontroller.crowedobj_2.active || objectCrowedcontroller.crowedobj_3.active || objectCrowedcontroller.crowedobj_4.active))
+			if (!(Physics.Raycast(probeStart, forward, 5.6f, -1025) || (charTransform.position - position).magnitude <= 20 || objectCrowedcontroller.crowedobj_1.active || objectCrowedcontroller.crowedobj_2.active || objectCrowedcontroller.crowedobj_3.active || objectCrowedcontroller.crowedobj_4.active))
 			{
 				((carMoving)movingVeh_policecar[i].GetComponent(typeof(carMoving))).move();
 			}
 			// This is the crowd branch with the same 7 unit spacing as for cars.
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_policecar[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -110,23 +110,23 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_bus[i].transform.position;
-			Vector3 vector2 = movingVeh_bus[i].transform.forward;
+			Vector3 position = movingVeh_bus[i].transform.position;
+			Vector3 forward = movingVeh_bus[i].transform.forward;
 			// Buses are longer, so the sweep starts 7 units ahead and 1.4 lower. It then travels
 			// another 7 units, covering about 7 to 14 units in front.
-			Vector3 vector3 = vector + vector2 * 7f;
-			vector3.y -= 1.4f;
+			Vector3 probeStart = position + forward * 7f;
+			probeStart.y -= 1.4f;
 			RaycastHit hitInfo = default(RaycastHit);
 			// Without crowds, a sphere of radius 1 is swept. The player must be more than 20 units
 			// away.
-			if (!Physics.SphereCast(vector3, 1f, vector2, out hitInfo, 7f, -1025) && !((charTransform.position - vector).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
+			if (!Physics.SphereCast(probeStart, 1f, forward, out hitInfo, 7f, -1025) && !((charTransform.position - position).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
 			{
 				((carMoving)movingVeh_bus[i].GetComponent(typeof(carMoving))).move();
 			}
 			// Near an active crowd, a wider sphere of radius 5 must be clear. At least one active
 			// crowd must be more than 10 units away, which is farther than the 7 used for smaller
 			// vehicles.
-			if (!Physics.SphereCast(vector3, 5f, vector2, out hitInfo, 7f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.SphereCast(probeStart, 5f, forward, out hitInfo, 7f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_bus[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -141,14 +141,14 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_van[i].transform.position;
-			Vector3 vector2 = movingVeh_van[i].transform.forward;
-			Vector3 vector3 = vector + vector2 * 2.8f;
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && !((charTransform.position - vector).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
+			Vector3 position = movingVeh_van[i].transform.position;
+			Vector3 forward = movingVeh_van[i].transform.forward;
+			Vector3 probeStart = position + forward * 2.8f;
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && !((charTransform.position - position).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
 			{
 				((carMoving)movingVeh_van[i].GetComponent(typeof(carMoving))).move();
 			}
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_van[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -165,14 +165,14 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_bmwcar[i].transform.position;
-			Vector3 vector2 = movingVeh_bmwcar[i].transform.forward;
-			Vector3 vector3 = vector + vector2 * 2.8f;
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && !((charTransform.position - vector).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
+			Vector3 position = movingVeh_bmwcar[i].transform.position;
+			Vector3 forward = movingVeh_bmwcar[i].transform.forward;
+			Vector3 probeStart = position + forward * 2.8f;
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && !((charTransform.position - position).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
 			{
 				((carMoving)movingVeh_bmwcar[i].GetComponent(typeof(carMoving))).move();
 			}
-			if (!Physics.Raycast(vector3, vector2, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.Raycast(probeStart, forward, 5.6f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 7) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_bmwcar[i].GetComponent(typeof(carMoving))).move();
 			}
@@ -188,19 +188,19 @@ public partial class vehicleController_new : MonoBehaviour
 			{
 				break;
 			}
-			Vector3 vector = movingVeh_tourist_bus[i].transform.position;
-			Vector3 vector2 = movingVeh_tourist_bus[i].transform.forward;
-			Vector3 vector3 = vector + vector2 * 7f;
-			vector3.y -= 1.4f;
+			Vector3 position = movingVeh_tourist_bus[i].transform.position;
+			Vector3 forward = movingVeh_tourist_bus[i].transform.forward;
+			Vector3 probeStart = position + forward * 7f;
+			probeStart.y -= 1.4f;
 			RaycastHit hitInfo = default(RaycastHit);
 			// Here the free-road sweep uses radius 5, and the crowd sweep below uses radius 1.
-			if (!Physics.SphereCast(vector3, 5f, vector2, out hitInfo, 7f, -1025) && !((charTransform.position - vector).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
+			if (!Physics.SphereCast(probeStart, 5f, forward, out hitInfo, 7f, -1025) && !((charTransform.position - position).magnitude <= 20) && !objectCrowedcontroller.crowedobj_1.active && !objectCrowedcontroller.crowedobj_2.active && !objectCrowedcontroller.crowedobj_3.active && !objectCrowedcontroller.crowedobj_4.active)
 			{
 				((carMoving)movingVeh_tourist_bus[i].GetComponent(typeof(carMoving))).move();
 			}
 			// A sweep of radius 1 is used when a crowd is active. At least one active crowd must
 			// be beyond 10 units.
-			if (!Physics.SphereCast(vector3, 1f, vector2, out hitInfo, 7f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - vector).magnitude <= 10) && objectCrowedcontroller.crowedobj_4.active)))
+			if (!Physics.SphereCast(probeStart, 1f, forward, out hitInfo, 7f, -1025) && ((!((objectCrowedcontroller.crowedobj_1.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_1.active) || (!((objectCrowedcontroller.crowedobj_2.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_2.active) || (!((objectCrowedcontroller.crowedobj_3.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_3.active) || (!((objectCrowedcontroller.crowedobj_4.position - position).magnitude <= 10) && objectCrowedcontroller.crowedobj_4.active)))
 			{
 				((carMoving)movingVeh_tourist_bus[i].GetComponent(typeof(carMoving))).move();
 			}
