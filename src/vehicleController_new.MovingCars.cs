@@ -13,12 +13,11 @@ public partial class vehicleController_new : MonoBehaviour
 	/// </summary>
 	public virtual void setMovingCar(byte level)
 	{
-		// The level is copied into a local byte and compared against fixed numbers only. Nothing
-		// here does arithmetic on it, so no value of the byte can overflow.
-		byte num = level;
+		// The level is compared against fixed numbers only. Nothing here does arithmetic on it,
+		// so no value of the byte can overflow.
 		// Level 2 returns before any car is touched. This has the same effect as a level with no
 		// branch below.
-		if (num == 2)
+		if (level == 2)
 		{
 			return;
 		}
@@ -26,7 +25,7 @@ public partial class vehicleController_new : MonoBehaviour
 		// and whatever state the other array entries already had. Level 5 uses indices 0 to 5, so
 		// movingVeh_car needs at least six entries here. Most other levels reach index 9 and need
 		// ten.
-		if (num == 5)
+		if (level == 5)
 		{
 			// Every car is placed at height taxiY, so all traffic shares one ground level with the
 			// taxi. Changing taxiY moves every car placed here up or down together.
@@ -65,7 +64,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 6)
+		else if (level == 6)
 		{
 			// In level 6, cars 0, 1, 2, 3, 5, 6 and 9 all start on the same line z = 238.22 (one
 			// at 238.223), heading +X at yaw 90. Their x positions are 101.44, 150.44, 161.44,
@@ -114,7 +113,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[9].active = true;
 			movingVeh_car[9].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 8)
+		else if (level == 8)
 		{
 			// Level 8 mixes speeds. Cars 0, 2 and 8 run at 10, car 1 at 7 and the rest at 5. A
 			// faster car placed behind a slower one on the same heading closes the gap over time.
@@ -161,7 +160,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 9)
+		else if (level == 9)
 		{
 			// Levels 9 and 10 place cars 0 to 5 at the same positions, headings and speeds. Level
 			// 9 also sets cars 6, 7 and 8. Editing one of these shared entries in only one level
@@ -205,7 +204,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[6].active = true;
 			movingVeh_car[6].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 10)
+		else if (level == 10)
 		{
 			// This layout is the first six cars of level 9, repeated value for value.
 			movingVeh_car[2].transform.position = new Vector3(331f, taxiY, 60f);
@@ -233,7 +232,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 11)
+		else if (level == 11)
 		{
 			// Levels 11 and 12 set identical positions, headings and speeds for cars 0 to 8. Level
 			// 21 reuses most of these points with the indices shifted by one, and level 36 reuses
@@ -277,7 +276,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 12)
+		else if (level == 12)
 		{
 			// This layout repeats level 11 exactly.
 			movingVeh_car[3].transform.position = new Vector3(289f, taxiY, 78.5f);
@@ -317,7 +316,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 16)
+		else if (level == 16)
 		{
 			// Level 16 runs every car at speed 5. Several headings, such as 269.68 and 91.673, are
 			// a little off the axes, so these cars drift slightly sideways as they travel.
@@ -358,7 +357,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[8].active = true;
 			movingVeh_car[8].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 17)
+		else if (level == 17)
 		{
 			// Level 17 places only cars 0 and 1, both heading about 222 degrees. The start of car
 			// 0 matches car 1 in level 16.
@@ -371,7 +370,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[1].active = true;
 			movingVeh_car[1].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 18)
+		else if (level == 18)
 		{
 			// Levels 18, 20, 26 and 27 draw from one shared set of start points, with positions
 			// given to several decimals. Cars 0 and 1 sit on x = 158.5303 heading +Z, about 89.9
@@ -421,7 +420,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[9].active = true;
 			movingVeh_car[9].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 20)
+		else if (level == 20)
 		{
 			// Level 20 takes cars 0 to 3 from level 18 unchanged. It runs cars 4 and 5 at 10
 			// instead of 5, and moves the car at (-15.96, -22.99) from index 9 to index 6.
@@ -467,7 +466,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[9].active = true;
 			movingVeh_car[9].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 21)
+		else if (level == 21)
 		{
 			// Level 21 places the same points as level 11, but each car sits one index higher,
 			// from car 4 up to car 8. Car 1 takes a new point, (71.62, -42.01), on the same
@@ -509,7 +508,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(5);
 		}
-		else if (num == 22)
+		else if (level == 22)
 		{
 			// Level 22 uses the level 21 layout with higher speeds. Car 6 runs at 9, cars 0 to 2
 			// at 7 and the rest at 10.
@@ -550,7 +549,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 23)
+		else if (level == 23)
 		{
 			// Levels 23 and 24 share every position and heading. Only the speeds differ: mostly 8
 			// to 10 in level 23 and 5 to 7 in level 24.
@@ -595,7 +594,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 24)
+		else if (level == 24)
 		{
 			movingVeh_car[4].transform.position = new Vector3(523.9073f, taxiY, 258.1166f);
 			movingVeh_car[4].transform.rotation = Quaternion.Euler(0f, 79.71f, 0f);
@@ -638,7 +637,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 26)
+		else if (level == 26)
 		{
 			// Level 26 uses cars 0 to 7 from the level 18 point set, all at speed 10. Cars 8 and 9
 			// are not touched.
@@ -675,7 +674,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 27)
+		else if (level == 27)
 		{
 			// Level 27 adds cars 8 and 9 to the level 26 points. Speeds are 7 for cars 4 to 9, 9
 			// for car 3 and 10 for cars 0 to 2.
@@ -720,7 +719,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 28)
+		else if (level == 28)
 		{
 			// Levels 28 and 29 share every position and heading and differ only in speed. The
 			// 196-degree cars continue the diagonal used in levels 11 and 21, with positions given
@@ -766,7 +765,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 29)
+		else if (level == 29)
 		{
 			movingVeh_car[4].transform.position = new Vector3(231.2393f, taxiY, 154.935f);
 			movingVeh_car[4].transform.rotation = Quaternion.Euler(0f, 307.8274f, 0f);
@@ -809,7 +808,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(7);
 		}
-		else if (num == 30)
+		else if (level == 30)
 		{
 			// Levels 30, 32 and 35 share the points of cars 0 to 7. Level 35 moves the points of
 			// cars 0, 1 and 2 up to indices 2, 8 and 9. It then gives cars 0 and 1 new points on x
@@ -847,7 +846,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(9);
 		}
-		else if (num == 32)
+		else if (level == 32)
 		{
 			// This layout matches level 30 position for position. Only some speeds differ.
 			movingVeh_car[3].transform.position = new Vector3(131.1448f, taxiY, 170.1734f);
@@ -883,7 +882,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(9);
 		}
-		else if (num == 33)
+		else if (level == 33)
 		{
 			// Levels 33 and 34 share every position and heading and differ only in speed. Cars 7
 			// and 8 sit on x = -43.58796 heading +Z, about 57.5 units apart in z.
@@ -928,7 +927,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 34)
+		else if (level == 34)
 		{
 			movingVeh_car[4].transform.position = new Vector3(102.3699f, taxiY, 67.49722f);
 			movingVeh_car[4].transform.rotation = Quaternion.Euler(0f, 196f, 0f);
@@ -971,7 +970,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(9);
 		}
-		else if (num == 35)
+		else if (level == 35)
 		{
 			movingVeh_car[3].transform.position = new Vector3(131.1448f, taxiY, 170.1734f);
 			movingVeh_car[3].transform.rotation = Quaternion.Euler(0f, 196f, 0f);
@@ -1014,7 +1013,7 @@ public partial class vehicleController_new : MonoBehaviour
 			movingVeh_car[0].active = true;
 			movingVeh_car[0].GetComponent<carMoving>().setSpeedfun(10);
 		}
-		else if (num == 36)
+		else if (level == 36)
 		{
 			// Level 36 reuses the level 11 points for cars 4 to 9. It then adds cars 0 to 3 at new
 			// points, two of them at yaw 89.9884, which is just short of +X.

@@ -16,14 +16,13 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
     {
         // level is a byte, so only 0 to 255 can arrive. Each value matches at most one branch of
         // this chain, so the order of the tests does not change the result.
-        var _swt0 = level;
-        if (_swt0 == 2)
+        if (level == 2)
         {
             // Level 2 leaves every police car exactly as it is, the same outcome as a level with
             // no branch at all.
             return;
         }
-        else if (_swt0 == 5)
+        else if (level == 5)
         {
             // Level 5 uses three cars, all at speed value 5. Within each car the steps run in a
             // fixed order: set position and rotation first, then switch the car on, then set the
@@ -48,7 +47,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[2].active = true;
             ((carMoving)movingVeh_policecar[2].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 6)
+        else if (level == 6)
         {
             // Level 6: cars 0 and 1 share x = 248.14 and both face yaw 180 (toward -Z). Car 0
             // starts at z 456.15, which puts it 456.15 - 392.77 = 63.38 units behind car 1 on the
@@ -72,7 +71,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[3].active = true;
             ((carMoving)movingVeh_policecar[3].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 8)
+        else if (level == 8)
         {
             // Level 8 repeats level 6's four cars unchanged and adds car 4. The two blocks are
             // separate copies, so a change to one level's start points must be made in the other
@@ -99,7 +98,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[4].active = true;
             ((carMoving)movingVeh_policecar[4].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 9)
+        else if (level == 9)
         {
             // Level 9 introduces a four-car layout that levels 10, 11, 12, 21, 22 and 36 repeat
             // for cars 0 to 3. Cars 0 and 1 share z = -136.5 and face yaw 270 (toward -X). Car 1
@@ -124,7 +123,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[3].active = true;
             ((carMoving)movingVeh_policecar[3].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 10)
+        else if (level == 10)
         {
             // Level 10 uses the same four poses as level 9, but every car runs at speed value 5.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(189, taxiY, -136.5f);
@@ -144,7 +143,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[3].active = true;
             ((carMoving)movingVeh_policecar[3].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 11)
+        else if (level == 11)
         {
             // Level 11 uses the level 9 poses for cars 0 to 3 and adds cars 4 to 7, so
             // movingVeh_policecar must hold at least eight entries here. Car 3 runs at speed value
@@ -188,7 +187,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 12)
+        else if (level == 12)
         {
             // Level 12 is a separate copy of level 11 with identical poses and speeds, including
             // speed value 7 for car 3.
@@ -225,7 +224,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 14)
+        else if (level == 14)
         {
             // Level 14 uses seven cars, indices 0 to 6. Cars 0 and 1 both face yaw 14. The offset
             // from car 0 to car 1 is (24.8293, 99.5851), and 24.8293 / 99.5851 = 0.2493, which
@@ -261,7 +260,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[6].active = true;
             ((carMoving)movingVeh_policecar[6].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (_swt0 == 15)
+        else if (level == 15)
         {
             // Level 15 is a separate copy of level 14 with identical poses and speeds.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(375.4358f, taxiY, 339.2432f);
@@ -293,7 +292,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[6].active = true;
             ((carMoving)movingVeh_policecar[6].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (_swt0 == 16)
+        else if (level == 16)
         {
             // Levels 16 and 17 place a single car at a fixed height of 0.9 instead of taxiY.
             // Changing taxiY therefore does not move this car.
@@ -302,7 +301,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[0].active = true;
             ((carMoving)movingVeh_policecar[0].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 17)
+        else if (level == 17)
         {
             // Same single car, pose and speed as level 16.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(183.24f, 0.9f, 192.48f);
@@ -310,7 +309,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[0].active = true;
             ((carMoving)movingVeh_policecar[0].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 18)
+        else if (level == 18)
         {
             // Levels 18 and 20 place one car facing yaw 90 (toward +X) at speed value 10. Level 27
             // uses the same pose with speed value 7.
@@ -319,7 +318,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[0].active = true;
             ((carMoving)movingVeh_policecar[0].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (_swt0 == 20)
+        else if (level == 20)
         {
             // Same pose and speed as level 18.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(45.91543f, taxiY, -22.98703f);
@@ -327,7 +326,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[0].active = true;
             ((carMoving)movingVeh_policecar[0].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (_swt0 == 21)
+        else if (level == 21)
         {
             // Level 21 uses the same eight poses as level 11, but car 3 runs at speed value 5
             // instead of 7, so every car here is at 5.
@@ -364,7 +363,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(5);
         }
-        else if (_swt0 == 22)
+        else if (level == 22)
         {
             // Level 22 uses the level 11 poses with higher speed values: 10 for cars 0 to 4, and 7
             // for cars 5 to 7.
@@ -401,7 +400,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 23)
+        else if (level == 23)
         {
             // Level 23 uses eight cars, all at speed value 7. Cars 0 and 1 share z = 153.2199 and
             // face yaw 270 (toward -X). Car 0 starts 543.2961 - 449.2348 = 94.0613 units behind
@@ -441,7 +440,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 24)
+        else if (level == 24)
         {
             // Level 24 is a separate copy of level 23 with identical poses and speeds.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(543.2961f, taxiY, 153.2199f);
@@ -477,13 +476,13 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 26)
+        else if (level == 26)
         {
             // Level 26 leaves every police car as it is, the same outcome as a level with no
             // branch.
             return;
         }
-        else if (_swt0 == 27)
+        else if (level == 27)
         {
             // Same pose as levels 18 and 20, but at speed value 7 instead of 10.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(45.91543f, taxiY, -22.98703f);
@@ -491,7 +490,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[0].active = true;
             ((carMoving)movingVeh_policecar[0].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 28)
+        else if (level == 28)
         {
             // Level 28 uses seven cars, indices 0 to 6, all at speed value 7. Level 29 is an
             // identical copy.
@@ -527,7 +526,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[6].active = true;
             ((carMoving)movingVeh_policecar[6].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 29)
+        else if (level == 29)
         {
             // Same poses and speeds as level 28.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(99.41385f, taxiY, 161.3586f);
@@ -559,7 +558,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[6].active = true;
             ((carMoving)movingVeh_policecar[6].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 30)
+        else if (level == 30)
         {
             // Level 30 uses five cars at speed value 7. Levels 32 and 35 are identical copies. Car
             // 1 is close to, but not exactly at, the (141.69, 206.95) point used elsewhere; the
@@ -585,7 +584,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[4].active = true;
             ((carMoving)movingVeh_policecar[4].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 32)
+        else if (level == 32)
         {
             // Same poses and speeds as level 30.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(39.14618f, taxiY, 303.127f);
@@ -609,7 +608,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[4].active = true;
             ((carMoving)movingVeh_policecar[4].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 33)
+        else if (level == 33)
         {
             // Level 33 uses eight cars at speed value 7. Level 34 is an identical copy.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(141.6909f, taxiY, 206.9519f);
@@ -647,7 +646,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 34)
+        else if (level == 34)
         {
             // Same poses and speeds as level 33.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(141.6909f, taxiY, 206.9519f);
@@ -683,7 +682,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[7].active = true;
             ((carMoving)movingVeh_policecar[7].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 35)
+        else if (level == 35)
         {
             // Same poses and speeds as level 30.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(39.14618f, taxiY, 303.127f);
@@ -707,7 +706,7 @@ public partial class vehicleController_new : UnityEngine.MonoBehaviour
             movingVeh_policecar[4].active = true;
             ((carMoving)movingVeh_policecar[4].GetComponent(typeof(carMoving))).setSpeedfun(7);
         }
-        else if (_swt0 == 36)
+        else if (level == 36)
         {
             // Level 36 uses the level 11 poses with every car at speed value 7.
             movingVeh_policecar[0].transform.position = new UnityEngine.Vector3(189, taxiY, -136.5f);
