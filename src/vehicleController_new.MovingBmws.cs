@@ -14,13 +14,13 @@ public partial class vehicleController_new : MonoBehaviour
         // A byte, so the level runs 0 to 255. It is matched against the fixed list below, with no
         // range check.
         var currentLevel = level;
-        if (currentLevel == (byte)2)
+        if (currentLevel == 2)
         {
             // Level 2 has no traffic. Returning here has the same effect as falling past every
             // branch, which is what happens for 0, 1, 3, 4, 7 and the other unlisted levels.
             return;
         }
-        else if (currentLevel == (byte)5)
+        else if (currentLevel == 5)
         {
             // taxiY is the height for every car in every level, so all traffic sits at that one y
             // value. Only x and z vary per level.
@@ -47,7 +47,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)6)
+        else if (currentLevel == 6)
         {
             // Levels 6 and 8 put cars 0 to 3 on the line x = 248.27, all facing 180. They are
             // spaced along z from 487.29 down to 323.07, with gaps of 53.23, 73.03 and 37.96.
@@ -72,7 +72,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)8)
+        else if (currentLevel == 8)
         {
             // Same first four cars as level 6; level 8 adds a fifth car below.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(248.27f, this.taxiY, 487.29f);
@@ -105,7 +105,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[4].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)9)
+        else if (currentLevel == 9)
         {
             // 464 - 600 = -136 on z. The same -600 shift appears in levels 9 to 12, 21 and 22, and
             // level 36 writes the results out directly. A change to one copy must be matched by
@@ -121,7 +121,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[1].GetComponent(typeof(carMoving))).setSpeedfun(7);
 
         }
-        else if (currentLevel == (byte)10)
+        else if (currentLevel == 10)
         {
             // Same two positions and headings as level 9. Only car 0's speed differs: 5 here, 7 in
             // level 9.
@@ -136,7 +136,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[1].GetComponent(typeof(carMoving))).setSpeedfun(7);
 
         }
-        else if (currentLevel == (byte)11)
+        else if (currentLevel == 11)
         {
             // Levels 11 and 12 are identical. They use the two level 9 cars at speed 5, plus car 2
             // at z = 660 - 600 = 60, which runs at 7.
@@ -156,7 +156,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(7);
 
         }
-        else if (currentLevel == (byte)12)
+        else if (currentLevel == 12)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(310, this.taxiY, 464 - 600);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 270, 0);
@@ -174,7 +174,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(7);
 
         }
-        else if (currentLevel == (byte)16)
+        else if (currentLevel == 16)
         {
             // Levels 16 and 17 are identical.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(628.91f, this.taxiY, 265.21f);
@@ -188,7 +188,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[1].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)17)
+        else if (currentLevel == 17)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(628.91f, this.taxiY, 265.21f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 222.3f, 0);
@@ -201,7 +201,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[1].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)18)
+        else if (currentLevel == 18)
         {
             // Cars 0 to 3 are repeated exactly in levels 20 and 27, and cars 0 and 1 in level 26.
             // All four run at 10, and cars 0 to 2 share heading 311.8.
@@ -232,7 +232,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[4].GetComponent(typeof(carMoving))).setSpeedfun(7);
 
         }
-        else if (currentLevel == (byte)20)
+        else if (currentLevel == 20)
         {
             // Same as cars 0 to 3 of level 18, without car 4.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(139.9622f, this.taxiY, 305.7533f);
@@ -255,7 +255,7 @@ public partial class vehicleController_new : MonoBehaviour
             this.movingVeh_bmwcar[3].SetActive(true);
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (currentLevel == (byte)21)
+        else if (currentLevel == 21)
         {
             // Levels 21 and 22 share positions and headings; 21 runs all four cars at 5, 22 at 10.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(310, this.taxiY, 464 - 600);
@@ -280,7 +280,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(5);
 
         }
-        else if (currentLevel == (byte)22)
+        else if (currentLevel == 22)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(310, this.taxiY, 464 - 600);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 270, 0);
@@ -303,7 +303,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)23)
+        else if (currentLevel == 23)
         {
             // Levels 23 and 24 are identical.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(580.6429f, this.taxiY, 177.761f);
@@ -326,7 +326,7 @@ public partial class vehicleController_new : MonoBehaviour
             this.movingVeh_bmwcar[3].SetActive(true);
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (currentLevel == (byte)24)
+        else if (currentLevel == 24)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(580.6429f, this.taxiY, 177.761f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 184.8f, 0);
@@ -348,7 +348,7 @@ public partial class vehicleController_new : MonoBehaviour
             this.movingVeh_bmwcar[3].SetActive(true);
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (currentLevel == (byte)26)
+        else if (currentLevel == 26)
         {
             // Level 26 uses only the first two of the level 18 cars.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(139.9622f, this.taxiY, 305.7533f);
@@ -362,7 +362,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[1].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)27)
+        else if (currentLevel == 27)
         {
             // Level 27 repeats cars 0 to 3 of level 20.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(139.9622f, this.taxiY, 305.7533f);
@@ -385,7 +385,7 @@ public partial class vehicleController_new : MonoBehaviour
             this.movingVeh_bmwcar[3].SetActive(true);
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (currentLevel == (byte)28)
+        else if (currentLevel == 28)
         {
             // Levels 28 and 29 are identical.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(427.7363f, this.taxiY, 161.3642f);
@@ -409,7 +409,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)29)
+        else if (currentLevel == 29)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(427.7363f, this.taxiY, 161.3642f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 180, 0);
@@ -432,7 +432,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)30)
+        else if (currentLevel == 30)
         {
             // Levels 30, 32 and 35 are identical. Cars 1 and 2 here take the poses that cars 0 and
             // 1 have in levels 28 and 29, so the same slot does not always mean the same spot.
@@ -452,7 +452,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)32)
+        else if (currentLevel == 32)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(109.7657f, this.taxiY, 250.6802f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 126.6f, 0);
@@ -470,7 +470,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)33)
+        else if (currentLevel == 33)
         {
             // Levels 33 and 34 are identical.
             this.movingVeh_bmwcar[0].transform.position = new Vector3(130.2007f, this.taxiY, 235.4594f);
@@ -493,7 +493,7 @@ public partial class vehicleController_new : MonoBehaviour
             this.movingVeh_bmwcar[3].SetActive(true);
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
         }
-        else if (currentLevel == (byte)34)
+        else if (currentLevel == 34)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(130.2007f, this.taxiY, 235.4594f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 126, 0);
@@ -516,7 +516,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[3].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if (currentLevel == (byte)35)
+        else if (currentLevel == 35)
         {
             this.movingVeh_bmwcar[0].transform.position = new Vector3(109.7657f, this.taxiY, 250.6802f);
             this.movingVeh_bmwcar[0].transform.rotation = Quaternion.Euler(0, 126.6f, 0);
@@ -534,7 +534,7 @@ public partial class vehicleController_new : MonoBehaviour
             ((carMoving)this.movingVeh_bmwcar[2].GetComponent(typeof(carMoving))).setSpeedfun(10);
 
         }
-        else if(currentLevel == (byte)36)
+        else if(currentLevel == 36)
         {
             // -136, -58, 60 and 78.5 are 464, 542, 660 and 678.5 minus 600, as in levels 21 and
             // 22. Positions and headings match level 22, with speed 10 on every car.
