@@ -47,14 +47,14 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 		
 		// These sizes (4, 3, 3) have to agree with the loop counts and Range bounds in the
 		// randomization methods, and with the fixed counts in the disable methods.
-		holdGroup = new UnityEngine.GameObject[(byte)4];
-		coupleGroup = new UnityEngine.GameObject[(byte)3];
-		single = new UnityEngine.GameObject[(byte)3];
+		holdGroup = new UnityEngine.GameObject[4];
+		coupleGroup = new UnityEngine.GameObject[3];
+		single = new UnityEngine.GameObject[3];
 		
 		// The number of trigger copies comes from toatalCrowedtriggerInilizer, which is 6.
 		// SetTriggerInilizer uses at most indices 0 to 4. Any slot a level does not use stays
 		// inactive.
-		crowedTriggerInilizer = new UnityEngine.GameObject[(byte)toatalCrowedtriggerInilizer];
+		crowedTriggerInilizer = new UnityEngine.GameObject[toatalCrowedtriggerInilizer];
 		
 		for(byte i=0; i<toatalCrowedtriggerInilizer;i++){
 			// Each copy is cloned from the template that Awake instantiated, not straight from the
@@ -2017,14 +2017,14 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 	/// any earlier, the array is still null.
 	/// </summary>
 	public virtual void crowedGroupDisable (){
-		for(byte i=0; i<(byte)4; i++)
+		for(byte i=0; i<4; i++)
 			holdGroup[i].SetActive(false);
 	}
 	/// <summary>
 	/// Couples and singles share the same loop because both arrays have length 3.
 	/// </summary>
 	public virtual void crowedCouple_SingleDisable (){
-		for(byte i=0; i<(byte)3; i++){
+		for(byte i=0; i<3; i++){
 			coupleGroup[i].SetActive(false);
 			single[i].SetActive(false);
 		}
@@ -2040,17 +2040,17 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 	
 	public virtual void randomization (){
 		int[] numArr=null;
-		numArr= new int[(byte)4];
+		numArr= new int[4];
 		// This string records the values already drawn as "-n-" entries. After drawing 3 then 1 it
 		// reads "-3-1-". The dashes on both sides keep one number from matching inside another.
 		string caculator= "-";
 		for(byte i=0; i<4;i++){
 			// The upper bound is exclusive, so num is always 1, 2, 3 or 4.
-			int num =  UnityEngine.Random.Range(1,(byte)5);
+			int num =  UnityEngine.Random.Range(1,5);
 			// Draws again until it gets a value not yet used. Later passes may spin more often,
 			// but on the last pass only one value is left, so the loop still ends.
 			while(caculator.Contains("-"+ num.ToString() +"-"))
-				num =  UnityEngine.Random.Range(1,(byte)5);
+				num =  UnityEngine.Random.Range(1,5);
 			
 			caculator+=num+"-";
 			// numArr is filled here but not read anywhere else in this method.
@@ -2098,14 +2098,14 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void randomization_couple (){
 		int[] numArr=null;
-		numArr= new int[(byte)3];
+		numArr= new int[3];
 		string caculator= "-";
 		for(byte i=0; i<3;i++){
 			// Range(1,4) gives 1, 2 or 3. This has to stay equal to the length of coupleGroup, or
 			// the rejection loop below will either never finish or leave some slots null.
-			int num =  UnityEngine.Random.Range(1,(byte)4);
+			int num =  UnityEngine.Random.Range(1,4);
 			while(caculator.Contains("-"+ num.ToString() +"-"))
-				num =  UnityEngine.Random.Range(1,(byte)4);
+				num =  UnityEngine.Random.Range(1,4);
 			
 			caculator+=num+"-";
 			numArr[i]=num;
@@ -2138,13 +2138,13 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void randomization_single (){
 		int[] numArr=null;
-		numArr= new int[(byte)3];
+		numArr= new int[3];
 		string caculator= "-";
 		for(byte i=0; i<3;i++){
 			// Range(1,4) gives 1, 2 or 3. This must match the length of single, which is 3.
-			int num =  UnityEngine.Random.Range(1,(byte)4);
+			int num =  UnityEngine.Random.Range(1,4);
 			while(caculator.Contains("-"+ num.ToString() +"-"))
-				num =  UnityEngine.Random.Range(1,(byte)4);
+				num =  UnityEngine.Random.Range(1,4);
 			
 			caculator+=num+"-";
 			numArr[i]=num;
