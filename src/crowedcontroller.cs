@@ -2182,334 +2182,334 @@ public class crowedcontroller : UnityEngine.MonoBehaviour
 			// Y is raised to roughly half the Y scale, so the thin volume stands on the ground
 			// instead of being half buried. For example, a height of 9.144 sits at a centre of
 			// about 5.36.
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)114,5.36f,327.512f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, 37.1493f, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)9.144f, 35.88f);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(114,5.36f,327.512f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 37.1493f, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 9.144f, 35.88f);
 			crowedTriggerInilizer[0].active= true;
 			
 			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(185.453f,5.36f,381.876f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)9.14f, 35.88f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 9.14f, 35.88f);
 			crowedTriggerInilizer[1].active= true;
 			break;
 		case 5:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)18, (float)3, (float)280);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 6.25f);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(18, 3, 280);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 6.25f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(82.6f,1.8f,(float)240);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)3, 4.56f);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(82.6f,1.8f,240);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 3, 4.56f);
 			crowedTriggerInilizer[1].active= true;
 			break;
 		case 6:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(417.216f,(float)3,307.231f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 6.25f);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(417.216f,3,307.231f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 6.25f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(430.91f, 2.23f ,(float)178);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(430.91f, 2.23f ,178);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 4.5f, 32.7f);
 			crowedTriggerInilizer[1].active= true;
 			
 			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(491.7f,1.8f,178.8f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, (float)3, 4.56f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 3, 4.56f);
 			crowedTriggerInilizer[2].active= true;
 			
 			break;
 		case 8:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)491, (float)2, (float)182);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)92, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(491, 2, 182);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 92, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)486, (float)2, (float)196);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)176, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(486, 2, 196);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 176, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)315, (float)2, (float)191);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)270 ,(float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(315, 2, 191);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 270 ,0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)350, (float)2, (float)191);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)270 ,(float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(350, 2, 191);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 270 ,0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[3].active= true;
 			
-			crowedTriggerInilizer[4].transform.position= new UnityEngine.Vector3((float)491, (float)2, (float)221);
-			crowedTriggerInilizer[4].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)92, (float)0);
+			crowedTriggerInilizer[4].transform.position= new UnityEngine.Vector3(491, 2, 221);
+			crowedTriggerInilizer[4].transform.eulerAngles= new UnityEngine.Vector3(0, 92, 0);
 			crowedTriggerInilizer[4].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[4].active= true;
 			break;
 		case 9:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)334, (float)3, (float)-40);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 25.90f);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(334, 3, -40);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 25.90f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)334, (float)3, 43.50f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 25.90f);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(334, 3, 43.50f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 25.90f);
 			crowedTriggerInilizer[1].active= true;
 			 
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(421.15f,(float)3,63.35f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, 129.90f, (float)0);
-			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 30.90f);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(421.15f,3,63.35f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 129.90f, 0);
+			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 30.90f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(417.105f,(float)3, (float)114);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)80, (float)0);
-			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 55.40f);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(417.105f,3, 114);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 80, 0);
+			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 55.40f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 10:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)508.310f, (float)3, (float)151.80f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 36.20f);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(508.310f, 3, 151.80f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 36.20f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)464.205f, (float)3, (float)74.50f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)6);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(464.205f, 3, 74.50f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 6);
 			crowedTriggerInilizer[1].active= true;
 			 
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)370, (float)3, (float)-0.57f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
-			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)6);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(370, 3, -0.57f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
+			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 6);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)333.84, (float)3, (float)26.72f);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)24.75f);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)333.84, 3, 26.72f);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 24.75f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 11:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)56.66106, (float)3, (float)-121.7336);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)56.66106, 3, (float)-121.7336);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 5.889966f, 35.42292f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)297.6641, (float) 2, (float)-16.03194);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)176, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)297.6641, 2, (float)-16.03194);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 176, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)218.2426, (float)2, (float)-63.9692);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)270, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)218.2426, 2, (float)-63.9692);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 270, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[2].active= true;
 			break;
 		case 12:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)296.5039, (float)2, (float)118.6129);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)296.5039, 2, (float)118.6129);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 27.03681f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)122.9787, (float)2, (float)113.6163);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)122.9787, 2, (float)113.6163);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 40.21429f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)296.5475, (float)2, (float)81.6933);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)296.5475, 2, (float)81.6933);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 18.05373f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)269.6994, (float)2, (float)176.1134);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)269.6994, 2, (float)176.1134);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 4.97f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 14:
 			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)497.75, (float)2.75, (float)290.31);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)5);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 5);
 			crowedTriggerInilizer[0].active= true;
 			
 			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)417.34, (float)2.75, (float)306.202);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)5);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 5);
 			crowedTriggerInilizer[1].active= true;
 			
 			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)359.95, (float)2.75, (float)330.54);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 60.29f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 60.29f);
 			crowedTriggerInilizer[2].active= true;
 			 
 			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)371.74, (float)2.75, (float)462.133);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 26.3f);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 26.3f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 15:
 			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)320.21, (float)2.58, (float)403.107);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, (float)5);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 5);
 			crowedTriggerInilizer[0].active= true;
 			
 			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)342.51, (float)2.5862, (float)333.86);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
-			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 88.95f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
+			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 88.95f);
 			crowedTriggerInilizer[1].active= true;
 			
 			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)379.17, (float)2.58, (float)251.826);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
-			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 53.51f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
+			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 53.51f);
 			crowedTriggerInilizer[2].active= true;
 			
 			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)484.264, (float)2.586, (float)341.67);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)309, (float)0);
-			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, (float)5, 45.39f);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 309, 0);
+			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, 5, 45.39f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		
 		case 16:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)171.523, (float)2, (float)201.6163);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)40, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)171.523, 2, (float)201.6163);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 40, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 27.03681f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)350.4338, (float)2, (float)120.1898);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)350.4338, 2, (float)120.1898);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 40.21429f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)431.9973, (float)2, (float)128.795);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)120, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)431.9973, 2, (float)128.795);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 120, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 37.09601f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)397.044, (float)2, (float)175.5364);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3((float)397.044, 2, (float)175.5364);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.129903f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 17:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)229.9105, (float)2, (float)81.81093);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)229.9105, 2, (float)81.81093);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 27.03681f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)536.9396, (float)2, (float)105.3204);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)536.9396, 2, (float)105.3204);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.49099f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)448.1069, (float)2, (float)151.7848);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)448.1069, 2, (float)151.7848);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 36.39392f);
 			crowedTriggerInilizer[2].active= true;
 			break;
 		case 18:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)133.6708, (float)2, (float)-138);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3((float)133.6708, 2, -138);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 27.03681f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)-8.410851, (float)2, (float)-46.03282);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3((float)-8.410851, 2, (float)-46.03282);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.49099f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)87.99081, (float)2, (float)5.815897);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3((float)87.99081, 2, (float)5.815897);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 28.99228f);
 			crowedTriggerInilizer[2].active= true;
 			break;
 		case 20:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(16.88955f,(float)2,233.5302f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(16.88955f,2,233.5302f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.49099f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(97.16596f, (float)2,166.0094f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)20, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(97.16596f, 2,166.0094f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 20, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 38.60376f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(107.9779f,(float)3,-31.34927f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(107.9779f,3,-31.34927f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.247941f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(21.94287f, (float)2, 120.0643f);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(21.94287f, 2, 120.0643f);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.129903f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 21:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(156.245f, (float)3, (float)-81.8220f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(156.245f, 3, -81.8220f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 5.87f, 20.48f);
 			crowedTriggerInilizer[0].active= true;
 			
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(155.304f, (float)0, 38.7f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(155.304f, 0, 38.7f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 5.8599995f, 20.48f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(321.99f, (float)3, (float)80);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(321.99f, 3, 80);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 5.86f, 20.488f);
 			crowedTriggerInilizer[2].active= true;
 			break;
 		case 22:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(168.436f, (float)2, 28.96f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(168.436f, 2, 28.96f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.05f, 3.86715f, 5.32f);
 			crowedTriggerInilizer[0].active= true;
 			
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(112.468f,(float)2,-31.318f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(112.468f,2,-31.318f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.05f, 005.86f, 20.48f);
 			crowedTriggerInilizer[1].active= true;
 			
 			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(117.51f,2.4678f, -113.32f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.05f, 3.86f, 5.74f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(35.9f, (float)4, -81.735f);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(35.9f, 4, -81.735f);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.05f, 5.86f, 6.66f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 23:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(476.1609f, (float)2, (float)151);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(476.1609f, 2, 151);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 13.15694f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(347.6824f, (float)2, 185.8058f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)60, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(347.6824f, 2, 185.8058f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 60, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 38.60376f);
 			crowedTriggerInilizer[1].active= true;
 			
-			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(350.2445f, (float)3, 276.6141f);
-			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[2].transform.position= new UnityEngine.Vector3(350.2445f, 3, 276.6141f);
+			crowedTriggerInilizer[2].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[2].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 39.96685f);
 			crowedTriggerInilizer[2].active= true;
 			
-			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(315.07f, (float)2, (float)194.7897);
-			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[3].transform.position= new UnityEngine.Vector3(315.07f, 2, (float)194.7897);
+			crowedTriggerInilizer[3].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[3].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.129903f);
 			crowedTriggerInilizer[3].active= true;
 			break;
 		case 24:
-			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(493.9742f, (float)2, 216.3957f);
-			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)0, (float)0);
+			crowedTriggerInilizer[0].transform.position= new UnityEngine.Vector3(493.9742f, 2, 216.3957f);
+			crowedTriggerInilizer[0].transform.eulerAngles= new UnityEngine.Vector3(0, 0, 0);
 			crowedTriggerInilizer[0].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.49099f);
 			crowedTriggerInilizer[0].active= true;
 			
-			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(417.813f, (float)3, 292.5587f);
-			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3((float)0, (float)90, (float)0);
+			crowedTriggerInilizer[1].transform.position= new UnityEngine.Vector3(417.813f, 3, 292.5587f);
+			crowedTriggerInilizer[1].transform.eulerAngles= new UnityEngine.Vector3(0, 90, 0);
 			crowedTriggerInilizer[1].transform.localScale= new UnityEngine.Vector3(0.02f, 3.26f, 5.49099f);
 			crowedTriggerInilizer[1].active= true;
 			break;
