@@ -34,13 +34,13 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                     // Euler(0, y, 0) is a pure turn about the vertical axis, with no pitch or
                     // roll. In Unity a yaw of 0 faces +Z, 90 faces +X, 180 faces -Z and 270 faces
                     // -X. Here 184 faces almost straight down -Z.
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     // The pose is set before the car is switched on, so anything that runs when
                     // the object becomes active already sees the level's position and heading
                     // rather than the old ones.
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(33.69000f, taxiY, 390.6400f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)120, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 120, 0);
                     staticVeh_car[1].active = true;
                     break;
                 }
@@ -49,10 +49,10 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 6:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(282.7900f, taxiY, 445.5700f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(423.0400f, taxiY, 169.2300f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)0, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 0, 0);
                     staticVeh_car[1].active = true;
                     break;
                 }
@@ -61,10 +61,10 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 8:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(297.9300f, taxiY, 440.7200f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)270, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 270, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(282.7900f, taxiY, 445.5700f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     break;
                 }
@@ -72,22 +72,22 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // to one copy must be repeated in the others to keep those levels alike.
             case 9:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
                     // Slots 0 and 1 face -Z (180), while slots 2 to 4 use the identity rotation
                     // and face +Z, so the two groups point opposite ways.
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     // Quaternion.identity is the same as Euler(0, 0, 0), a yaw of 0.
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
@@ -95,19 +95,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // Same layout as level 9.
             case 10:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
@@ -115,19 +115,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // Same layout as level 9.
             case 11:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
@@ -135,19 +135,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // Same layout as level 9.
             case 12:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
@@ -159,19 +159,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(275.2462f, taxiY, 441.2350f);
                     // Headings here are not whole degrees (89.6869 and not 90), so copying them to
                     // another level means copying the exact value.
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 89.6869f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 89.6869f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(370.3718f, taxiY, 455.0809f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 192.1000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 192.1000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(465.4518f, taxiY, 424.1693f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 310.1600f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 310.1600f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(242.9481f, taxiY, 382.6452f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(493.6566f, taxiY, 348.6716f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 29.98000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 29.98000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -179,19 +179,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 15:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(275.2462f, taxiY, 441.2350f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 89.6869f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 89.6869f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(370.3718f, taxiY, 455.0809f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 192.1000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 192.1000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(465.4518f, taxiY, 424.1693f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 310.1600f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 310.1600f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(242.9481f, taxiY, 382.6452f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(493.6566f, taxiY, 348.6716f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 29.98000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 29.98000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -200,21 +200,21 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 16:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(578.5980f, taxiY, 149.1035f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 184.8000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184.8000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     // This spot (247.63, 130.11) lies close to, but is not the same as, the
                     // 250.1481, 133.3190 spot with the same 128.1 heading used in levels 28 to 35.
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(247.6300f, taxiY, 130.1100f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(181.7381f, taxiY, 188.2801f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(432.8000f, taxiY, 105.3000f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)0, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 0, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -222,19 +222,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 17:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(578.5980f, taxiY, 149.1035f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 184.8000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184.8000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(247.6300f, taxiY, 130.1100f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(181.7381f, taxiY, 188.2801f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(432.8000f, taxiY, 105.3000f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)0, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 0, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -243,21 +243,21 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 18:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(54.46278f, taxiY, 497.7838f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[0].active = true;
                     // Slots 0 to 2 share the 184 heading and are spaced along nearly the same
                     // line, with Z falling from about 498 to 453 to 407.
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(51.33170f, taxiY, 453.0073f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(48.09290f, taxiY, 406.6902f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(28.30820f, taxiY, 198.8451f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 292.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 292.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(-5.921446f, taxiY, 82.02900f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 110.9000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 110.9000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -265,19 +265,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 20:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(54.46278f, taxiY, 497.7838f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(51.33170f, taxiY, 453.0073f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(48.09290f, taxiY, 406.6902f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(28.30820f, taxiY, 198.8451f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 292.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 292.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(-5.921446f, taxiY, 82.02900f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 110.9000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 110.9000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -286,20 +286,20 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // is a car at (259, 83) facing -X (270).
             case 21:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)259, taxiY, (float)83);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)270, (float)0);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(259, taxiY, 83);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 270, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -307,19 +307,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // The Z sign and the X value both differ.
             case 22:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)151, taxiY, (float)-18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(151, taxiY, -18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
@@ -329,20 +329,20 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 23:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(90.35434f, taxiY, 515.0640f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 276.3000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 276.3000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(200.4171f, taxiY, 503.9095f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 276.3000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 276.3000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(285.2552f, taxiY, 243.5598f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(584.5919f, taxiY, 162.0870f);
                     // A yaw of 5.6 is only a small turn off +Z.
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 5.600000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 5.600000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(248.2611f, taxiY, 417.5970f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)0, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 0, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -350,19 +350,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 24:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(90.35434f, taxiY, 515.0640f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 276.3000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 276.3000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(200.4171f, taxiY, 503.9095f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 276.3000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 276.3000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(285.2552f, taxiY, 243.5598f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(584.5919f, taxiY, 162.0870f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 5.600000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 5.600000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(248.2611f, taxiY, 417.5970f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)0, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 0, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -372,18 +372,18 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 26:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(54.46278f, taxiY, 497.7838f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[0].active = true;
                     // The jump from slot 0 to slot 2 is deliberate in the sense that slot 2
                     // carries level 18's slot 2 spot. Renumbering it would move a different car.
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(48.09290f, taxiY, 406.6902f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)184, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(28.30820f, taxiY, 198.8451f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 292.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 292.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(-5.921446f, taxiY, 82.02900f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 110.9000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 110.9000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -392,20 +392,20 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 27:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(14.09079f, taxiY, 210.6663f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)115, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 115, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(16.82286f, taxiY, 85.49597f);
                     // 295 is 115 plus 180, so this car faces exactly opposite slot 0.
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)295, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 295, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(77.45061f, taxiY, 268.9585f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)130, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 130, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(28.30820f, taxiY, 198.8451f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 292.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 292.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(-5.921446f, taxiY, 82.02900f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 110.9000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 110.9000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -414,20 +414,20 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 28:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(578.5980f, taxiY, 149.1035f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 184.8000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184.8000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(85.76438f, taxiY, 173.6137f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)294, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 294, 0);
                     staticVeh_car[2].active = true;
                     // This is one of the few spots with a negative Z in this group of levels.
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(460.8924f, taxiY, -61.26596f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)241, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 241, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(250.1481f, taxiY, 133.3190f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -435,19 +435,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                 {
                     // Same layout as level 28.
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(578.5980f, taxiY, 149.1035f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 184.8000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184.8000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(85.76438f, taxiY, 173.6137f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)294, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 294, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(460.8924f, taxiY, -61.26596f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)241, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 241, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(250.1481f, taxiY, 133.3190f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -458,19 +458,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                     // Slot 0 is the only spot not shared with level 35, which uses level 16's slot
                     // 0 instead.
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(469.3485f, taxiY, 301.3849f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 210.5869f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 210.5869f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(250.1481f, taxiY, 133.3190f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(181.7381f, taxiY, 188.2801f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(516.7144f, taxiY, 256.5859f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 80.05000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 80.05000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -478,19 +478,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                 {
                     // Same layout as level 30.
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(469.3485f, taxiY, 301.3849f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 210.5869f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 210.5869f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(250.1481f, taxiY, 133.3190f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(181.7381f, taxiY, 188.2801f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(516.7144f, taxiY, 256.5859f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 80.05000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 80.05000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -500,19 +500,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(115.4684f, taxiY, 252.6412f);
                     // Slots 0 and 1 share the 305.3 heading and face the same way.
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 305.3000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 305.3000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(77.43738f, taxiY, 281.0054f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 305.3000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 305.3000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(158.4913f, taxiY, 266.8064f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 195.2000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 195.2000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(103.1783f, taxiY, 332.2332f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 131.9000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 131.9000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(94.38477f, taxiY, 346.7215f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)311, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 311, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -520,19 +520,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
                 {
                     // Same layout as level 33.
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(115.4684f, taxiY, 252.6412f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 305.3000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 305.3000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(77.43738f, taxiY, 281.0054f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 305.3000f, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 305.3000f, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(158.4913f, taxiY, 266.8064f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 195.2000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 195.2000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(103.1783f, taxiY, 332.2332f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 131.9000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 131.9000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(94.38477f, taxiY, 346.7215f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)311, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 311, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -542,19 +542,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             case 35:
                 {
                     staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(578.5980f, taxiY, 149.1035f);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 184.8000f, (float)0);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 184.8000f, 0);
                     staticVeh_car[0].active = true;
                     staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(295.6448f, taxiY, 117.5261f);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)90, (float)0);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 90, 0);
                     staticVeh_car[1].active = true;
                     staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(250.1481f, taxiY, 133.3190f);
-                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[2].active = true;
                     staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(181.7381f, taxiY, 188.2801f);
-                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 128.1000f, (float)0);
+                    staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 128.1000f, 0);
                     staticVeh_car[3].active = true;
                     staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(516.7144f, taxiY, 256.5859f);
-                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, 80.05000f, (float)0);
+                    staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 80.05000f, 0);
                     staticVeh_car[4].active = true;
                     break;
                 }
@@ -562,19 +562,19 @@ public partial class vehicleController_new : global::UnityEngine.MonoBehaviour
             // it.
             case 36:
                 {
-                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)-47);
-                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[0].transform.position = new global::UnityEngine.Vector3(153, taxiY, -47);
+                    staticVeh_car[0].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[0].active = true;
-                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3((float)153, taxiY, (float)18);
-                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler((float)0, (float)180, (float)0);
+                    staticVeh_car[1].transform.position = new global::UnityEngine.Vector3(153, taxiY, 18);
+                    staticVeh_car[1].transform.rotation = global::UnityEngine.Quaternion.Euler(0, 180, 0);
                     staticVeh_car[1].active = true;
-                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-119);
+                    staticVeh_car[2].transform.position = new global::UnityEngine.Vector3(336, taxiY, -119);
                     staticVeh_car[2].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[2].active = true;
-                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)18);
+                    staticVeh_car[3].transform.position = new global::UnityEngine.Vector3(336, taxiY, 18);
                     staticVeh_car[3].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[3].active = true;
-                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3((float)336, taxiY, (float)-15);
+                    staticVeh_car[4].transform.position = new global::UnityEngine.Vector3(336, taxiY, -15);
                     staticVeh_car[4].transform.rotation = global::UnityEngine.Quaternion.identity;
                     staticVeh_car[4].active = true;
                     break;
