@@ -39,40 +39,40 @@ public class crowedMoving : MonoBehaviour
 
 	public virtual void Start()
 	{
-		anim = (Animator)((Component)this).GetComponent(typeof(Animator));
+		anim = (Animator)GetComponent(typeof(Animator));
 		cam = GameObject.Find("Main Camera").camera;
 		// Each name sets a single animator bool. A name not listed here leaves every bool at its
 		// default.
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl1")
+		if (transform.name == "girl1")
 		{
 			anim.SetBool("Lefttoafterwalk2", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl2")
+		if (transform.name == "girl2")
 		{
 			anim.SetBool("Lefttoright", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl3")
+		if (transform.name == "girl3")
 		{
 			anim.SetBool("Lefttoafterwalk2", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl4")
+		if (transform.name == "girl4")
 		{
 			anim.SetBool("Lefttoalter", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male1")
+		if (transform.name == "Male1")
 		{
 			anim.SetBool("Lefttoright", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male2")
+		if (transform.name == "Male2")
 		{
 			anim.SetBool("Lefttoafterwalk2", true);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male3")
+		if (transform.name == "Male3")
 		{
 			anim.SetBool("Lefttoright", true);
 		}
 		// The match includes the trailing space in "Male4 ".
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male4 ")
+		if (transform.name == "Male4 ")
 		{
 			anim.SetBool("Lefttoalter", true);
 		}
@@ -82,7 +82,7 @@ public class crowedMoving : MonoBehaviour
 	{
 		// This reacts only to a collider named "gg", and is ignored while the shared isDeadState
 		// flag is set.
-		if (((UnityEngine.Object)((Component)other).collider).name.Equals("gg") && !isDeadState)
+		if (other.collider.name.Equals("gg") && !isDeadState)
 		{
 			if (isJumpCollide)
 			{
@@ -105,59 +105,59 @@ public class crowedMoving : MonoBehaviour
 		// isJumpCollide is static and is cleared first, so a single jump turns only one pedestrian
 		// into a ragdoll.
 		isJumpCollide = false;
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl1")
+		if (transform.name == "girl1")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl1ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl1ragdoll"), transform.position, transform.rotation);
 			// The force goes to the object named by collideFrom, found by a scene-wide name
 			// lookup, not to the new ragdoll. transform.forward has length 1, so the force
 			// magnitude is forceSpeed (20000).
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
 			// The original is destroyed after the ragdoll has been created at its position and
 			// rotation.
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl2")
+		if (transform.name == "girl2")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl2ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl2ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl3")
+		if (transform.name == "girl3")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl3ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl3ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "girl4")
+		if (transform.name == "girl4")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl4ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/girl4ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male1")
+		if (transform.name == "Male1")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male1ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male1ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male2")
+		if (transform.name == "Male2")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male2ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male2ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male3")
+		if (transform.name == "Male3")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male3ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male3ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
 		// The match includes the trailing space in "Male4 ".
-		if (((UnityEngine.Object)((Component)this).transform).name == "Male4 ")
+		if (transform.name == "Male4 ")
 		{
-			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male4ragdoll"), ((Component)this).transform.position, ((Component)this).transform.rotation);
-			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(((Component)this).transform.forward * (float)forceSpeed);
-			UnityEngine.Object.Destroy(((Component)this).gameObject);
+			ragDollObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/RagDolls/Male4ragdoll"), transform.position, transform.rotation);
+			GameObject.Find(crowedMoving.collideFrom).rigidbody.AddForce(transform.forward * (float)forceSpeed);
+			UnityEngine.Object.Destroy(gameObject);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class crowedMoving : MonoBehaviour
 		// starter works as a state. 0 means idle, 1 means the 10-second timer is running, and 2
 		// means the pedestrian may be hidden. Moving to 1 here makes sure only one coroutine is
 		// started per activation.
-		if (((Component)((Component)this).transform).active && ScriptRuntime.EqualityOperator(starter, 0))
+		if (transform.active && ScriptRuntime.EqualityOperator(starter, 0))
 		{
 			starter = 1;
 			// isDeadState is static, so this clears it for every pedestrian, not just this one.
@@ -175,16 +175,16 @@ public class crowedMoving : MonoBehaviour
 		}
 		if (ScriptRuntime.EqualityOperator(starter, 2))
 		{
-			Vector3 vector = ((Component)cam).transform.position;
-			Vector3 vector2 = ((Component)this).transform.position - vector;
+			Vector3 vector = cam.transform.position;
+			Vector3 vector2 = transform.position - vector;
 			// Hide only when both tests pass: the pedestrian is more than 90 degrees off the
 			// camera's forward direction, and its squared distance exceeds 2000 (about 44.7 units,
 			// since 44.7² ≈ 2000). Resetting starter to 0 lets the cycle restart once the object
 			// is made active again.
-			if (!(Vector3.Angle(vector2, ((Component)cam).transform.forward) <= 90f) && !(vector2.sqrMagnitude <= 2000f))
+			if (!(Vector3.Angle(vector2, cam.transform.forward) <= 90f) && !(vector2.sqrMagnitude <= 2000f))
 			{
 				starter = 0;
-				((Component)((Component)this).transform).active = false;
+				transform.active = false;
 			}
 		}
 	}
