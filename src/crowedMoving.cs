@@ -175,13 +175,13 @@ public class crowedMoving : MonoBehaviour
 		}
 		if (ScriptRuntime.EqualityOperator(starter, 2))
 		{
-			Vector3 vector = cam.transform.position;
-			Vector3 vector2 = transform.position - vector;
+			Vector3 camPos = cam.transform.position;
+			Vector3 toPedestrian = transform.position - camPos;
 			// Hide only when both tests pass: the pedestrian is more than 90 degrees off the
 			// camera's forward direction, and its squared distance exceeds 2000 (about 44.7 units,
 			// since 44.7² ≈ 2000). Resetting starter to 0 lets the cycle restart once the object
 			// is made active again.
-			if (!(Vector3.Angle(vector2, cam.transform.forward) <= 90f) && !(vector2.sqrMagnitude <= 2000f))
+			if (!(Vector3.Angle(toPedestrian, cam.transform.forward) <= 90f) && !(toPedestrian.sqrMagnitude <= 2000f))
 			{
 				starter = 0;
 				transform.active = false;
