@@ -32,12 +32,12 @@ public class carMoving : MonoBehaviour {
 
 		Vector3 cur = transform.rotation.eulerAngles;
 		if(new Vector3(Mathf.DeltaAngle(cur.x, targetRot2.x), Mathf.DeltaAngle(cur.y, targetRot2.y), Mathf.DeltaAngle(cur.z, targetRot2.z)).sqrMagnitude > 0.1f && targetRot != -500) {
-				float	value3 = Mathf.LerpAngle( transform.rotation.eulerAngles.y,targetRot, 2*Time.deltaTime ) ;
+				float	newRot = Mathf.LerpAngle( transform.rotation.eulerAngles.y,targetRot, 2*Time.deltaTime ) ;
 				
 				Quaternion angle = transform.rotation ;
 				
 				Vector3 euler = angle.eulerAngles;
-				euler.y = value3;
+				euler.y = newRot;
 
 				angle.eulerAngles = euler;
 
@@ -64,10 +64,10 @@ public class carMoving : MonoBehaviour {
 	}
 
 
-	public  void  setTargetRotation (float value3 ){
+	public  void  setTargetRotation (float rot ){
 		// A new heading is ignored while a turn is still in progress.
 		if(targetRot == -500) {
-						targetRot = value3;
+						targetRot = rot;
 						targetRot2 = new Vector3( transform.rotation.eulerAngles.x, targetRot, transform.rotation.eulerAngles.z );
 				}
 	}
