@@ -12,8 +12,8 @@ public class reachPoint : MonoBehaviour
 	public void  OnTriggerEnter ( Collider other  ){
 
 		if(other.name == "gg" && !(mainController.Levelcom_dontrepeat)) {
-			mainController calling = (mainController)camMain.GetComponent(typeof(mainController));
-			calling.levelComplete();
+			mainController controller = (mainController)camMain.GetComponent(typeof(mainController));
+			controller.levelComplete();
 			mainController.Levelcom_dontrepeat = true;
 		}
 		
