@@ -767,12 +767,10 @@ public class menuScript_ngui : MonoBehaviour
 					
 					
 				
-					float y;
-					float targetX1 = y = 0;
+					float targetX1 = 0;
 				
 				
-					Vector3 f;			
-					Vector3 temp1 = 	f = levels_page.transform.localPosition;
+					Vector3 temp1 = 	levels_page.transform.localPosition;
 					temp1.x = targetX1;
 					levels_page.transform.localPosition = temp1;
 				
@@ -1401,10 +1399,8 @@ public class menuScript_ngui : MonoBehaviour
 	
 	public virtual void levelScroll()
 	{
-		float x1;
-		Vector3 f;
-		Vector3 temp1 = 	f = levels_page.transform.localPosition;
-		temp1.x = x1 = Mathf.MoveTowards(levels_page.transform.localPosition.x , levelScrollTarget , levelScrollSpeed * Time.deltaTime);
+		Vector3 temp1 = 	levels_page.transform.localPosition;
+		temp1.x = Mathf.MoveTowards(levels_page.transform.localPosition.x , levelScrollTarget , levelScrollSpeed * Time.deltaTime);
 		levels_page.transform.localPosition = temp1;
 
 		// The exact float comparison holds because MoveTowards returns the target itself on the
