@@ -751,7 +751,7 @@ public class menuScript_ngui : MonoBehaviour
 				// starts with the first page and matches levelPageNo.
 				case 1:
 					
-					info.setswitchMenu(1);
+					info.setswitchMenu(MAIN_MENU);
 					
 					bg_inner.active = false;
 					
@@ -804,7 +804,7 @@ public class menuScript_ngui : MonoBehaviour
 				case 4:
 					
 					
-					info.setswitchMenu(4);
+					info.setswitchMenu(LEVEL_MENU);
 				
 					//tileAds Method
 				
@@ -846,7 +846,7 @@ public class menuScript_ngui : MonoBehaviour
 				
 				case 7://for tutorial
 					
-					info.setswitchMenu(7);
+					info.setswitchMenu(TUTORIAL_LEVEL);
 				
 					ServerAds.HeaderAdsDisplay((int)x, (int)x, caseType, caseType,true);				
 				
@@ -859,7 +859,7 @@ public class menuScript_ngui : MonoBehaviour
 				
 				case 8://for about page
 					
-					info.setswitchMenu(8);
+					info.setswitchMenu(ABOUT_LEVEL);
 				
 					JalvonixEngineData.addy = (int)(0.1f);				
 					JalvonixEngineData.addx = (int)(Screen.width * 0.155f);
