@@ -112,8 +112,7 @@ public partial class vehicleController_new : MonoBehaviour
         // until setLevel places and enables it.
         for (index = 0; index < totalStopTriggers; ++index)
         {
-            var stopTriggerObject = UnityEngine.Object.Instantiate(stopTriggerPrefab, Vector3.zero, Quaternion.identity);
-            stopTrigger[index] = (GameObject) stopTriggerObject;
+            stopTrigger[index] = (GameObject) UnityEngine.Object.Instantiate(stopTriggerPrefab, Vector3.zero, Quaternion.identity);
             // Names join a prefix and the index, as in "stopTrigger=0" to "stopTrigger=9", so each
             // copy in a pool gets a distinct name.
             stopTrigger[index].transform.name = RuntimeServices.op_Addition("stopTrigger=", index);
@@ -122,8 +121,7 @@ public partial class vehicleController_new : MonoBehaviour
 
         for (index = 0; index < totalTriggers; ++index)
         {
-            var triggerObject = UnityEngine.Object.Instantiate(triggerPrefab, Vector3.zero, Quaternion.identity);
-            trigger[index] = (GameObject) triggerObject;
+            trigger[index] = (GameObject) UnityEngine.Object.Instantiate(triggerPrefab, Vector3.zero, Quaternion.identity);
             trigger[index].transform.name = RuntimeServices.op_Addition("trigger=", index);
             trigger[index].active = false;
         }
@@ -136,27 +134,23 @@ public partial class vehicleController_new : MonoBehaviour
 
             if (colorIndex == 2)
             {
-                var redCarObject = UnityEngine.Object.Instantiate(redCarPrefab, Vector3.zero, Quaternion.identity);
-                staticVeh_car[index] = (GameObject) redCarObject;
+                staticVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(redCarPrefab, Vector3.zero, Quaternion.identity);
             }
             else
             {
                 if (colorIndex == 4)
                 {
-                    var greenCarObject = UnityEngine.Object.Instantiate(greenCarPrefab, Vector3.zero, Quaternion.identity);
-                    staticVeh_car[index] = (GameObject) greenCarObject;
+                    staticVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(greenCarPrefab, Vector3.zero, Quaternion.identity);
                 }
                 else
                 {
                     if (colorIndex == 6)
                     {
-                        var blueCarObject = UnityEngine.Object.Instantiate(blueCarPrefab, Vector3.zero, Quaternion.identity);
-                        staticVeh_car[index] = (GameObject) blueCarObject;
+                        staticVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(blueCarPrefab, Vector3.zero, Quaternion.identity);
                     }
                     else
                     {
-                        var carObject = UnityEngine.Object.Instantiate(carPrefab, Vector3.zero, Quaternion.identity);
-                        staticVeh_car[index] = (GameObject) carObject;
+                        staticVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(carPrefab, Vector3.zero, Quaternion.identity);
                     }
                 }
             }
@@ -170,8 +164,7 @@ public partial class vehicleController_new : MonoBehaviour
 
         for (index = 0; index < totalStaticVeh_policecar; ++index)
         {
-            var policeCarObject = UnityEngine.Object.Instantiate(policeCarPrefab, Vector3.zero, Quaternion.identity);
-            staticVeh_policecar[index] = (GameObject) policeCarObject;
+            staticVeh_policecar[index] = (GameObject) UnityEngine.Object.Instantiate(policeCarPrefab, Vector3.zero, Quaternion.identity);
             staticVeh_policecar[index].transform.name = RuntimeServices.op_Addition("staticVeh_policecar=", index);
             staticVeh_policecar[index].active = false;
         }
@@ -179,16 +172,14 @@ public partial class vehicleController_new : MonoBehaviour
         // The static bus pool is built from the tourist bus prefab.
         for (index = 0; index < totalStaticVeh_bus; ++index)
         {
-            var busObject = UnityEngine.Object.Instantiate(touristBusPrefab, Vector3.zero, Quaternion.identity);
-            staticVeh_bus[index] = (GameObject) busObject;
+            staticVeh_bus[index] = (GameObject) UnityEngine.Object.Instantiate(touristBusPrefab, Vector3.zero, Quaternion.identity);
             staticVeh_bus[index].transform.name = RuntimeServices.op_Addition("staticVeh_bus=", index);
             staticVeh_bus[index].active = false;
         }
 
         for (index = 0; index < totalStaticVeh_van; ++index)
         {
-            var vanObject = UnityEngine.Object.Instantiate(vanPrefab, Vector3.zero, Quaternion.identity);
-            staticVeh_van[index] = (GameObject) vanObject;
+            staticVeh_van[index] = (GameObject) UnityEngine.Object.Instantiate(vanPrefab, Vector3.zero, Quaternion.identity);
             staticVeh_van[index].transform.name = RuntimeServices.op_Addition("staticVeh_van=", index);
             staticVeh_van[index].active = false;
         }
@@ -197,16 +188,14 @@ public partial class vehicleController_new : MonoBehaviour
         // copies are named "movingVeh_bmwcar=".
         for (index = 0; index < totalStaticVeh_bmwcar; ++index)
         {
-            var bmwObject = UnityEngine.Object.Instantiate(bmwPrefab, Vector3.zero, Quaternion.identity);
-            movingVeh_bmwcar[index] = (GameObject) bmwObject;
+            movingVeh_bmwcar[index] = (GameObject) UnityEngine.Object.Instantiate(bmwPrefab, Vector3.zero, Quaternion.identity);
             movingVeh_bmwcar[index].transform.name = RuntimeServices.op_Addition("movingVeh_bmwcar=", index);
             movingVeh_bmwcar[index].active = false;
         }
 
         for (index = 0; index < totalStaticVeh_tourist_bus; ++index)
         {
-            var touristBusObject = UnityEngine.Object.Instantiate(touristBusPrefab, Vector3.zero, Quaternion.identity);
-            movingVeh_tourist_bus[index] = (GameObject) touristBusObject;
+            movingVeh_tourist_bus[index] = (GameObject) UnityEngine.Object.Instantiate(touristBusPrefab, Vector3.zero, Quaternion.identity);
             movingVeh_tourist_bus[index].transform.name = RuntimeServices.op_Addition("movingVeh_tourist_bus=", index);
             movingVeh_tourist_bus[index].active = false;
         }
@@ -223,27 +212,23 @@ public partial class vehicleController_new : MonoBehaviour
 
             if (colorIndex == 2)
             {
-                var redCarObject = UnityEngine.Object.Instantiate(redCarPrefab, Vector3.zero, Quaternion.identity);
-                movingVeh_car[index] = (GameObject) redCarObject;
+                movingVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(redCarPrefab, Vector3.zero, Quaternion.identity);
             }
             else
             {
                 if (colorIndex == 4)
                 {
-                    var greenCarObject = UnityEngine.Object.Instantiate(greenCarPrefab, Vector3.zero, Quaternion.identity);
-                    movingVeh_car[index] = (GameObject) greenCarObject;
+                    movingVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(greenCarPrefab, Vector3.zero, Quaternion.identity);
                 }
                 else
                 {
                     if (colorIndex == 6)
                     {
-                        var blueCarObject = UnityEngine.Object.Instantiate(blueCarPrefab, Vector3.zero, Quaternion.identity);
-                        movingVeh_car[index] = (GameObject) blueCarObject;
+                        movingVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(blueCarPrefab, Vector3.zero, Quaternion.identity);
                     }
                     else
                     {
-                        var carObject = UnityEngine.Object.Instantiate(carPrefab, Vector3.zero, Quaternion.identity);
-                        movingVeh_car[index] = (GameObject) carObject;
+                        movingVeh_car[index] = (GameObject) UnityEngine.Object.Instantiate(carPrefab, Vector3.zero, Quaternion.identity);
                     }
                 }
             }
@@ -255,8 +240,7 @@ public partial class vehicleController_new : MonoBehaviour
 
         for (index = 0; index < totalMovingVeh_policecar; ++index)
         {
-            var policeCarObject = UnityEngine.Object.Instantiate(policeCarPrefab, Vector3.zero, Quaternion.identity);
-            movingVeh_policecar[index] = (GameObject) policeCarObject;
+            movingVeh_policecar[index] = (GameObject) UnityEngine.Object.Instantiate(policeCarPrefab, Vector3.zero, Quaternion.identity);
             movingVeh_policecar[index].transform.name = RuntimeServices.op_Addition("movingVeh_policecar=", index);
             movingVeh_policecar[index].active = false;
         }
@@ -265,16 +249,14 @@ public partial class vehicleController_new : MonoBehaviour
         // "movingVeh_bus=".
         for (index = 0; index < totalMovingVeh_bus; ++index)
         {
-            var bigTruckObject = UnityEngine.Object.Instantiate(bigTruckPrefab, Vector3.zero, Quaternion.identity);
-            movingVeh_bus[index] = (GameObject) bigTruckObject;
+            movingVeh_bus[index] = (GameObject) UnityEngine.Object.Instantiate(bigTruckPrefab, Vector3.zero, Quaternion.identity);
             movingVeh_bus[index].transform.name = RuntimeServices.op_Addition("movingVeh_bus=", index);
             movingVeh_bus[index].active = false;
         }
 
         for (index = 0; index < totalMovingVeh_van; ++index)
         {
-            var vanObject = UnityEngine.Object.Instantiate(vanPrefab, Vector3.zero, Quaternion.identity);
-            movingVeh_van[index] = (GameObject) vanObject;
+            movingVeh_van[index] = (GameObject) UnityEngine.Object.Instantiate(vanPrefab, Vector3.zero, Quaternion.identity);
             movingVeh_van[index].transform.name = RuntimeServices.op_Addition("movingVeh_van=", index);
             movingVeh_van[index].active = false;
         }
