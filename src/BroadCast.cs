@@ -85,9 +85,9 @@ public class BroadCast : MonoBehaviour {
 		src = new string[2];
 		// Only the first image entry is used. Its parts go into index 0 of the lists, which the
 		// window reads back.
-		src = ImgList [0].ToString().Split ('#');
-		imgLink.Add (src[0].ToString());
-		TargetLink.Add (src[1].ToString());
+		src = ImgList [0].Split ('#');
+		imgLink.Add (src[0]);
+		TargetLink.Add (src[1]);
 
 		WWW w_broadcastImg = new WWW( imgLink[0].ToString() );
 		yield return w_broadcastImg;
@@ -105,9 +105,9 @@ public class BroadCast : MonoBehaviour {
 	void Theme2(){
 		src = new string[2];
 		for(int a=0;a<ImgList.Length;a++){		
-			src = ImgList [a].ToString().Split ('#');
-			imgLink.Add (src[0].ToString());
-			TargetLink.Add (src[1].ToString());
+			src = ImgList [a].Split ('#');
+			imgLink.Add (src[0]);
+			TargetLink.Add (src[1]);
 		}
 
 		image = new Texture2D[imgLink.Count];
@@ -172,9 +172,9 @@ public class BroadCast : MonoBehaviour {
 	
 	IEnumerator Theme3(){
 		src = new string[2];
-		src = ImgList [0].ToString().Split ('#');
-		imgLink.Add (src[0].ToString());
-		TargetLink.Add (src[1].ToString());				
+		src = ImgList [0].Split ('#');
+		imgLink.Add (src[0]);
+		TargetLink.Add (src[1]);				
 		WWW w_broadcastImg = new WWW(imgLink[0].ToString());
 		yield return w_broadcastImg;
 		if (w_broadcastImg.error == null && w_broadcastImg.isDone) {
@@ -189,9 +189,9 @@ public class BroadCast : MonoBehaviour {
 	
 	IEnumerator Theme5(){
 		src = new string[2];
-		src = ImgList [0].ToString().Split ('#');
-		imgLink.Add (src[0].ToString());
-		TargetLink.Add (src[1].ToString());
+		src = ImgList [0].Split ('#');
+		imgLink.Add (src[0]);
+		TargetLink.Add (src[1]);
 		WWW w_broadcastImg = new WWW(imgLink[0].ToString());
 		
 		yield return w_broadcastImg;
