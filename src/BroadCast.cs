@@ -42,7 +42,7 @@ public class BroadCast : MonoBehaviour {
 	public static ArrayList TargetLink = new ArrayList();
 	public static bool isImage;
 	private string[] ImgList;
-	public static int j = 0;
+	public static int imageIndex = 0;
 	private Texture2D texTmp;
 	public static bool touchcancel;
 
@@ -116,57 +116,57 @@ public class BroadCast : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Scroll height grows with the number of images past six. For example, sl = 8 gives sa = 2, so
-	/// the limit is 1.15 plus 0.4 of bigtext height scaled by Screen.height/800. Fewer than six
-	/// images give a fixed 0.9.
+	/// Scroll height grows with the number of images past six. For example, imageCount = 8 gives
+	/// extraImages = 2, so the limit is 1.15 plus 0.4 of bigtext height scaled by Screen.height/800.
+	/// Fewer than six images give a fixed 0.9.
 	/// </summary>
-	void setscrollLimit(int sl){
-		int sa = 0;
-		if (sl == 6) {
-			sa = 0;
-		} else if (sl > 6) {
-			sa = sl - 6;
+	void setscrollLimit(int imageCount){
+		int extraImages = 0;
+		if (imageCount == 6) {
+			extraImages = 0;
+		} else if (imageCount > 6) {
+			extraImages = imageCount - 6;
 		}
 
-		if (sl < 6) {
+		if (imageCount < 6) {
 			ScrollLimit = Screen.height * bigtext.height * 0.9f / 800.0f;
-		} else if (sl >= 6) {
-			ScrollLimit = Screen.height * bigtext.height * 1.15f / 800.0f + Screen.height * bigtext.height * 0.2f * sa / 800.0f;
+		} else if (imageCount >= 6) {
+			ScrollLimit = Screen.height * bigtext.height * 1.15f / 800.0f + Screen.height * bigtext.height * 0.2f * extraImages / 800.0f;
 		}
 	}
 
 	public void FetchImage(){
-			// Downloads run one at a time: waitFor_Logo calls back here with j advanced, so
-			// image[j] always lines up with imgLink[j] and TargetLink[j]. An entry of "NA" stops
-			// the chain at that index.
-			if (ImgList.Length != 0 && imgLink[j].ToString() != "NA") {
-				WWW w = new WWW (imgLink[j].ToString());
-				StartCoroutine (waitFor_Logo (w));
+			// Downloads run one at a time: waitFor_Logo calls back here with imageIndex advanced,
+			// so image[imageIndex] always lines up with imgLink[imageIndex] and
+			// TargetLink[imageIndex]. An entry of "NA" stops the chain at that index.
+			if (ImgList.Length != 0 && imgLink[imageIndex].ToString() != "NA") {
+				WWW w_broadcastImg = new WWW (imgLink[imageIndex].ToString());
+				StartCoroutine (waitFor_Logo (w_broadcastImg));
 			}
 	}
 	
-	public IEnumerator waitFor_Logo(WWW w){
-		yield return w;
-		if (w.error == null && w.isDone) {
+	public IEnumerator waitFor_Logo(WWW w_broadcastImg){
+		yield return w_broadcastImg;
+		if (w_broadcastImg.error == null && w_broadcastImg.isDone) {
 			texTmp = new Texture2D (200, 200, TextureFormat.RGB24, false);			
-			w.LoadImageIntoTexture (texTmp);
-			image [j] = texTmp;
+			w_broadcastImg.LoadImageIntoTexture (texTmp);
+			image [imageIndex] = texTmp;
 			commTex = texTmp;
 			texTmp = null;
-			// j is a static field, set back to 0 in Update when a new broadcast is read. Only the
-			// first failed download stops the chain, and isImage stays false.
-			if (j < imgLink.Count - 1) {
-				j++;
+			// imageIndex is a static field, set back to 0 in Update when a new broadcast is read.
+			// Only the first failed download stops the chain, and isImage stays false.
+			if (imageIndex < imgLink.Count - 1) {
+				imageIndex++;
 				FetchImage ();
 			}
 			// This runs after the increment above, so it is true once the last index has loaded.
-			// With a single image, j stays 0 and this is true right away.
-			if(j == imgLink.Count - 1)
+			// With a single image, imageIndex stays 0 and this is true right away.
+			if(imageIndex == imgLink.Count - 1)
 				{
 				isImage = true;
 				}
 		} else {
-			Debug.LogError (w.error);
+			Debug.LogError (w_broadcastImg.error);
 		}
 	}
 	
@@ -267,7 +267,7 @@ public class BroadCast : MonoBehaviour {
 			isxmlchk=false;
 			imgLink.Clear();
 			TargetLink.Clear();
-			j = 0;
+			imageIndex = 0;
 			// Type "4" starts no loader because it shows only text and a button. Any other value
 			// leaves nothing to draw.
 			switch(broadcastType){
