@@ -245,44 +245,44 @@ public class FeedbackScript : MonoBehaviour
             {
                 if (FeedbackMsg != string.Empty)
                 {
-                    if (FeedbackMsg.ToString().Equals("123"))
+                    if (FeedbackMsg.Equals("123"))
                     {
                         ispassPromp = true;
                     }
-                    else if (FeedbackMsg.ToString().Equals("*#15#*"))
+                    else if (FeedbackMsg.Equals("*#15#*"))
                     {
                         FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                         script1.enabled = false;
                         MasterLinkData script2 = (MasterLinkData)this.GetComponent("MasterLinkData");
                         script2.enabled = true;
                     }
-                    else if (FeedbackMsg.ToString().Equals("*#10#*"))
+                    else if (FeedbackMsg.Equals("*#10#*"))
                     {
                         FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                         script1.enabled = false;
                         ShowShareAndFlurryId script2 = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
                         script2.enabled = true;
                     }
-                    else if (FeedbackMsg.ToString().Equals("*#20#*"))
+                    else if (FeedbackMsg.Equals("*#20#*"))
                     {
                         FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                         script1.enabled = false;
                         ShowFlurryLogEvent script2 = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
                         script2.enabled = true;
                     }
-                    else if (FeedbackMsg.ToString().Equals("*#25#*"))
+                    else if (FeedbackMsg.Equals("*#25#*"))
                     {
                         FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                         script1.enabled = false;
                         AllEngineLink script2 = (AllEngineLink)this.GetComponent("AllEngineLink");
                         script2.enabled = true;
                     }
-                    else if (FeedbackMsg.ToString().Equals("aa98##"))
+                    else if (FeedbackMsg.Equals("aa98##"))
                     {
                         ServerAds.ACTIVE_CODE = "ACTIVE";
                         clearField();
                     }
-                    else if (FeedbackMsg.ToString().Equals("dd98##"))
+                    else if (FeedbackMsg.Equals("dd98##"))
                     {
                         ServerAds.ACTIVE_CODE = "DEACTIVE";
                         clearField();
@@ -305,45 +305,45 @@ public class FeedbackScript : MonoBehaviour
         }
         else
         {
-            if (FeedbackMsg.ToString().Equals("123"))
+            if (FeedbackMsg.Equals("123"))
             {
 
                 ispassPromp = true;
             }
-            else if (FeedbackMsg.ToString().Equals("*#15#*"))
+            else if (FeedbackMsg.Equals("*#15#*"))
             {
                 FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                 script1.enabled = false;
                 MasterLinkData script2 = (MasterLinkData)this.GetComponent("MasterLinkData");
                 script2.enabled = true;
             }
-            else if (FeedbackMsg.ToString().Equals("*#10#*"))
+            else if (FeedbackMsg.Equals("*#10#*"))
             {
                 FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                 script1.enabled = false;
                ShowShareAndFlurryId script2 = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
                 script2.enabled = true;
             }
-            else if (FeedbackMsg.ToString().Equals("*#20#*"))
+            else if (FeedbackMsg.Equals("*#20#*"))
             {
                 FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                 script1.enabled = false;
                ShowFlurryLogEvent script2 = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
                 script2.enabled = true;
             }
-            else if (FeedbackMsg.ToString().Equals("*#25#*"))
+            else if (FeedbackMsg.Equals("*#25#*"))
             {
                 FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
                 script1.enabled = false;
                 AllEngineLink script2 =(AllEngineLink)this.GetComponent("AllEngineLink");
                 script2.enabled = true;
             }
-            else if (FeedbackMsg.ToString().Equals("aa98##"))
+            else if (FeedbackMsg.Equals("aa98##"))
             {
                 ServerAds.ACTIVE_CODE = "ACTIVE";
                 clearField();
             }
-            else if (FeedbackMsg.ToString().Equals("dd98##"))
+            else if (FeedbackMsg.Equals("dd98##"))
             {
                 ServerAds.ACTIVE_CODE = "DEACTIVE";
                 clearField();
