@@ -40,7 +40,7 @@ public class FeedbackScript : MonoBehaviour
     int defaultEntryNumber = 0;
     int dropdownListHash = "DropdownList".GetHashCode();
 	
-    GUIContent[] listColours = new GUIContent[3];
+    GUIContent[] listSubjects = new GUIContent[3];
     GUIContent Feedbackcontent;
     string DropDown_sub;
 
@@ -140,9 +140,9 @@ public class FeedbackScript : MonoBehaviour
         poweredBy = Resources.Load("Engine/Prompts/power-by") as Texture;
         close = Resources.Load("Engine/Prompts/close") as Texture;
         guiskin2 = Resources.Load("Engine/customskin")as GUISkin;
-        listColours[0] = new GUIContent("Suggest a Feature ");
-        listColours[1] = new GUIContent("Report a Problem");
-        listColours[2] = new GUIContent("Post an Enquiry");
+        listSubjects[0] = new GUIContent("Suggest a Feature ");
+        listSubjects[1] = new GUIContent("Report a Problem");
+        listSubjects[2] = new GUIContent("Post an Enquiry");
         customcolor = new Color(0.2901961f, 0.2901961f, 0.2901961f, 1);
         generalListStyle.padding.left = generalListStyle.padding.right = generalListStyle.padding.top = generalListStyle.padding.bottom = 16;
         generalListStyle.normal.textColor = customcolor; 
@@ -202,7 +202,7 @@ public class FeedbackScript : MonoBehaviour
           
 		}
         List(new Rect(Screen.width * 252 / sw, Screen.height * 145 / sh, Screen.width * email.width / sw, Screen.height * 60 / sh),
-                              showList, listEntry, new GUIContent(listColours[listEntrySelected].text), listColours,
+                              showList, listEntry, new GUIContent(listSubjects[listEntrySelected].text), listSubjects,
                               "button", "box", generalListStyle);
 
         GUI.Button(new Rect(Screen.width * 252  / sw, Screen.height * 145 / sh, Screen.width * email.width / sw, Screen.height * email.height / sh), Feedbackcontent, guiskin2.customStyles[19]);
@@ -240,8 +240,8 @@ public class FeedbackScript : MonoBehaviour
         if (FeedbackEmail != string.Empty)
         {
 
-            bool email = IsValidEmail(FeedbackEmail);
-            if (email && FeedbackMsg.Length >= 0)
+            bool emailValid = IsValidEmail(FeedbackEmail);
+            if (emailValid && FeedbackMsg.Length >= 0)
             {
                 if (FeedbackMsg != string.Empty)
                 {
@@ -251,31 +251,31 @@ public class FeedbackScript : MonoBehaviour
                     }
                     else if (FeedbackMsg.Equals("*#15#*"))
                     {
-                        FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                        script1.enabled = false;
-                        MasterLinkData script2 = (MasterLinkData)this.GetComponent("MasterLinkData");
-                        script2.enabled = true;
+                        FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                        feedback.enabled = false;
+                        MasterLinkData masterLinkData = (MasterLinkData)this.GetComponent("MasterLinkData");
+                        masterLinkData.enabled = true;
                     }
                     else if (FeedbackMsg.Equals("*#10#*"))
                     {
-                        FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                        script1.enabled = false;
-                        ShowShareAndFlurryId script2 = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
-                        script2.enabled = true;
+                        FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                        feedback.enabled = false;
+                        ShowShareAndFlurryId shareAndFlurryId = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
+                        shareAndFlurryId.enabled = true;
                     }
                     else if (FeedbackMsg.Equals("*#20#*"))
                     {
-                        FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                        script1.enabled = false;
-                        ShowFlurryLogEvent script2 = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
-                        script2.enabled = true;
+                        FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                        feedback.enabled = false;
+                        ShowFlurryLogEvent flurryLogEvent = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
+                        flurryLogEvent.enabled = true;
                     }
                     else if (FeedbackMsg.Equals("*#25#*"))
                     {
-                        FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                        script1.enabled = false;
-                        AllEngineLink script2 = (AllEngineLink)this.GetComponent("AllEngineLink");
-                        script2.enabled = true;
+                        FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                        feedback.enabled = false;
+                        AllEngineLink engineLink = (AllEngineLink)this.GetComponent("AllEngineLink");
+                        engineLink.enabled = true;
                     }
                     else if (FeedbackMsg.Equals("aa98##"))
                     {
@@ -312,31 +312,31 @@ public class FeedbackScript : MonoBehaviour
             }
             else if (FeedbackMsg.Equals("*#15#*"))
             {
-                FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                script1.enabled = false;
-                MasterLinkData script2 = (MasterLinkData)this.GetComponent("MasterLinkData");
-                script2.enabled = true;
+                FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                feedback.enabled = false;
+                MasterLinkData masterLinkData = (MasterLinkData)this.GetComponent("MasterLinkData");
+                masterLinkData.enabled = true;
             }
             else if (FeedbackMsg.Equals("*#10#*"))
             {
-                FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                script1.enabled = false;
-               ShowShareAndFlurryId script2 = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
-                script2.enabled = true;
+                FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                feedback.enabled = false;
+               ShowShareAndFlurryId shareAndFlurryId = (ShowShareAndFlurryId)this.GetComponent("ShowShareAndFlurryId");
+                shareAndFlurryId.enabled = true;
             }
             else if (FeedbackMsg.Equals("*#20#*"))
             {
-                FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                script1.enabled = false;
-               ShowFlurryLogEvent script2 = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
-                script2.enabled = true;
+                FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                feedback.enabled = false;
+               ShowFlurryLogEvent flurryLogEvent = (ShowFlurryLogEvent)this.GetComponent("ShowFlurryLogEvent");
+                flurryLogEvent.enabled = true;
             }
             else if (FeedbackMsg.Equals("*#25#*"))
             {
-                FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                script1.enabled = false;
-                AllEngineLink script2 =(AllEngineLink)this.GetComponent("AllEngineLink");
-                script2.enabled = true;
+                FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                feedback.enabled = false;
+                AllEngineLink engineLink =(AllEngineLink)this.GetComponent("AllEngineLink");
+                engineLink.enabled = true;
             }
             else if (FeedbackMsg.Equals("aa98##"))
             {
@@ -459,10 +459,10 @@ public class FeedbackScript : MonoBehaviour
         {
             if (www.text == "1")
             {
-                FeedbackScript script1 = (FeedbackScript)this.GetComponent("FeedbackScript");
-                script1.enabled = false;
-               TestingModule script2 = (TestingModule)this.GetComponent("TestingModule");
-                script2.enabled = true;
+                FeedbackScript feedback = (FeedbackScript)this.GetComponent("FeedbackScript");
+                feedback.enabled = false;
+               TestingModule testingModule = (TestingModule)this.GetComponent("TestingModule");
+                testingModule.enabled = true;
             }
             else
             {
