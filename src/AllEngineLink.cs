@@ -51,9 +51,9 @@ public class AllEngineLink : MonoBehaviour {
             FeedbackScript fs;
             fs = (FeedbackScript)GetComponent("FeedbackScript");
             fs.enabled = true;
-            AllEngineLink ar;
-            ar = (AllEngineLink)GetComponent("AllEngineLink");
-            ar.enabled = false;
+            AllEngineLink engineLink;
+            engineLink = (AllEngineLink)GetComponent("AllEngineLink");
+            engineLink.enabled = false;
         }
 
         // Styles 27 and 28 get their fonts reassigned every frame, so a font picked in

@@ -56,8 +56,8 @@ public class ShowFlurryLogEvent : MonoBehaviour {
 			feedback.enabled = true;
 			
 			
-			ShowFlurryLogEvent cs_Script = (ShowFlurryLogEvent)GetComponent("ShowFlurryLogEvent");
-			cs_Script.enabled = false;
+			ShowFlurryLogEvent flurryLogEvent = (ShowFlurryLogEvent)GetComponent("ShowFlurryLogEvent");
+			flurryLogEvent.enabled = false;
 		}
 
         GUI.Box(new Rect(0, 0, Screen.width, Screen.height), string.Empty, bgStyle);

@@ -56,8 +56,8 @@ public class ShowShareAndFlurryId : MonoBehaviour {
 			feedback.enabled = true;
 			
 			
-			ShowShareAndFlurryId cs_Script = (ShowShareAndFlurryId)GetComponent("ShowShareAndFlurryId");
-			cs_Script.enabled = false;
+			ShowShareAndFlurryId shareAndFlurryId = (ShowShareAndFlurryId)GetComponent("ShowShareAndFlurryId");
+			shareAndFlurryId.enabled = false;
 		}
 
         GUI.Box(new Rect(0, 0, Screen.width, Screen.height), string.Empty, bgStyle);

@@ -105,8 +105,8 @@ public class TestingModule : MonoBehaviour {
 			feedback.enabled = true;
 			
 			
-			TestingModule cs_Script = (TestingModule)GetComponent("TestingModule");
-			cs_Script.enabled = false;
+			TestingModule testingModule = (TestingModule)GetComponent("TestingModule");
+			testingModule.enabled = false;
 		}
 
         GUI.Box(new Rect(0, 0, Screen.width, Screen.height), string.Empty, bgStyle);
