@@ -1375,14 +1375,14 @@ public IEnumerator waitforMasterDetails()
 							for(int index = 0;index< WaitTimerStr.Length;index++)
 							{
 								string[] split= new string[2];
-								split=WaitTimerStr[index].ToString().Split(':');
+								split=WaitTimerStr[index].Split(':');
 								if(split[1]!=string.Empty&&split[1]!="0"&&split[1]!="NA")
 								{
-									WaitTimer.Add(split[1].ToString());
+									WaitTimer.Add(split[1]);
 								}
 								if(split[0]!=string.Empty&&split[0]!="0"&&split[0]!="NA")
 								{
-									WaitTimer.Add(split[0].ToString());
+									WaitTimer.Add(split[0]);
 								}
 							}
 							WaitSeconds= Convert.ToInt32(WaitTimer[k_timer].ToString());
@@ -1409,22 +1409,22 @@ public IEnumerator waitforMasterDetails()
 							Full_broadcastdata = item.InnerText;
 							string[] split= new string[3];
 							split=Full_broadcastdata.Split('@');
-							broadcastStatus=split[0].ToString();
-							if(split[1].ToString()==string.Empty||split[1].ToString()=="NA")
+							broadcastStatus=split[0];
+							if(split[1]==string.Empty||split[1]=="NA")
 							{
 								broadcastCounter=0;
 							}
 							else
 							{
-							broadcastCounter=Convert.ToInt32(split[1].ToString());
+							broadcastCounter=Convert.ToInt32(split[1]);
 							}
-							if(split[2].ToString()==string.Empty||split[2].ToString()=="NA")
+							if(split[2]==string.Empty||split[2]=="NA")
 							{
 								broadcastTime=0;
 							}
 							else
 							{
-							broadcastTime=Convert.ToInt32(split[2].ToString());
+							broadcastTime=Convert.ToInt32(split[2]);
 							}
 						}
 					}
