@@ -337,12 +337,12 @@ public class JalvonixEngineData : MonoBehaviour
 	public static System.Collections.ArrayList Arr_FullLevelFailedCounter ;
 	public static System.Collections.ArrayList Arr_RectLevelSuccessCounter ;
 	public static System.Collections.ArrayList Arr_RectLevelFailedCounter ;
-	public static string res1;
-	public static string res2;
-	public static string res3;
-	public static string res4;
-	public static string res5;
-	public static string res6;
+	public static string bannerHeaderRes;
+	public static string bannerFooterRes;
+	public static string fullCounterRes;
+	public static string rectCounterRes;
+	public static string broadcastCounterRes;
+	public static string waitTimerCounterRes;
 	public static string waittimercycle;
 	public static string SDKRes;
 	
@@ -1437,19 +1437,19 @@ public IEnumerator waitforMasterDetails()
 						if(item.InnerText!="NA" && item.InnerText!=string.Empty)
 						{
 							SDKRes = item.InnerText;
-							LitJson.JsonData elem1 = LitJson.JsonMapper.ToObject(SDKRes);
-							res1 = LitJson.JsonMapper.ToJson(elem1[0]);
-							res2 = LitJson.JsonMapper.ToJson(elem1[1]);
-							res3 = LitJson.JsonMapper.ToJson(elem1[2]);
-							res4 = LitJson.JsonMapper.ToJson(elem1[3]);
-							res5 = LitJson.JsonMapper.ToJson(elem1[4]);
-							res6 = LitJson.JsonMapper.ToJson(elem1[5]);
+							LitJson.JsonData sdkSections = LitJson.JsonMapper.ToObject(SDKRes);
+							bannerHeaderRes = LitJson.JsonMapper.ToJson(sdkSections[0]);
+							bannerFooterRes = LitJson.JsonMapper.ToJson(sdkSections[1]);
+							fullCounterRes = LitJson.JsonMapper.ToJson(sdkSections[2]);
+							rectCounterRes = LitJson.JsonMapper.ToJson(sdkSections[3]);
+							broadcastCounterRes = LitJson.JsonMapper.ToJson(sdkSections[4]);
+							waitTimerCounterRes = LitJson.JsonMapper.ToJson(sdkSections[5]);
 							
-							LitJson.JsonData SDKData = LitJson.JsonMapper.ToObject(res1);
+							LitJson.JsonData SDKData = LitJson.JsonMapper.ToObject(bannerHeaderRes);
 							string FullJson = LitJson.JsonMapper.ToJson(SDKData[0]);
 							LitJson.JsonData ProviderId = LitJson.JsonMapper.ToObject(FullJson);
 							
-							LitJson.JsonData intcounter = LitJson.JsonMapper.ToObject(res3);
+							LitJson.JsonData intcounter = LitJson.JsonMapper.ToObject(fullCounterRes);
 							
 							Arr_FullNavigationCounter=new System.Collections.ArrayList();
 							if(intcounter[0].ToString()!=string.Empty&&intcounter[0].ToString()!="NA")
@@ -1505,7 +1505,7 @@ public IEnumerator waitforMasterDetails()
 							FullAds_LevelFailedStart = int.Parse(intcounter[5].ToString());
 							}
 							
-							LitJson.JsonData rectcounter = LitJson.JsonMapper.ToObject(res4);
+							LitJson.JsonData rectcounter = LitJson.JsonMapper.ToObject(rectCounterRes);
 							Arr_RectNavigationCounter=new System.Collections.ArrayList();
 							if(rectcounter[0].ToString()!=string.Empty&&rectcounter[0].ToString()!="NA")
 							{
@@ -1557,32 +1557,32 @@ public IEnumerator waitforMasterDetails()
 							}
 
 
-							LitJson.JsonData extracounter = LitJson.JsonMapper.ToObject(res5);
-							LitJson.JsonData quickprompt = LitJson.JsonMapper.ToObject(res6);
+							LitJson.JsonData broadcastcounter = LitJson.JsonMapper.ToObject(broadcastCounterRes);
+							LitJson.JsonData waittimercounter = LitJson.JsonMapper.ToObject(waitTimerCounterRes);
 							Arr_broadcastCounter=new System.Collections.ArrayList();
-							if(extracounter[0].ToString()!=string.Empty&&extracounter[0].ToString()!="NA")
+							if(broadcastcounter[0].ToString()!=string.Empty&&broadcastcounter[0].ToString()!="NA")
 							{
-								string RectlevelfailedCounts = LitJson.JsonMapper.ToJson(extracounter[0]);
-								RectlevelfailedCounts=RectlevelfailedCounts.Replace("\""," ");
+								string BroadcastCounts = LitJson.JsonMapper.ToJson(broadcastcounter[0]);
+								BroadcastCounts=BroadcastCounts.Replace("\""," ");
 								
-								string[] CounterArr5 = RectlevelfailedCounts.Split (',');
-								for(byte i=0;i<CounterArr5.Length;i++)
+								string[] BroadcastCounterArr = BroadcastCounts.Split (',');
+								for(byte i=0;i<BroadcastCounterArr.Length;i++)
 								{
-									Arr_broadcastCounter.Add(CounterArr5[i]);
+									Arr_broadcastCounter.Add(BroadcastCounterArr[i]);
 								}
 							}
 							broadcastTime = Arr_broadcastCounter.Count;
 							
 							Arr_WaitTimer_Counter=new System.Collections.ArrayList();
-							if(quickprompt[0].ToString()!=string.Empty&&quickprompt[0].ToString()!="NA")
+							if(waittimercounter[0].ToString()!=string.Empty&&waittimercounter[0].ToString()!="NA")
 							{
-								string RectlevelfailedCounts = LitJson.JsonMapper.ToJson(quickprompt[0]);
-								RectlevelfailedCounts=RectlevelfailedCounts.Replace("\""," ");
+								string WaitTimerCounts = LitJson.JsonMapper.ToJson(waittimercounter[0]);
+								WaitTimerCounts=WaitTimerCounts.Replace("\""," ");
 								
-								string[] CounterArr5 = RectlevelfailedCounts.Split (',');
-								for(byte i=0;i<CounterArr5.Length;i++)
+								string[] WaitTimerCounterArr = WaitTimerCounts.Split (',');
+								for(byte i=0;i<WaitTimerCounterArr.Length;i++)
 								{
-									Arr_WaitTimer_Counter.Add(CounterArr5[i]);
+									Arr_WaitTimer_Counter.Add(WaitTimerCounterArr[i]);
 								}
 							}
 						}

@@ -200,7 +200,7 @@ public class MasterLinkData : MonoBehaviour {
 		
 		// Two values are joined with three spaces. The trailing "" turns a non-string value into
 		// text.
-		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height*890/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.broadcastStatus+"   "+JalvonixEngineData.res5+"",lblskin.customStyles[28]);
+		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height*890/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.broadcastStatus+"   "+JalvonixEngineData.broadcastCounterRes+"",lblskin.customStyles[28]);
 		
 		
 		GUI.Label(new Rect(Screen.width*50/ 800f,Screen.height*1010/480f, Screen.width*200/800f, Screen.height*50/480f),"Wait Timer Enable/Disable",lblskin.customStyles[28]);
@@ -223,7 +223,7 @@ public class MasterLinkData : MonoBehaviour {
 		
 		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height*1060/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.waittimer_daystart,lblskin.customStyles[28]);
 		
-		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height *1110/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.res6,lblskin.customStyles[28]);
+		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height *1110/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.waitTimerCounterRes,lblskin.customStyles[28]);
 		
 		// Numeric fields are concatenated with "" so that GUI.Label receives a string.
 		GUI.Label(new Rect(Screen.width * 350 / 800f,Screen.height* 1160/480f, Screen.width * 350 / 800f, Screen.height * 50 / 480f),JalvonixEngineData.WaitTimer_Daycount+"",lblskin.customStyles[28]);
@@ -351,7 +351,7 @@ public class MasterLinkData : MonoBehaviour {
 
 		// This label is 150 units tall instead of 50 because it holds four lines split by "\n". It
 		// ends at 3260, which stays clear of the Version heading at 3650.
-		GUI.Label(new Rect(Screen.width*350/ 800f,Screen.height*3110/480f, Screen.width*430/800f, Screen.height*150/480f),"BH :"+JalvonixEngineData.res1+"\nBF :"+JalvonixEngineData.res2+"\nFULL :"+JalvonixEngineData.res3+"\nRECT :"+JalvonixEngineData.res4+"",lblskin.customStyles[28]);
+		GUI.Label(new Rect(Screen.width*350/ 800f,Screen.height*3110/480f, Screen.width*430/800f, Screen.height*150/480f),"BH :"+JalvonixEngineData.bannerHeaderRes+"\nBF :"+JalvonixEngineData.bannerFooterRes+"\nFULL :"+JalvonixEngineData.fullCounterRes+"\nRECT :"+JalvonixEngineData.rectCounterRes+"",lblskin.customStyles[28]);
 
 		GUI.Label(new Rect(Screen.width*50/ 800f,Screen.height*3700/480f, Screen.width*200/800f, Screen.height*50/480f),"Application Version",lblskin.customStyles[28]);
 		
