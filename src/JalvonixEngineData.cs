@@ -713,22 +713,22 @@ public class JalvonixEngineData : MonoBehaviour
 	
 	private void Find_UserAgent()
 	{
-		done = webViewObject.GetUserAgent1();
+		firstUserAgent = webViewObject.GetUserAgent1();
 		
-		done1= webViewObject.StartTimer();
+		timerResult= webViewObject.StartTimer();
 		
-		done2 = webViewObject.GetUserAgent1();
+		fetchedUserAgent = webViewObject.GetUserAgent1();
 		StartCoroutine("WaitforUserAgent");
-		if(done2!="not assigned")
+		if(fetchedUserAgent!="not assigned")
 		{
-			UserAgent=done2;
+			UserAgent=fetchedUserAgent;
 		}
 	}
 	
 	IEnumerator WaitforUserAgent()
 	{
 		yield return new WaitForSeconds(.2f);
-		if(done2=="not assigned")
+		if(fetchedUserAgent=="not assigned")
 		{
 			StopCoroutine("WaitforUserAgent");
 			getuseragent();
@@ -741,10 +741,10 @@ public class JalvonixEngineData : MonoBehaviour
 	}
 	private void getuseragent()
 	{
-		done2 = webViewObject.GetUserAgent1();
-		if(done2!="not assigned")
+		fetchedUserAgent = webViewObject.GetUserAgent1();
+		if(fetchedUserAgent!="not assigned")
 		{
-			UserAgent=done2;
+			UserAgent=fetchedUserAgent;
 		}
 		PlayerPrefs.SetString("user_Agent",UserAgent);
 	}
@@ -2299,7 +2299,7 @@ public IEnumerator waitforMasterDetails()
 		if(PlayerPrefs.GetInt("FULLNAVIGATION_CALL") == 0)
 		{
 			PlayerPrefs.SetInt("FULLNAVIGATION_CALL",1);
-			if(FullAds_Time!=0 && temp_FullAds_Time <=(FullAds_Time-1) && temp_FullAds_Counter == (FullAds_Counter-tmpcnt) && FullAds_Counter !=0 && temp_FullAds_Counter != 0 && showFullAds==1)
+			if(FullAds_Time!=0 && temp_FullAds_Time <=(FullAds_Time-1) && temp_FullAds_Counter == (FullAds_Counter-tmpfullnavigationcnt) && FullAds_Counter !=0 && temp_FullAds_Counter != 0 && showFullAds==1)
 			{
 				
 				GetFullIntAds();
@@ -2321,7 +2321,7 @@ public IEnumerator waitforMasterDetails()
 		if(PlayerPrefs.GetInt("RECTNAVIGATION_CALL") == 0)
 		{
 			PlayerPrefs.SetInt("RECTNAVIGATION_CALL",1);
-			if(RectAds_Time!=0 && temp_RectAds_Time <= (RectAds_Time-1) && temp_RectAds_Counter == (RectAds_Counter-tmpcnt1) && RectAds_Counter !=0 && temp_RectAds_Counter != 0 && showRectAds ==1)
+			if(RectAds_Time!=0 && temp_RectAds_Time <= (RectAds_Time-1) && temp_RectAds_Counter == (RectAds_Counter-tmpRectnavigationcnt) && RectAds_Counter !=0 && temp_RectAds_Counter != 0 && showRectAds ==1)
 			{
 				
 				GetFullRectAds();
@@ -3333,9 +3333,9 @@ public IEnumerator waitforMasterDetails()
 	
 	// View cycle
 	
-	String done= string.Empty;
-	String done1= string.Empty;
-	String done2= string.Empty;
+	String firstUserAgent= string.Empty;
+	String timerResult= string.Empty;
+	String fetchedUserAgent= string.Empty;
 	private string RegistrationRes;
 
 	public void promptstart()
@@ -3514,7 +3514,7 @@ public IEnumerator waitforMasterDetails()
 
 	public static int wait_index=0;public static int broadcast_index=0;public static int FullNavigation_index=0;public static int RectNavigation_index=0;
 	public static int FullLevelsuccess_index=0;public static int RectLevelsuccess_index=0;public static int FullLevelfailed_index=0;
-	public static int RectLevelfailed_index=0;public static int tmpcnt=0;public static int tmpcnt1=0;public static int tmpcnt2=0;
+	public static int RectLevelfailed_index=0;public static int tmpfullnavigationcnt=0;public static int tmpRectnavigationcnt=0;public static int tmpcnt2=0;
 	public static int tmpcnt3=0;public static int tmpfullsuccesscnt=0;public static int tmpfullfailedcnt=0;public static int tmpRectsuccesscnt=0;
 	public static int tmpRectfailedcnt=0;
 	
@@ -3597,18 +3597,18 @@ public IEnumerator waitforMasterDetails()
 				
 				if(FullAds_Counter > 1)
 				{
-					tmpcnt = 1;
+					tmpfullnavigationcnt = 1;
 				}
 				else
 				{
-					tmpcnt = 0;
+					tmpfullnavigationcnt = 0;
 					
 				}
 				
 				// --- Fullads  ---
 				if(temp_FullAds_Counter != 0 && FullAds_Counter != 0)
 				{
-					if(tmpcnt >0 && temp_FullAds_Counter == (FullAds_Counter-tmpcnt))
+					if(tmpfullnavigationcnt >0 && temp_FullAds_Counter == (FullAds_Counter-tmpfullnavigationcnt))
 					{
 						PlayerPrefs.SetInt("FULLNAVIGATION_CALL",0);
 					
@@ -3635,17 +3635,17 @@ public IEnumerator waitforMasterDetails()
 				
 				if(RectAds_Counter > 1)
 				{
-					tmpcnt1 = 1;
+					tmpRectnavigationcnt = 1;
 				}
 				else
 				{
-					tmpcnt1 = 0;
+					tmpRectnavigationcnt = 0;
 					
 				}
 				// --- Rect Ads ---
 				if(temp_RectAds_Counter != 0 && RectAds_Counter != 0)
 				{
-					if(tmpcnt1 > 0 && temp_RectAds_Counter == (RectAds_Counter-tmpcnt1))
+					if(tmpRectnavigationcnt > 0 && temp_RectAds_Counter == (RectAds_Counter-tmpRectnavigationcnt))
 					{
 						PlayerPrefs.SetInt("RECTNAVIGATION_CALL",0);
 						
