@@ -569,10 +569,10 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue[k].ToString();
+			string ss = GetStringValue[k];
 			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 			
-			tPkjId = strArrSplit[1].ToString();
+			tPkjId = strArrSplit[1];
 			
 			#if UNITY_ANDROID
 			
@@ -582,10 +582,10 @@ public class TileAds : MonoBehaviour
 			if (bPkjId == false)//not exit in phone
 			{
 				
-				tName = strArrSplit[0].ToString();
-				tPkjId = strArrSplit[1].ToString();
-				tLink = strArrSplit[2].ToString();
-				tHtml = strArrSplit[3].ToString();
+				tName = strArrSplit[0];
+				tPkjId = strArrSplit[1];
+				tLink = strArrSplit[2];
+				tHtml = strArrSplit[3];
 
 				StartCoroutine(LoadGridTileAdsTextureFromFile());
 				bShown = true;
@@ -616,11 +616,11 @@ public class TileAds : MonoBehaviour
 					GetStringValue = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue[k].ToString();
+					ss = GetStringValue[k];
 					
 					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 					
-					tPkjId = strArrSplit[1].ToString();
+					tPkjId = strArrSplit[1];
 					
 					
 					#if UNITY_ANDROID
@@ -640,9 +640,9 @@ public class TileAds : MonoBehaviour
 				
 				if (!bAllInstalled)
 				{
-					tName = strArrSplit[0].ToString();
-					tLink = strArrSplit[2].ToString();
-					tHtml = strArrSplit[3].ToString();
+					tName = strArrSplit[0];
+					tLink = strArrSplit[2];
+					tHtml = strArrSplit[3];
 				
 			
 					StartCoroutine(LoadGridTileAdsTextureFromFile());
@@ -691,10 +691,10 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue1 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue1[k1].ToString();
+			string ss = GetStringValue1[k1];
 			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 			
-			tPkjId1 = strArrSplit[1].ToString();
+			tPkjId1 = strArrSplit[1];
 			
 			#if UNITY_ANDROID
 			
@@ -704,10 +704,10 @@ public class TileAds : MonoBehaviour
 			if (bPkjId1 == false)//not exit in phone
 			{
 				
-				tName1 = strArrSplit[0].ToString();
-				tPkjId1 = strArrSplit[1].ToString();
-				tLink1 = strArrSplit[2].ToString();
-				tHtml1 = strArrSplit[3].ToString();
+				tName1 = strArrSplit[0];
+				tPkjId1 = strArrSplit[1];
+				tLink1 = strArrSplit[2];
+				tHtml1 = strArrSplit[3];
 				
 				StartCoroutine(LoadGridTileAdsTextureFromFile_1());
 				bShown = true;
@@ -738,11 +738,11 @@ public class TileAds : MonoBehaviour
 					GetStringValue1 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue1[k1].ToString();
+					ss = GetStringValue1[k1];
 					
 					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 					
-					tPkjId1 = strArrSplit[1].ToString();
+					tPkjId1 = strArrSplit[1];
 					
 					
 					#if UNITY_ANDROID
@@ -763,9 +763,9 @@ public class TileAds : MonoBehaviour
 				
 				if (!bAllInstalled)
 				{
-					tName1 = strArrSplit[0].ToString();
-					tLink1 = strArrSplit[2].ToString();
-					tHtml1 = strArrSplit[3].ToString();
+					tName1 = strArrSplit[0];
+					tLink1 = strArrSplit[2];
+					tHtml1 = strArrSplit[3];
 				
 				
 					StartCoroutine(LoadGridTileAdsTextureFromFile_1());
@@ -813,10 +813,10 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue2[k2].ToString();
+			string ss = GetStringValue2[k2];
 			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 			
-			tPkjId2 = strArrSplit[1].ToString();
+			tPkjId2 = strArrSplit[1];
 			
 			#if UNITY_ANDROID
 			
@@ -826,10 +826,10 @@ public class TileAds : MonoBehaviour
 			if (bPkjId2 == false)//not exit in phone
 			{
 				
-				tName2 = strArrSplit[0].ToString();
-				tPkjId2 = strArrSplit[1].ToString();
-				tLink2 = strArrSplit[2].ToString();
-				tHtml2 = strArrSplit[3].ToString();
+				tName2 = strArrSplit[0];
+				tPkjId2 = strArrSplit[1];
+				tLink2 = strArrSplit[2];
+				tHtml2 = strArrSplit[3];
 				
 				StartCoroutine(LoadGridTileAdsTextureFromFile_2());
 				bShown = true;
@@ -861,11 +861,11 @@ public class TileAds : MonoBehaviour
 					GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue2[k2].ToString();
+					ss = GetStringValue2[k2];
 					
 					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 					
-					tPkjId2 = strArrSplit[1].ToString();
+					tPkjId2 = strArrSplit[1];
 					
 					
 					#if UNITY_ANDROID
@@ -885,9 +885,9 @@ public class TileAds : MonoBehaviour
 				
 				if (!bAllInstalled)
 				{
-					tName2 = strArrSplit[0].ToString();
-					tLink2 = strArrSplit[2].ToString();
-					tHtml2 = strArrSplit[3].ToString();
+					tName2 = strArrSplit[0];
+					tLink2 = strArrSplit[2];
+					tHtml2 = strArrSplit[3];
 				
 				
 					StartCoroutine(LoadGridTileAdsTextureFromFile_2());
@@ -935,10 +935,10 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue2[k3].ToString();
+			string ss = GetStringValue2[k3];
 			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 			
-			tPkjId3 = strArrSplit[1].ToString();
+			tPkjId3 = strArrSplit[1];
 			
 			#if UNITY_ANDROID
 			
@@ -948,10 +948,10 @@ public class TileAds : MonoBehaviour
 			if (bPkjId3 == false)//not exit in phone
 			{
 				
-				tName3 = strArrSplit[0].ToString();
-				tPkjId3 = strArrSplit[1].ToString();
-				tLink3 = strArrSplit[2].ToString();
-				tHtml3 = strArrSplit[3].ToString();
+				tName3 = strArrSplit[0];
+				tPkjId3 = strArrSplit[1];
+				tLink3 = strArrSplit[2];
+				tHtml3 = strArrSplit[3];
 				
 				StartCoroutine(LoadGridTileAdsTextureFromFile_3());
 				bShown = true;
@@ -983,11 +983,11 @@ public class TileAds : MonoBehaviour
 					GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue2[k3].ToString();
+					ss = GetStringValue2[k3];
 					
 					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
 					
-					tPkjId3 = strArrSplit[1].ToString();
+					tPkjId3 = strArrSplit[1];
 					
 					
 					#if UNITY_ANDROID
@@ -1007,9 +1007,9 @@ public class TileAds : MonoBehaviour
 				
 				if (!bAllInstalled)
 				{
-					tName3 = strArrSplit[0].ToString();
-					tLink3 = strArrSplit[2].ToString();
-					tHtml3 = strArrSplit[3].ToString();
+					tName3 = strArrSplit[0];
+					tLink3 = strArrSplit[2];
+					tHtml3 = strArrSplit[3];
 				
 				
 					StartCoroutine(LoadGridTileAdsTextureFromFile_3());
@@ -1154,7 +1154,7 @@ public class TileAds : MonoBehaviour
 		if ((dirPath != null) && (dirPath.Length > 0))
 		{
 
-			string d = dirPath.ToString();
+			string d = dirPath;
 			if (System.IO.File.Exists(d))
 			{
 				// we just delete the path we have. only a file can be here
