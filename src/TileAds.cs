@@ -155,12 +155,12 @@ public class TileAds : MonoBehaviour
 	
 	public int TimeDiffLevel=0;
 	
-	private int l=0;
-	private int k=0;
+	private int gridImageIndex=0;
+	private int tileIndex=0;
 	
-	private int k1=1;
-	private int k2=2;
-	private int k3=3;
+	private int tileIndex1=1;
+	private int tileIndex2=2;
+	private int tileIndex3=3;
 	
 	public bool tileLoaded=false;
 	private Texture txtImg;
@@ -168,7 +168,7 @@ public class TileAds : MonoBehaviour
 	private Texture txtImg2;
 	private Texture txtImg3;
 
-	private byte[] t;
+	private byte[] gridImageBytes;
 	private byte[] t2;
 	
 	public int imaxcount = 0;
@@ -485,7 +485,7 @@ public class TileAds : MonoBehaviour
 			if(TileGridIcon.Count != 0)
 			{
 			
-			string temp = TileGridIcon[l].ToString();
+			string temp = TileGridIcon[gridImageIndex].ToString();
 
 			StartCoroutine(GridTileImgFromServer(temp));
 				
@@ -516,27 +516,27 @@ public class TileAds : MonoBehaviour
 			Texture2D txture = new Texture2D(200, 200, TextureFormat.RGB24, false);
 
 			WUri.LoadImageIntoTexture(txture);
-			t = WUri.bytes;
+			gridImageBytes = WUri.bytes;
 
-			SaveTextureToFile(t, "GridTileAdImg" + l);
-			l = l + 1;
+			SaveTextureToFile(gridImageBytes, "GridTileAdImg" + gridImageIndex);
+			gridImageIndex = gridImageIndex + 1;
 		
 			
 		}
 			
 			else
 			{
-				l = l + 1;
+				gridImageIndex = gridImageIndex + 1;
 			}
 
 		
-		if (l < TileGridIcon.Count)
+		if (gridImageIndex < TileGridIcon.Count)
 		{
 			SaveTileImageInPhone();
 		}
 		
 
-		if (l == TileGridIcon.Count) 
+		if (gridImageIndex == TileGridIcon.Count) 
 		{
 		
 			tileLoaded = true;
@@ -547,12 +547,12 @@ public class TileAds : MonoBehaviour
 	}
 
 
-	void SaveTextureToFile(byte[] t1, string filename)
+	void SaveTextureToFile(byte[] bytes, string filename)
 	{
 
 		System.IO.FileStream source = System.IO.File.Open(Application.persistentDataPath + "/" + filename, System.IO.FileMode.Create);
 		var writer = new System.IO.BinaryWriter(source);
-		writer.Write(t1);
+		writer.Write(bytes);
 		source.Close();
 
 	}
@@ -569,8 +569,8 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue[k];
-			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+			string tileEntry = GetStringValue[tileIndex];
+			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 			
 			tPkjId = strArrSplit[1];
 			
@@ -599,11 +599,11 @@ public class TileAds : MonoBehaviour
 				while (true)
 				{
 					
-					k = k + 4;
+					tileIndex = tileIndex + 4;
 					
-					if (k >= TotalListCount)
+					if (tileIndex >= TotalListCount)
 					{
-						k = 0;
+						tileIndex = 0;
 			
 						if(imaxcount >= TotalListCount)
 						{
@@ -616,9 +616,9 @@ public class TileAds : MonoBehaviour
 					GetStringValue = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue[k];
+					tileEntry = GetStringValue[tileIndex];
 					
-					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+					strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 					
 					tPkjId = strArrSplit[1];
 					
@@ -663,10 +663,10 @@ public class TileAds : MonoBehaviour
 			}
 			
 			
-			k = k + 4;
-			if (k >= TotalListCount)
+			tileIndex = tileIndex + 4;
+			if (tileIndex >= TotalListCount)
 			{
-				k = 0;
+				tileIndex = 0;
 				
 			}
 			
@@ -691,8 +691,8 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue1 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue1[k1];
-			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+			string tileEntry = GetStringValue1[tileIndex1];
+			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 			
 			tPkjId1 = strArrSplit[1];
 			
@@ -721,11 +721,11 @@ public class TileAds : MonoBehaviour
 				while (true)
 				{
 					
-					k1 = k1 + 4;
+					tileIndex1 = tileIndex1 + 4;
 
-					if (k1 >= TotalListCount)
+					if (tileIndex1 >= TotalListCount)
 					{
-						k1 = 1;
+						tileIndex1 = 1;
 
 						if(imaxcount >= TotalListCount)
 						{ 
@@ -738,9 +738,9 @@ public class TileAds : MonoBehaviour
 					GetStringValue1 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue1[k1];
+					tileEntry = GetStringValue1[tileIndex1];
 					
-					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+					strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 					
 					tPkjId1 = strArrSplit[1];
 					
@@ -786,10 +786,10 @@ public class TileAds : MonoBehaviour
 			}
 			
 			
-			k1 = k1 + 4;
-			if (k1 >= TotalListCount)
+			tileIndex1 = tileIndex1 + 4;
+			if (tileIndex1 >= TotalListCount)
 			{
-				k1 = 1;
+				tileIndex1 = 1;
 				
 			}
 			
@@ -813,8 +813,8 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue2[k2];
-			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+			string tileEntry = GetStringValue2[tileIndex2];
+			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 			
 			tPkjId2 = strArrSplit[1];
 			
@@ -843,11 +843,11 @@ public class TileAds : MonoBehaviour
 				while (true)
 				{
 					
-					k2 = k2 + 4;
+					tileIndex2 = tileIndex2 + 4;
 
-					if (k2 >= TotalListCount)
+					if (tileIndex2 >= TotalListCount)
 					{
-						k2 = 2;
+						tileIndex2 = 2;
 
 						if(imaxcount >= TotalListCount)
 						{
@@ -861,9 +861,9 @@ public class TileAds : MonoBehaviour
 					GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue2[k2];
+					tileEntry = GetStringValue2[tileIndex2];
 					
-					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+					strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 					
 					tPkjId2 = strArrSplit[1];
 					
@@ -908,10 +908,10 @@ public class TileAds : MonoBehaviour
 			}
 			
 			
-			k2 = k2 + 4;
-			if (k2 >= TotalListCount)
+			tileIndex2 = tileIndex2 + 4;
+			if (tileIndex2 >= TotalListCount)
 			{
-				k2 = 2;
+				tileIndex2 = 2;
 				
 			}
 			
@@ -935,8 +935,8 @@ public class TileAds : MonoBehaviour
 			
 			GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 			
-			string ss = GetStringValue2[k3];
-			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+			string tileEntry = GetStringValue2[tileIndex3];
+			string[] strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 			
 			tPkjId3 = strArrSplit[1];
 			
@@ -965,11 +965,11 @@ public class TileAds : MonoBehaviour
 				while (true)
 				{
 					
-					k3 = k3 + 4;
+					tileIndex3 = tileIndex3 + 4;
 
-					if (k3 >= TotalListCount)
+					if (tileIndex3 >= TotalListCount)
 					{
-						k3 = 3;
+						tileIndex3 = 3;
 
 						if(imaxcount >= TotalListCount)
 						{ 
@@ -983,9 +983,9 @@ public class TileAds : MonoBehaviour
 					GetStringValue2 = PlayerPrefsX.GetStringArray("TileAdsIndex");
 					
 					
-					ss = GetStringValue2[k3];
+					tileEntry = GetStringValue2[tileIndex3];
 					
-					strArrSplit = System.Text.RegularExpressions.Regex.Split(ss, "@");
+					strArrSplit = System.Text.RegularExpressions.Regex.Split(tileEntry, "@");
 					
 					tPkjId3 = strArrSplit[1];
 					
@@ -1030,10 +1030,10 @@ public class TileAds : MonoBehaviour
 			}
 			
 			
-			k3 = k3 + 4;
-			if (k3 >= TotalListCount)
+			tileIndex3 = tileIndex3 + 4;
+			if (tileIndex3 >= TotalListCount)
 			{
-				k3 = 3;
+				tileIndex3 = 3;
 				
 			}
 			
@@ -1053,10 +1053,10 @@ public class TileAds : MonoBehaviour
 
 	IEnumerator LoadGridTileAdsTextureFromFile()
 	{
-		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + k.ToString()))
+		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + tileIndex.ToString()))
 		{
 
-			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + k.ToString());
+			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + tileIndex.ToString());
 			
 			yield return w_Fullimg1;
 			
@@ -1077,10 +1077,10 @@ public class TileAds : MonoBehaviour
 	
 	IEnumerator LoadGridTileAdsTextureFromFile_1()
 	{
-		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + k1.ToString()))
+		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + tileIndex1.ToString()))
 		{
 			
-			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + k1.ToString());
+			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + tileIndex1.ToString());
 
 			yield return w_Fullimg1;
 			
@@ -1102,9 +1102,9 @@ public class TileAds : MonoBehaviour
 	
 	IEnumerator LoadGridTileAdsTextureFromFile_2()
 	{
-		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + k2.ToString()))
+		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + tileIndex2.ToString()))
 		{
-			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + k2.ToString());
+			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + tileIndex2.ToString());
 
 			yield return w_Fullimg1;
 			
@@ -1126,9 +1126,9 @@ public class TileAds : MonoBehaviour
 	
 	IEnumerator LoadGridTileAdsTextureFromFile_3()
 	{
-		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + k3.ToString()))
+		if (System.IO.File.Exists(Application.persistentDataPath + "/GridTileAdImg" + tileIndex3.ToString()))
 		{
-			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + k3.ToString());
+			WWW  w_Fullimg1 = new WWW ("file://" + Application.persistentDataPath + "/GridTileAdImg" + tileIndex3.ToString());
 
 			yield return w_Fullimg1;
 			
