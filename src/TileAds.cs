@@ -410,8 +410,7 @@ public class TileAds : MonoBehaviour
 		
 			TileAdHtml = TileList[i].sHtmlRes;
 		
-			string v = TileAdName + "@" + TileAdPkjId + "@" + TileAdLink + "@" + TileAdHtml;
-			strArrTileAdsData[i] = v;
+			strArrTileAdsData[i] = TileAdName + "@" + TileAdPkjId + "@" + TileAdLink + "@" + TileAdHtml;
 
 		}
 		
@@ -485,9 +484,7 @@ public class TileAds : MonoBehaviour
 			if(TileGridIcon.Count != 0)
 			{
 			
-			string temp = TileGridIcon[gridImageIndex].ToString();
-
-			StartCoroutine(GridTileImgFromServer(temp));
+			StartCoroutine(GridTileImgFromServer(TileGridIcon[gridImageIndex].ToString()));
 				
 			}
 
@@ -1154,12 +1151,11 @@ public class TileAds : MonoBehaviour
 		if ((dirPath != null) && (dirPath.Length > 0))
 		{
 
-			string d = dirPath;
-			if (System.IO.File.Exists(d))
+			if (System.IO.File.Exists(dirPath))
 			{
 				// we just delete the path we have. only a file can be here
-				System.IO.File.Delete(d);
-				if (System.IO.File.Exists(d))
+				System.IO.File.Delete(dirPath);
+				if (System.IO.File.Exists(dirPath))
 					result = "failed";
 				else
 					result = "deleted";
