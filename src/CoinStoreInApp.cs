@@ -90,15 +90,15 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		bigpositiony = 6.66f;
 		
 		
-		GameObject clone = (GameObject)Instantiate(Resources.Load("Prefabs/plane_2"), Vector3.zero, Quaternion.identity) as GameObject;
-		stripbg = (GameObject)Instantiate(clone) as GameObject;
+		GameObject clone = (GameObject)Instantiate(Resources.Load("Prefabs/plane_2"), Vector3.zero, Quaternion.identity);
+		stripbg = (GameObject)Instantiate(clone);
 		stripbg.name = "stripbg";
 		stripbg.renderer.material=Resources.Load("Materials/tricks/strip") as Material;
 		stripbg.transform.position = new Vector3(3.5f,8,3);
 		stripbg.transform.localScale = new Vector3(40,2,1);
 		stripbg.SetActive(true);
 		
-		trickstab_button = (GameObject)Instantiate(clone) as GameObject;
+		trickstab_button = (GameObject)Instantiate(clone);
 		trickstab_button.name = "trickstab_button";
 		trickstab_button.tag="button";
 		trickstab_button.renderer.material=Resources.Load("Materials/tricks/tricktab") as Material;
@@ -107,7 +107,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		trickstab_button.transform.localScale = smallbuttonsize;
 		trickstab_button.SetActive(true);
 				
-		objectivetab_button = (GameObject)Instantiate(clone) as GameObject;
+		objectivetab_button = (GameObject)Instantiate(clone);
 		objectivetab_button.name = "objectivetab_button";
 		objectivetab_button.tag="button";
 		objectivetab_button.renderer.material=Resources.Load("Materials/tricks/objectivetab") as Material;
@@ -116,7 +116,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		objectivetab_button.transform.localScale = smallbuttonsize;
 		objectivetab_button.SetActive(true);
 		
-		starstab_button = (GameObject)Instantiate(clone) as GameObject;
+		starstab_button = (GameObject)Instantiate(clone);
 		starstab_button.name = "starstab_button";
 		starstab_button.tag="button";
 		starstab_button.renderer.material=Resources.Load("Materials/tricks/starstab") as Material;
@@ -126,7 +126,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		starstab_button.SetActive(true);
 		
 				
-		temp_objectivetab_button = (GameObject)Instantiate(clone) as GameObject;
+		temp_objectivetab_button = (GameObject)Instantiate(clone);
 		temp_objectivetab_button.name = "objectivetab_button";
 		temp_objectivetab_button.tag="button";
 		temp_objectivetab_button.renderer.material=Resources.Load("Materials/transparent") as Material;
@@ -134,7 +134,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		temp_objectivetab_button.transform.localScale = new Vector3(bigbuttonsize.x,bigbuttonsize.y*1.5f,bigbuttonsize.z);
 		temp_objectivetab_button.SetActive(true);
 		
-		temp_trickstab_button = (GameObject)Instantiate(clone) as GameObject;
+		temp_trickstab_button = (GameObject)Instantiate(clone);
 		temp_trickstab_button.name = "trickstab_button";
 		temp_trickstab_button.tag="button";
 		temp_trickstab_button.renderer.material=Resources.Load("Materials/transparent") as Material;
@@ -417,7 +417,7 @@ removeadsbg = Resources.Load("Textures/purchase-page-new") as Texture;
 		private void OnGUI( ){
 				GUI.skin = menuskin;
 				menuskin.customStyles[31].font = myFont1;
-				menuskin.customStyles[35].fontSize = (int)fontsize2;
+				menuskin.customStyles[35].fontSize = fontsize2;
 				GUI.DrawTexture(new Rect (0,Screen.height*50f/480f,Screen.width,Screen.height),background);
 				GUI.DrawTexture(new Rect(0,Screen.height*50f/480f,Screen.width,Screen.height),transparent);
 				GUI.DrawTexture(new Rect(0,0,Screen.width ,Screen.height/480f*removeadsbg.height),removeadsbg);
