@@ -232,12 +232,12 @@ public class FlurryAndInapp : MonoBehaviour
     }
  
 
-    public static void Menu(string acceptance)
+    public static void Menu(string clicked)
     {
         if (JalvonixEngineData.AnalyticsStatus.Equals("1"))
         {
             Dictionary<string, string> dic = new Dictionary<string, string>();
-            dic.Add("Clicked", acceptance);
+            dic.Add("Clicked", clicked);
         
             FlurryAndroid.logEvent("Menu", dic);
         }
@@ -248,34 +248,34 @@ public class FlurryAndInapp : MonoBehaviour
     /// Unlike Menu and the level events, the Store and mode events here log whatever the value of
     /// AnalyticsStatus.
     /// </summary>
-    public static void Storeclick(string acceptance1)
+    public static void Storeclick(string click)
     {
         Dictionary<string, string> dic = new Dictionary<string, string>();
-        dic.Add("Click", acceptance1);
+        dic.Add("Click", click);
      
         FlurryAndroid.logEvent("Store", dic);
         
     }
-    public static void Storetricks(string acceptance1)
+    public static void Storetricks(string tricks)
     {
         Dictionary<string, string> dic = new Dictionary<string, string>();
-        dic.Add("Tricks", acceptance1);
+        dic.Add("Tricks", tricks);
       
         FlurryAndroid.logEvent("Store", dic);
 
     }
-    public static void Storestarpurchase(string acceptance1)
+    public static void Storestarpurchase(string starPurchase)
     {
         Dictionary<string, string> dic = new Dictionary<string, string>();
-        dic.Add("StarPurchase", acceptance1);
+        dic.Add("StarPurchase", starPurchase);
      
         FlurryAndroid.logEvent("Store", dic);
 
     }
-    public static void StorestarObjective(string acceptance1)
+    public static void StorestarObjective(string objective)
     {
         Dictionary<string, string> dic = new Dictionary<string, string>();
-        dic.Add("Objective", acceptance1);
+        dic.Add("Objective", objective);
       
         FlurryAndroid.logEvent("Store", dic);
 
