@@ -73,8 +73,8 @@ public class BlankPage : MonoBehaviour
 		{
 			// Counts OnGUI calls, not frames, so the quit comes after more than 10 GUI events once
 			// the 3 s wait has ended.
-			counter1++;
-			if(counter1>10)
+			guiCountAfterWait++;
+			if(guiCountAfterWait>10)
 			{
 				FlurryAndroid.onEndSession();
 				Application.Quit();
@@ -83,7 +83,7 @@ public class BlankPage : MonoBehaviour
 		
 	}
 	
-	int counter1;
+	int guiCountAfterWait;
 	/// <summary>
 	/// Ends the session here too, so it is closed even if the scene is left without
 	/// Application.Quit.
