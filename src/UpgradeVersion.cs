@@ -187,8 +187,8 @@ public class UpgradeVersion : MonoBehaviour
 										PlayerPrefs.SetString ("CurDate_Version", installationDate_ver.ToBinary ().ToString ());
 								} else {
 					
-										long Ddat = System.Convert.ToInt64 (PlayerPrefs.GetString ("CurDate_Version")); // Getting back the saved time from the hashtble
-										installationDate_ver = System.DateTime.FromBinary (Ddat);
+										long savedDate = System.Convert.ToInt64 (PlayerPrefs.GetString ("CurDate_Version")); // Getting back the saved time from the hashtble
+										installationDate_ver = System.DateTime.FromBinary (savedDate);
 										PlayerPrefs.SetString ("chkDate", "set");
 					
 								}
