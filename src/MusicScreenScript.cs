@@ -57,29 +57,29 @@ public class MusicScreenScript : MonoBehaviour {
 		musicname4 = "String Theory";
 		// Template that every quad below is cloned from; it is destroyed at the end of Start, and
 		// the clones remain.
-		GameObject temp = (GameObject)Instantiate (Resources.Load ("Prefabs/plane_2"),Vector3.zero,	Quaternion.identity);
-		button1 = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		GameObject template = (GameObject)Instantiate (Resources.Load ("Prefabs/plane_2"),Vector3.zero,	Quaternion.identity);
+		button1 = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		button1.transform.localScale = new Vector3(11,1.4f,1);
 		button1.transform.position = new Vector3(0.75f,1.5f,10);
 		button1.renderer.material=(Material)Instantiate(Resources.Load("Materials/Music Screen/button1"));
 		button1.transform.name="button1";
 		button1.tag="button";
 		button1.active=false;
-		button2 = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		button2 = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		button2.transform.localScale = new Vector3(11,1.4f,1);
 		button2.transform.position = new Vector3(0.75f,0f,10);
 		button2.renderer.material=(Material)Instantiate(Resources.Load("Materials/Music Screen/button2"));
 		button2.transform.name="button2";
 		button2.tag="button";
 		button2.active=false;
-		button3 = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		button3 = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		button3.transform.localScale = new Vector3(11,1.4f,1);
 		button3.transform.position = new Vector3(0.75f,-1.5f,10);
 		button3.renderer.material=(Material)Instantiate(Resources.Load("Materials/Music Screen/button3"));
 		button3.transform.name="button3";
 		button3.tag="button";
 		button3.active=false;
-		button4 = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		button4 = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		button4.transform.localScale = new Vector3(11,1.4f,1);
 		button4.transform.position = new Vector3(0.75f,-3f,10);
 		button4.renderer.material=(Material)Instantiate(Resources.Load("Materials/Music Screen/button4"));
@@ -87,7 +87,7 @@ public class MusicScreenScript : MonoBehaviour {
 		button4.tag="button";
 		button4.active=false;
 		
-		chooseMusicText = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		chooseMusicText = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		chooseMusicText.transform.localScale = new Vector3(5,1,1);
 		chooseMusicText.transform.position = new Vector3(0.85f,2.8f,10);
 		chooseMusicText.renderer.material=(Material)Instantiate(Resources.Load("Materials/Music Screen/ch_music"));
@@ -105,7 +105,7 @@ public class MusicScreenScript : MonoBehaviour {
 		progessBar=GameObject.Find("loadUI/progress");
 		
 		loadUI.active=false;
-		backGround_inner = (GameObject)Instantiate (temp,Vector3.zero,	Quaternion.identity);
+		backGround_inner = (GameObject)Instantiate (template,Vector3.zero,	Quaternion.identity);
 		// Scaled to 1.2 times the visible area so it overfills the view, and placed at z 11 behind
 		// the buttons at z 10.
 		backGround_inner.transform.localScale = new Vector3(frustumWidth*1.2f, frustumHeight*1.2f, 1);
@@ -113,14 +113,14 @@ public class MusicScreenScript : MonoBehaviour {
 		backGround_inner.renderer.material=(Material)Instantiate(Resources.Load("Materials/BackGroundInnerMat"));
 		backGround_inner.transform.name="background_inner";
 		backGround_inner.active=false;
-		netConnectionPrompt=(GameObject)Instantiate(temp,Vector3.zero,Quaternion.identity);
+		netConnectionPrompt=(GameObject)Instantiate(template,Vector3.zero,Quaternion.identity);
 		netConnectionPrompt.transform.name="netConnectionPrompt";
 		netConnectionPrompt.layer=11;
 		netConnectionPrompt.renderer.material=Resources.Load("Materials/Music Screen/checkNet")as Material;
 		netConnectionPrompt.transform.localScale=new Vector3(5,2,1);
 		netConnectionPrompt.transform.position=new Vector3(0.48f,-0.39f,5);
 		netConnectionPrompt.active=false;
-		Destroy(temp);
+		Destroy(template);
 	}
 	
 	public void gameObjectOn()
