@@ -1457,10 +1457,10 @@ public IEnumerator waitforMasterDetails()
 								string FullnavCounts = LitJson.JsonMapper.ToJson(intcounter[0]);
 								FullnavCounts=FullnavCounts.Replace("\""," ");
 								
-								string[] CounterArr = FullnavCounts.Split (',');
-								for(byte i=0;i<CounterArr.Length;i++)
+								string[] FullnavCounterArr = FullnavCounts.Split (',');
+								for(byte i=0;i<FullnavCounterArr.Length;i++)
 								{
-									Arr_FullNavigationCounter.Add(CounterArr[i]);
+									Arr_FullNavigationCounter.Add(FullnavCounterArr[i]);
 								}
 							}
 							FullAds_Time = Arr_FullNavigationCounter.Count;
@@ -1473,10 +1473,10 @@ public IEnumerator waitforMasterDetails()
 							{
 								string FULLlevelsuccesCounts = LitJson.JsonMapper.ToJson(intcounter[1]);
 								FULLlevelsuccesCounts=FULLlevelsuccesCounts.Replace("\""," ");
-								string[] CounterArr1 = FULLlevelsuccesCounts.Split (',');
-								for(byte i=0;i<CounterArr1.Length;i++)
+								string[] FullLevelSuccessCounterArr = FULLlevelsuccesCounts.Split (',');
+								for(byte i=0;i<FullLevelSuccessCounterArr.Length;i++)
 								{
-									Arr_FullLevelSuccessCounter.Add(CounterArr1[i]);
+									Arr_FullLevelSuccessCounter.Add(FullLevelSuccessCounterArr[i]);
 								}
 							}
 							Arr_FullLevelFailedCounter=new System.Collections.ArrayList();
@@ -1484,10 +1484,10 @@ public IEnumerator waitforMasterDetails()
 							{
 								string FULLlevelfailedCounts = LitJson.JsonMapper.ToJson(intcounter[2]);
 								FULLlevelfailedCounts=FULLlevelfailedCounts.Replace("\""," ");
-								string[] CounterArr2 = FULLlevelfailedCounts.Split (',');
-								for(byte i=0;i<CounterArr2.Length;i++)
+								string[] FullLevelFailedCounterArr = FULLlevelfailedCounts.Split (',');
+								for(byte i=0;i<FullLevelFailedCounterArr.Length;i++)
 								{
-									Arr_FullLevelFailedCounter.Add(CounterArr2[i]);
+									Arr_FullLevelFailedCounter.Add(FullLevelFailedCounterArr[i]);
 								}
 							}
 							
@@ -1511,10 +1511,10 @@ public IEnumerator waitforMasterDetails()
 							{
 								string RectnavCounts = LitJson.JsonMapper.ToJson(rectcounter[0]);
 								RectnavCounts=RectnavCounts.Replace("\""," ");
-								string[] CounterArr3 = RectnavCounts.Split (',');
-								for(byte i=0;i<CounterArr3.Length;i++)
+								string[] RectnavCounterArr = RectnavCounts.Split (',');
+								for(byte i=0;i<RectnavCounterArr.Length;i++)
 								{
-									Arr_RectNavigationCounter.Add(CounterArr3[i]);
+									Arr_RectNavigationCounter.Add(RectnavCounterArr[i]);
 								}
 							}
 							RectAds_Time = Arr_RectNavigationCounter.Count;
@@ -1525,10 +1525,10 @@ public IEnumerator waitforMasterDetails()
 								string RectlevelsuccesCounts = LitJson.JsonMapper.ToJson(rectcounter[1]);
 								RectlevelsuccesCounts=RectlevelsuccesCounts.Replace("\""," ");
 								
-								string[] CounterArr4 = RectlevelsuccesCounts.Split (',');
-								for(byte i=0;i<CounterArr4.Length;i++)
+								string[] RectLevelSuccessCounterArr = RectlevelsuccesCounts.Split (',');
+								for(byte i=0;i<RectLevelSuccessCounterArr.Length;i++)
 								{
-									Arr_RectLevelSuccessCounter.Add(CounterArr4[i]);
+									Arr_RectLevelSuccessCounter.Add(RectLevelSuccessCounterArr[i]);
 								}
 							}
 							Arr_RectLevelFailedCounter=new System.Collections.ArrayList();
@@ -1537,10 +1537,10 @@ public IEnumerator waitforMasterDetails()
 								string RectlevelfailedCounts = LitJson.JsonMapper.ToJson(rectcounter[2]);
 								RectlevelfailedCounts=RectlevelfailedCounts.Replace("\""," ");
 								
-								string[] CounterArr5 = RectlevelfailedCounts.Split (',');
-								for(byte i=0;i<CounterArr5.Length;i++)
+								string[] RectLevelFailedCounterArr = RectlevelfailedCounts.Split (',');
+								for(byte i=0;i<RectLevelFailedCounterArr.Length;i++)
 								{
-									Arr_RectLevelFailedCounter.Add(CounterArr5[i]);
+									Arr_RectLevelFailedCounter.Add(RectLevelFailedCounterArr[i]);
 								}
 							}
 							if(rectcounter[3].ToString()!=string.Empty&&rectcounter[3].ToString()!="NA")
