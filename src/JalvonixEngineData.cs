@@ -2724,7 +2724,6 @@ public IEnumerator waitforMasterDetails()
 		if(s!=null)
 		{
 			char[] cs = s.ToCharArray ();
-			string mystring;
 			
 			StringBuilder sb = new StringBuilder();
 			
@@ -2737,9 +2736,7 @@ public IEnumerator waitforMasterDetails()
 					sb.Append("%20");
 			}
 			
-			mystring = sb.ToString();
-			
-			return mystring;
+			return sb.ToString();
 		}
 		return null;
 	}
