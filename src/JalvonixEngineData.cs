@@ -2524,9 +2524,12 @@ public IEnumerator waitforMasterDetails()
 		ResetCounters_calculationFocus ();
 	}
 	
-	private void OnApplicationPause()
+	private void OnApplicationPause(bool pauseStatus)
 	{
-		ResetCounters_calculationPause ();
+		// The time is taken at the start (before any focus) and on going to the background, not
+		// on resume, which would make the time away read as zero.
+		if (pauseStatus || Focus_numOfMilliseconds == 0)
+			ResetCounters_calculationPause ();
 	}
 	
 	private void DateCalculation()

@@ -1172,8 +1172,11 @@ public class TileAds : MonoBehaviour
 	}
 	
 	
-	void OnApplicationPause()
+	void OnApplicationPause(bool pauseStatus)
 	{
+		// The time is taken at the start (before any focus) and on going to the background, not
+		// on resume, which would make the time away read as zero.
+		if (pauseStatus || Focus_numOfMilliseconds == 0)
 			ResetCounters_calculationPause();
 	}	
 	

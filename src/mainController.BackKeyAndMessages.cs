@@ -57,6 +57,9 @@ public partial class mainController : MonoBehaviour {
 			}
 			else if (currentScreen == GAMEOVER_SCREEN || currentScreen == LEVELCOMPLETE_SCREEN)
 			{
+				// backCounter is nonzero from here on, which blocks further back presses through
+				// the entry check, during the 3-second wait too.
+				backCounter++;
 				if (currentScreen == GAMEOVER_SCREEN)
 				{
 					// The banner and score animations get 3 seconds to run before the screen is
@@ -78,9 +81,6 @@ public partial class mainController : MonoBehaviour {
 				CancelInvoke("levelMessageOut");
 				CancelInvoke("scoreMesageIn1");
 				trofyObject.active = false;
-				// backCounter is nonzero from here on, which blocks further back presses through
-				// the entry check.
-				backCounter++;
 				menedealy = "menuButton";
 				Game_Over_ScreenElements_OFF();
 				info.resetloading();

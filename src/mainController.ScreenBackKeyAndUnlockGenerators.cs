@@ -314,6 +314,9 @@ public partial class mainController : MonoBehaviour
                     }
                     else if (controller.currentScreen == controller.GAMEOVER_SCREEN || controller.currentScreen == controller.LEVELCOMPLETE_SCREEN)
                     {
+                        // Incrementing the back counter blocks further Escape handling, during the
+                        // 3-second wait too, until something sets it back to 0.
+                        controller.backCounter = (byte)(controller.backCounter + 1);
                         if (controller.currentScreen == controller.GAMEOVER_SCREEN)
                         {
                             // Game over and level complete both wait 3 seconds before going to the
@@ -345,9 +348,6 @@ public partial class mainController : MonoBehaviour
                 controller.CancelInvoke("levelMessageOut");
                 controller.CancelInvoke("scoreMesageIn1");
                 controller.trofyObject.active = false;
-                // Incrementing the back counter blocks further Escape handling until something
-                // sets it back to 0.
-                controller.backCounter = (byte)(controller.backCounter + 1);
                 controller.menedealy = "menuButton";
                 controller.Game_Over_ScreenElements_OFF();
                 controller.info.resetloading();

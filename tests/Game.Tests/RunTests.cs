@@ -224,6 +224,16 @@ public class RunTests : GameTest
 		Assert.True(Shown("calliBall"));
 	}
 
+	// The back key on the level-complete screen leaves to the menu once, though pressed again during its wait.
+	[Fact]
+	public void BackOnTheLevelCompleteScreenLeavesOnce()
+	{
+		Play("level_3");
+		Run("enter gg reachPoint", "wait 8", "key Escape", "frames 10", "key Escape", "wait 6");
+		Assert.Equal("sceneMenu-new", Host.Scene);
+		Assert.Single(Host.Lines, l => l.Contains("Level Status=Win"));
+	}
+
 	// Pause screen: the button pauses (time stops), resume goes on, restart reloads the level, the back key
 	// pauses and the menu button leaves to the main menu.
 	[Fact]

@@ -200,6 +200,11 @@ public class ServiceTests : GameTest
 		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile1"));
 		Run("tap play_Btn", "wait 2", "touch 740 426");
 		Assert.True(Logged("url: http://maps1.jalvonix.example/V5/apps/page.php?go=tile5"));
+		// A minute in the background (the saved pause time set back) rotates the tiles on resume.
+		Run("focus off", "pause on");
+		PlayerPrefs.SetString("pause_CurTime", (DateTime.Now.Ticks / 10000L - 60000).ToString());
+		Run("pause off", "focus on", "wait 2", "touch 740 426");
+		Assert.Equal(2, Host.Lines.Count(l => l.Contains("go=tile1")));
 	}
 
 	// Each launch counts; the server's counters pick the buy (2), review (3) and more-apps (5) prompt,
